@@ -1,0 +1,140 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using System.Data.SqlClient;
+
+namespace E_MelneLor
+{
+    public partial class frmCashLedger : Form
+    {
+
+        /// <summary>
+        /// Writes the grid by index, so it assumes dgvdaybook starts with no rows; otherwise the
+        /// values land on rows that were already there.
+        /// </summary>
+        private void DayBook()
+        {
+            var Feemodes = new[] { "Cash", "Cheque", "Bank", "Credit Card" };
+            int i = 0;
+            foreach (var rw in Feemodes)
+            {
+                dgvdaybook.Rows.Add();
+                dgvdaybook.Rows[i].Cells[0].Value = (i + 1) + ".";
+                dgvdaybook.Rows[i].Cells[1].Value = rw.ToString();
+                // Matching on FeeMode is exact and case-sensitive. Rows with any other mode are
+                // left out of every total, and a mode with no rows shows 0.
+                dgvdaybook.Rows[i].Cells[2].Value = (from d in dt.AsEnumerable()
+                                                     where d["FeeMode"].ToString() == rw
+                                                     select Convert.ToSingle(d["FeeAmt"])).Sum();
+
+                dgvdaybook.Rows[i].Cells[3].Value = "0";
+                i++;
+            }
+        }
+
+        private void FillDateWiseFeeRecp()
+        {
+           
+            int i = 0;
+            // Rows are written by index from 0, so dgvDateWiseFeeRecp must start empty.
+            foreach (DataRow dr in dtDate.Rows)
+            {
+                var dttss = Convert.ToDateTime(dr["FeePayDate"].ToString());
+                decimal vAAC = 0;
+                decimal vTF = 0;
+                decimal vSC = 0;
+                decimal vCmptr = 0;
+                decimal vScLab = 0;
+                decimal vLbr = 0;
+                decimal vSPF = 0;
+                decimal vDIDC = 0;
+                decimal vEF = 0;
+                decimal vTrn = 0;
+                decimal vGTotl = 0;
+                // Each head is summed in its own try. A failing row, such as a null amount or a
+                // bad date, leaves only that head at 0 for the day, and the day total then omits
+                // it. Names must match the stored Fee_Name text exactly. Dates are compared with
+                // the time part included.
+                try { vAAC = Convert.ToDecimal((from d in dt.AsEnumerable() where d["Fee_Name"].ToString() == "Annual Activity Charges" && Convert.ToDateTime(d["FeePayDate"]) == dttss select Convert.ToDecimal(d["FeeAmount"])).Sum()); } catch (Exception) { }
+                try { vTF = Convert.ToDecimal((from d in dt.AsEnumerable() where d["Fee_Name"].ToString() == "Tution Fee" && Convert.ToDateTime(d["FeePayDate"]) == dttss select Convert.ToDecimal(d["FeeAmount"])).Sum()); } catch (Exception) { }
+                try { vSC = Convert.ToDecimal((from d in dt.AsEnumerable() where d["Fee_Name"].ToString() == "Smart Classes" && Convert.ToDateTime(d["FeePayDate"]) == dttss select Convert.ToDecimal(d["FeeAmount"])).Sum()); } catch (Exception) { }
+                try { vCmptr = Convert.ToDecimal((from d in dt.AsEnumerable() where d["Fee_Name"].ToString() == "Computer" && Convert.ToDateTime(d["FeePayDate"]) == dttss select Convert.ToDecimal(d["FeeAmount"])).Sum()); } catch (Exception) { }
+                try { vScLab = Convert.ToDecimal((from d in dt.AsEnumerable() where d["Fee_Name"].ToString() == "Science lab" && Convert.ToDateTime(d["FeePayDate"]) == dttss select Convert.ToDecimal(d["FeeAmount"])).Sum()); } catch (Exception) { }
+                try { vLbr = Convert.ToDecimal((from d in dt.AsEnumerable() where d["Fee_Name"].ToString() == "Library" && Convert.ToDateTime(d["FeePayDate"]) == dttss select Convert.ToDecimal(d["FeeAmount"])).Sum()); } catch (Exception) { }
+                try { vSPF = Convert.ToDecimal((from d in dt.AsEnumerable() where d["Fee_Name"].ToString() == "Science Project fee" && Convert.ToDateTime(d["FeePayDate"]) == dttss select Convert.ToDecimal(d["FeeAmount"])).Sum()); } catch (Exception) { }
+                try { vDIDC = Convert.ToDecimal((from d in dt.AsEnumerable() where d["Fee_Name"].ToString() == "Diary ID Card" && Convert.ToDateTime(d["FeePayDate"]) == dttss select Convert.ToDecimal(d["FeeAmount"])).Sum()); } catch (Exception) { }
+                try { vEF = Convert.ToDecimal((from d in dt.AsEnumerable() where d["Fee_Name"].ToString() == "EXAM FEE" && Convert.ToDateTime(d["FeePayDate"]) == dttss select Convert.ToDecimal(d["FeeAmount"])).Sum()); } catch (Exception) { }
+                try { vTrn = Convert.ToDecimal((from d in dtTrans.AsEnumerable()  where Convert.ToDateTime(d["FeePayDate"]) == dttss  select Convert.ToDecimal(d["TranFee"])).Sum()); } catch (Exception) { }
+
+               
+                dgvDateWiseFeeRecp.Rows.Add();
+                dgvDateWiseFeeRecp.Rows[i].Cells[0].Value = (i + 1);
+                dgvDateWiseFeeRecp.Rows[i].Cells[1].Value = dttss.ToString("dd/MM/yyyy");
+                dgvDateWiseFeeRecp.Rows[i].Cells[2].Value = vAAC;
+                dgvDateWiseFeeRecp.Rows[i].Cells[3].Value = vTF;
+                dgvDateWiseFeeRecp.Rows[i].Cells[4].Value = vSC;
+                dgvDateWiseFeeRecp.Rows[i].Cells[5].Value = vCmptr;
+                dgvDateWiseFeeRecp.Rows[i].Cells[6].Value = vScLab;
+                dgvDateWiseFeeRecp.Rows[i].Cells[7].Value = vLbr;
+                dgvDateWiseFeeRecp.Rows[i].Cells[8].Value = vSPF;
+                dgvDateWiseFeeRecp.Rows[i].Cells[9].Value = vDIDC;
+                dgvDateWiseFeeRecp.Rows[i].Cells[10].Value = vEF;
+                dgvDateWiseFeeRecp.Rows[i].Cells[11].Value = vTrn;
+                // Only the heads listed above, plus transport, go into the total. Math.Round on
+                // decimal rounds halves to even, so 10.125 becomes 10.12.
+                dgvDateWiseFeeRecp.Rows[i].Cells[12].Value = Math.Round(vAAC + vTF + vSC + vCmptr + vScLab + vLbr + vSPF + vDIDC + vEF + vTrn, 2);
+               
+                i++;
+
+            }
+
+        }
+        private void FillFeeHeadsetAccountsGrid()
+        {
+            int i = 0;
+            // RowNo is a field and is not reset here, so dt must already hold exactly RowNo rows
+            // before this runs.
+            foreach (var RwClSc in RwClScc)
+            {
+                dt.Rows.Add(dt.NewRow());
+                dt.Rows[RowNo]["Sr"] = RowNo + 1;
+                dt.Rows[RowNo]["ClassSec"] = RwClSc;
+                var FeeIds = (from d in dtFeeRecp.AsEnumerable()
+                              where d["ClsSec"].ToString() == RwClSc
+                              select d["Fee_Id"].ToString()).Distinct().ToList();
+
+                // FeeIds is distinct, so each fee column of a row is written once, with the sum of
+                // all its receipts.
+                for (i = 0; i < FeeIds.Count; i++)
+                {
+                        int K = 0;
+                        // Columns 0 and 1 are Sr and ClassSec, so fee columns, which are named by
+                        // Fee_Id, are searched from index 2.
+                        for (int j = 2; j < dt.Columns.Count; j++)
+                        {
+                            if (FeeIds[i].ToString().Equals(dt.Columns[j].ToString()))
+                            {
+                                K = j;
+                                break;
+                            }
+
+                        }
+                        decimal FeeAmt = 0;
+                        FeeAmt = (from d in dtFeeRecp.AsEnumerable() where d["ClsSec"].ToString() == RwClSc && d["Fee_Id"].ToString() == FeeIds[i].ToString() select Convert.ToDecimal(d["FeeAmt"])).Sum();
+                        dt.Rows[RowNo][K] = FeeAmt;
+                }
+
+                // If any PaidAmt fails to convert, Transport is left unset for this row.
+                try
+                {
+                    decimal TranFee = (from d in dtTranFee.AsEnumerable() where d["ClsSec"].ToString() == RwClSc select Convert.ToDecimal(d["PaidAmt"])).Sum();
+                    dt.Rows[RowNo]["Transport"] = TranFee;
+                }
+                catch (Exception) { }
+
+                RowNo++;
+            }
+        }
+    }
+}

@@ -1,0 +1,376 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using System.Data.OleDb;
+using System.Linq;
+using System.Net;
+using System.IO.Ports;
+
+namespace E_MelneLor
+{
+    public partial class frmFeePaymentForm : Form
+    {
+
+
+
+        private void insertion()
+        {
+
+            #region FeeMonths Checking
+
+            string FeeDesMont = "";
+            // Builds a comma-separated list of the checked month boxes in control order, keeping
+            // the trailing comma, for example "Apr,May,". It is used only in the SMS text.
+            Array.ForEach(grpmonths.Controls.OfType<CheckBox>().Cast<CheckBox>().ToArray(), delegate(CheckBox cb)
+            {
+                if (cb.Checked)
+                {
+                    FeeDesMont = FeeDesMont + cb.Text.ToString() + ",";
+                }
+
+
+            });
+
+            FeeDesMontForSMS = FeeDesMont;
+
+            #endregion FeeMonths Checking
+
+            // The transaction ID is generated first because the header row and every detail row
+            // use the same TranID.
+            genrateTranID();
+
+            // One transaction covers the receipt header, every fee line and the opening-balance
+            // update. They are all saved together or rolled back together.
+            OleDbTransaction cmdTran = Connection_Class.con.BeginTransaction();
+            bool isCommitted = false;
+            try
+            {
+                // Validation runs inside the try block, so any exception it throws goes to the
+                // rollback and message box below instead of leaving the transaction open.
+                validationOnInsertion();
+
+                // First() throws if no class row matches the selected class name. That exception
+                // is caught below and rolls everything back.
+                string Class_Id = dtClassInfo.AsEnumerable().Where(r => r["ClassName"].ToString() == cmbclass.Text)
+                                       .Select(row => row["Class_Id"]).First().ToString();
+
+                OleDbCommand cmd = new OleDbCommand("SPFeeReceipt", Connection_Class.con);
+                cmd.Transaction = cmdTran;
+                cmd.CommandType = CommandType.StoredProcedure;
+         
+                cmd.Parameters.Add("@TranID", OleDbType.VarChar).Value = TranID;
+                cmd.Parameters.Add("@Student_Id", OleDbType.BigInt).Value = lblstudentid.Text;                
+                cmd.Parameters.Add("@FeePayDate", OleDbType.Date).Value = dtppaymentdate.Value.ToString("yyyy-MM-dd");
+                cmd.Parameters.Add("@DisPerOnFee", OleDbType.Single).Value = txtdiscountamount.Text;
+                cmd.Parameters.Add("@FeeDesceiption", OleDbType.VarChar).Value = feedetailForMonth;
+                cmd.Parameters.Add("@TotalAmt", OleDbType.Single).Value = lbltotalamount.Text;
+                cmd.Parameters.Add("@PaidAmt", OleDbType.Single).Value = txtamountpaid.Text;
+                cmd.Parameters.Add("@FeePayMode", OleDbType.VarChar).Value = cmbpaymenttype.Text;
+
+                // The panel's visibility decides whether bank details are taken from the form.
+                // When the panel is hidden, the placeholders at line 95 are sent instead.
+                if (pnlBankDetails.Visible == true)
+                {
+
+                    if (cmbBankName.SelectedIndex<0)
+                        throw new Exception("Please select the bank name properly");
+
+                    // Parameters here are added without the @ prefix. OleDb binds stored-procedure
+                    // parameters by position, so this Add order must match the procedure's
+                    // parameter list.
+                    cmd.Parameters.Add("BankName", OleDbType.VarChar).Value = cmbBankName.Text;
+
+                    if (cmbpaymenttype.Text.CompareTo("CHEQUE") == 0 || cmbpaymenttype.Text.CompareTo("DD") == 0)
+                    {
+                        if (txtchequeddrecptNo.Text == null || txtchequeddrecptNo.Text.Trim() == "")
+                            throw new Exception("Please Enter cheque or DD No");
+                        cmd.Parameters.Add("ChequeOrDDNumber", OleDbType.VarChar).Value = txtchequeddrecptNo.Text;
+
+                    }
+                    else
+                    {
+                        if (txtchequeddrecptNo.Text == null || txtchequeddrecptNo.Text.Trim() == "")
+                            throw new Exception("Please Enter receipt No properly");
+                        // For non-cheque and non-DD bank payments, a receipt number must be
+                        // entered, but 0 is stored in the cheque/DD number column.
+                        cmd.Parameters.Add("ChequeOrDDNumber", OleDbType.VarChar).Value = 0;
+                    }
+
+                    if (dtpchequeddrecioeptDate.Checked)
+                        cmd.Parameters.Add("ChequeDDorRecptDate", OleDbType.Date).Value = dtpchequeddrecioeptDate.Value.ToString("yyyy-MM-dd");
+                    else
+                        throw new Exception("Please check the date");
+
+                }
+                else
+                {
+                    cmd.Parameters.Add("BankName", OleDbType.VarChar).Value = "";
+                    cmd.Parameters.Add("ChequeOrDDNumber", OleDbType.VarChar).Value = 0;
+                    // A fixed 1900-01-01 date fills the date column when there are no bank
+                    // details.
+                    cmd.Parameters.Add("ChequeDDorRecptDate", OleDbType.Date).Value = "1900-01-01";
+                }
+                cmd.Parameters.Add("@AppSession", OleDbType.VarChar).Value = Connection_Class.Session;
+                cmd.Parameters.Add("@Roff", OleDbType.Decimal).Value = txtRoundOff.Text;
+
+                cmd.ExecuteNonQuery();
+
+
+                string FeeNameForItems = "", FeeIdForItems = "";
+                float FeeTotAmt = 0;
+                foreach (DataGridViewRow row in dgvfeeamount.Rows)
+                {
+                    // The fee name is the text before the first comma in column 1. Columns 0, 2,
+                    // 4, 5, 6 and 8 supply mode, details, discount, remark, amount and monthly
+                    // description.
+                    var feename = row.Cells[1].Value.ToString().Split(',').First();
+
+                    //For Advance
+                    if (feename.Equals("Advance Received") || feename.Equals("OverDue"))
+                    {
+                        cmd = new OleDbCommand("SPFeeReceiptDetails", Connection_Class.con);
+
+                        cmd.CommandType = CommandType.StoredProcedure;
+                        cmd.Transaction = cmdTran;
+
+                        cmd.Parameters.Add("@TranID", OleDbType.VarChar).Value = this.TranID;
+                        // Advance and overdue lines take their Fee_Id from a separate table,
+                        // matched on both fee name and class. First() throws if there is no match,
+                        // which rolls back the whole payment.
+                        cmd.Parameters.Add("@Fee_Id", OleDbType.VarChar).Value = dtFeeIdForAdvRecOverDue.AsEnumerable().Where(r => r["Fee_Name"].ToString().ToUpper().Trim().CompareTo(feename.ToUpper().Trim()) == 0 && r["Section_Id"].ToString().ToUpper().Trim().CompareTo(cmbclass.Text.ToString().ToUpper().Trim()) == 0).Select(d => d["Fee_Id"].ToString()).First();
+                        cmd.Parameters.Add("@FeeDetails", OleDbType.VarChar).Value = row.Cells[2].Value.ToString();
+                        cmd.Parameters.Add("@FeeAmt", OleDbType.Single).Value = row.Cells[6].Value.ToString();
+                        cmd.Parameters.Add("@Discount", OleDbType.Single).Value = row.Cells[4].Value.ToString();
+                        cmd.Parameters.Add("@Remark", OleDbType.VarChar).Value = row.Cells[5].Value.ToString();
+                        cmd.Parameters.Add("@FeeMode", OleDbType.VarChar).Value = row.Cells[0].Value.ToString();
+                        cmd.Parameters.Add("@FeeDescNfMonthly", OleDbType.VarChar).Value = row.Cells[8].Value.ToString();
+                        cmd.ExecuteNonQuery();
+
+                    }
+                    else
+                    {
+                        var FeeId = dtFeeId.AsEnumerable().Where(rp => rp["Fee_Name"].ToString().ToUpper().Trim().CompareTo(feename.ToUpper().Trim()) == 0).Select(rp => rp["Fee_Id"].ToString()).FirstOrDefault();
+
+                        // Only the last "Annual Activity Charges" row is kept for the GRHL insert.
+                        // Its amount comes from column 3, not column 6.
+                        if (feename.CompareTo("Annual Activity Charges") == 0)
+                        {
+                            FeeNameForItems = feename;
+                            FeeIdForItems = FeeId;
+                            FeeTotAmt = Convert.ToSingle(row.Cells[3].Value);
+                        }
+
+                        // When the cached fee table has no ID for this name, the table is reloaded
+                        // for the current session. The lookup is then narrowed by class, because
+                        // the same fee name can exist in several classes.
+                        if (String.IsNullOrEmpty(FeeId) && row.Cells[1].Value.ToString().ToUpper().Trim().CompareTo("OPENING") != 0)
+                        {
+                            string query = "Select FeeAmt, FeeMode, ClassName, Fee_Name, Class_Id, Fee_Id, Section_Id from VFeeDetailsList Where AppSession='" + Connection_Class.Session + "' ";
+                            dtFeeId = new DataTable();
+                            dtFeeId = SelectionFunction(query);
+                              FeeId = dtFeeId.AsEnumerable().Where(rp =>   rp["Fee_Name"].ToString().ToUpper().Trim().CompareTo(feename.ToUpper().Trim()) == 0
+                                   && rp["Section_Id"].ToString().ToUpper().Trim().CompareTo(cmbclass.Text.ToString().ToUpper().Trim()) == 0).Select(rp => rp["Fee_Id"].ToString()).FirstOrDefault();
+
+                        }
+
+                        // An OPENING line gets its Fee_Id from the fee table row literally named
+                        // "OPENING", whatever the earlier lookups found.
+                        if (row.Cells[1].Value.ToString().ToUpper().Trim().CompareTo("OPENING") == 0)
+                        {
+                            FeeId = dtFeeId.AsEnumerable().Where(FeeName => FeeName["Fee_Name"].ToString() == "OPENING").Select(d => d["Fee_Id"].ToString()).First();
+                        }
+                        
+                         cmd = new OleDbCommand("SPFeeReceiptDetails", Connection_Class.con);
+
+                        cmd.CommandType = CommandType.StoredProcedure;
+                        cmd.Transaction = cmdTran;
+
+                        cmd.Parameters.Add("@TranID", OleDbType.VarChar).Value = this.TranID;
+                        cmd.Parameters.Add("@Fee_Id", OleDbType.VarChar).Value = FeeId;
+                        cmd.Parameters.Add("@FeeDetails", OleDbType.VarChar).Value = row.Cells[2].Value.ToString();
+                        cmd.Parameters.Add("@FeeAmt", OleDbType.Single).Value = row.Cells[6].Value.ToString();
+                        cmd.Parameters.Add("@Discount", OleDbType.Single).Value = row.Cells[4].Value.ToString();
+                        cmd.Parameters.Add("@Remark", OleDbType.VarChar).Value = row.Cells[5].Value.ToString();
+                        cmd.Parameters.Add("@FeeMode", OleDbType.VarChar).Value = row.Cells[0].Value.ToString();
+                        cmd.Parameters.Add("@FeeDescNfMonthly", OleDbType.VarChar).Value = row.Cells[8].Value.ToString();
+                        cmd.ExecuteNonQuery();
+
+                        if (row.Cells[1].Value.ToString().ToUpper().Trim().CompareTo("OPENING") == 0)
+                        {
+                            // The opening balance still owed is reduced by the amount paid on this
+                            // line. The ? placeholders are filled in the order the parameters are
+                            // added, and ActId takes the student ID.
+                            string up1 = " Update Openings Set OpenPending=OpenPending-? Where ActId=? ";
+
+
+                            cmd = new OleDbCommand(up1, Connection_Class.con);
+                            cmd.Transaction = cmdTran;
+                            cmd.CommandText = up1;
+                            // If the cell is null, DBNull is sent, and the arithmetic then gives
+                            // NULL for OpenPending.
+                            cmd.Parameters.AddWithValue("@OpenPending", row.Cells[6].Value ?? DBNull.Value);
+                            cmd.Parameters.AddWithValue("@ActId", lblstudentid.Text);
+                            cmd.ExecuteNonQuery();
+                        }
+
+
+                      
+                    }
+                    
+
+                }
+
+                // Commit happens before the GRHL row, the fines and the SMS, so a failure in any
+                // of those later steps cannot undo the saved receipt and fee lines.
+                cmdTran.Commit();
+                isCommitted = true;
+
+                String sqlquery1;
+                sqlquery1 = " Insert Into rFeeReceiptDetailGRHL Values(?,?,?,?) ";
+                // This insert runs without the transaction, after the commit. It always runs, even
+                // with an empty name and ID and an amount of 0 when no annual activity row was
+                // present.
+                OleDbCommand cmd11 = new OleDbCommand(sqlquery1, Connection_Class.con);
+                cmd11.CommandType = CommandType.Text;
+                cmd11.Parameters.AddWithValue("@TranID", (object)TranID ?? DBNull.Value);
+                cmd11.Parameters.AddWithValue("@FeeName", (object)FeeNameForItems ?? DBNull.Value);
+                cmd11.Parameters.AddWithValue("@FeeId", (object)FeeIdForItems ?? DBNull.Value);
+                cmd11.Parameters.AddWithValue("@FeeTotAmt", FeeTotAmt);
+                cmd11.ExecuteNonQuery();
+
+                FineInsert();
+
+                // TranNoForPrint must be set before the SMS is sent, because the message text
+                // reads it.
+                TranNoForPrint = TranID;
+
+                // The setting is compared as the exact string "True", so any other casing turns
+                // the SMS off.
+                if (Connection_Class.SMSafterReceiptReqrd == "True")
+                {
+                    SendSMSReceipt();
+
+                }
+
+                Completeresetform();
+            }
+            catch(Exception ex)
+            {
+                // The flag stops Rollback from being called on a transaction that has already
+                // committed. Errors after the commit only show the message, and the form is not
+                // reset.
+                if (!isCommitted)
+                    cmdTran.Rollback();
+                MessageBox.Show(ex.Message);
+            }
+       
+        }
+
+        /// <summary>
+        /// Builds the message and sends it as a GET request on the SMS URL. The text depends on the
+        /// school name.
+        /// </summary>
+        private void SendSMSReceipt()
+        {
+            if (Connection_Class.SchoolName == "BRIGHT MEADOW NURSERY")
+            {
+                string AmountRec = txtamountpaid.Text;
+
+                WebClient web = new WebClient();
+
+                string text = Connection_Class.SmsMessageStart + " , Thank you for payment of Rs. " + AmountRec + " Against : "
+                    + FeeDesMontForSMS + " Receipt No. " + TranNoForPrint + " Dt." + dtppaymentdate.Value.ToString("dd-MM-yyyy") + " " + Connection_Class.SmsMessageEnd;
+
+                string url = Connection_Class.SmsWebsite + "uname=" + Connection_Class.SmsUsrID + "&pass=" + Connection_Class.SmsUsrPwd + "&send=" + Connection_Class.SmsSenderId + "&dest=";
+
+                // The message and date are joined into the query string without URL encoding. Any
+                // spaces, commas or & in them go out exactly as written.
+                url = url + lblmobileno.Text + "&msg=" + text + "&priority=1&schtm=" + String.Format("{0:yyyy-M-dd HH:mm:ss}", DateTime.Now);
+
+                // The stream returned by OpenRead is not read. An exception from the request goes
+                // to the caller's catch block, after the commit.
+                web.OpenRead(url);                
+            }
+            else
+            {
+                string AmountRec = txtamountpaid.Text;
+
+                WebClient web = new WebClient();
+
+                string text = Connection_Class.SmsMessageStart + " , We Have Received Amount = " + AmountRec + " " + Connection_Class.SmsMessageEnd;
+
+                string url = Connection_Class.SmsWebsite + "uname=" + Connection_Class.SmsUsrID + "&pass=" + Connection_Class.SmsUsrPwd + "&send=" + Connection_Class.SmsSenderId + "&dest=";
+
+                url = url + lblmobileno.Text + "&msg=" + text + "&priority=1&schtm=" + String.Format("{0:yyyy-M-dd HH:mm:ss}", DateTime.Now);
+
+                web.OpenRead(url);                
+            }            
+        }
+
+        private void Completeresetform()
+        {
+            // ISRefreshing is held true while controls are cleared, so change handlers can tell
+            // this is a reset. It is set back to false near the end.
+            ISRefreshing = true;
+            filBanks();
+
+            cmbclass.Text = null;
+            txtstudentparameter.Text = null;
+            lblfathername.Visible = false;
+            lblmobileno.Visible = false;
+            lblstudentid.Visible = false;
+            dtppaymentdate.Value = DateTime.Now;
+            cmbfeeMode.Text = null;
+            cmbfeeMode.Enabled = false;
+            dgvfeeamount.Rows.Clear();
+            cmbFeeName.Text = null;
+            txtFine.Text = "0";
+            txtAmount.Text = "0.00";
+            txtDiscount.Text = "0.00";
+            txtTotalPaybleAmt.Text = "0.00";
+            txtRemark.Text = null;
+            lbltotalamount.Text = "0.00";
+            txtdiscountamount.Text = "0.00";
+            txtdiscountpercentage.Text = "0.00";
+            txtamountpaid.Text = "0.00";
+            txtRecdAmount.Text = "0.00";
+            txtBalance.Text = "0.00";
+            cmbpaymenttype.Text = null;
+            cmbBankName.Text = null;
+            txtchequeddrecptNo.Text = null;
+            dtpchequeddrecioeptDate.Value = DateTime.Now;
+            dgvPreviousPayments.DataSource = null;
+            txtTotalAmt.Text = "0.00";
+            txtTotalBalLeft.Text = "0.00";
+            txtTotalDiscount.Text = "0.00";
+            txtTotalPaid.Text = "0.00";
+            lblstudentid.Text = null;
+            cmbFeeName.Items.Clear();
+            cmbstudent.Text = null;
+            dgvStudentDetails.Visible = false;
+
+            IsBalanceClearence = false;
+            txtamountpaid.ReadOnly = false;
+            txtdiscountpercentage.ReadOnly = false;
+            txtdiscountamount.ReadOnly = false;
+
+            IsGoForward = false;
+            IsCheckChanging = false;
+            fromSectionhanged = false;
+            NoOfCheckedMonths = 0;
+            // Clears the per-payment month state so the next payment starts with no months
+            // counted.
+            feedetailForMonth = String.Empty;
+            Rowindex = 0;
+            Colindex = 0;
+            txtnetPaybleAmt.Text = "0.00";
+            ISRefreshing = false;
+            // The default payment type is applied after ISRefreshing is false, so its change
+            // handlers run as they would for a user selection.
+            cmbpaymenttype.SelectedItem = AppSettings.DefaultFeePayType;
+            cmbclass.Focus();
+
+        }
+    }
+}
