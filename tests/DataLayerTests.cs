@@ -14,7 +14,7 @@ namespace E_MelneLor.Tests
         [Fact]
         public void SelectionFunction_fills_the_first_table_with_the_columns_typed_as_the_code_reads_them()
         {
-            Db.Clear("Openings", "UserRights");
+            Db.Clear("Openings", "UserRights", "Master_Student");
             Connection_Class.InsUpDeleCall("Insert into Openings (ActId, OpenPending) values ('S1', 12.5)");
             Connection_Class.InsUpDeleCall("Insert into UserRights (UsrID, USave) values ('U1', 1)");
 
@@ -23,7 +23,8 @@ namespace E_MelneLor.Tests
             Assert.Equal("S1", openings.Rows[0]["actid"]);
             Assert.Equal(12.5m, openings.Rows[0]["OpenPending"]);
             Assert.Equal("True", Connection_Class.SelectionFunction("Select USave from UserRights").Rows[0][0].ToString());
-            Assert.IsType<long>(Db.Scalar("Select count(*) from Openings"));
+            Connection_Class.InsUpDeleCall("Insert into Master_Student (Student_Id, First_Name) values (7, 'Asha')");
+            Assert.IsType<long>(Db.Scalar("Select Student_Id from Master_Student"));
             Assert.IsType<DateTime>(Db.Scalar("Select now()"));
         }
 
