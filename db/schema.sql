@@ -200,27 +200,16 @@ CREATE TABLE Master_Student (
 CREATE TABLE Master_StudentArchive (
     AppSession            VARCHAR(10)   NOT NULL,
     Student_Id            BIGINT        NOT NULL,
-    Admission_Number      VARCHAR(50)   NULL,
-    Student_Number        BIGINT        NULL,
     First_Name            VARCHAR(50)   NOT NULL,
     Last_Name             VARCHAR(50)   NULL,
     Father_Name           VARCHAR(50)   NULL,
-    Mother_Name           VARCHAR(50)   NULL,
-    Gender                VARCHAR(10)   NULL,
-    Date_Of_Birth         DATETIME      NULL,
-    Admission_date        DATETIME      NULL,
     Class_Id              VARCHAR(20)   NULL,
     Section_Id            VARCHAR(20)   NULL,
-    Category_Id           VARCHAR(20)   NULL,
     Address               VARCHAR(250)  NULL,
     Mobile_No             VARCHAR(20)   NULL,
     TransportReq          VARCHAR(3)    NOT NULL DEFAULT 'No',
     TC_issued_date        DATETIME      NOT NULL DEFAULT '1900-01-01 00:00:00',
     Previous_Leaving_Date DATETIME      NOT NULL DEFAULT '1900-01-01 00:00:00',
-    SiblingStudent_Id     BIGINT        NULL,
-    Stop_Id               VARCHAR(10)   NULL,
-    SchoolId              VARCHAR(20)   NOT NULL DEFAULT 'SID1',
-    TptFeeRate            DECIMAL(10,2) NOT NULL DEFAULT 0,
     PRIMARY KEY (AppSession, Student_Id)
 );
 
