@@ -179,10 +179,12 @@ namespace System.Data.OleDb
         /// <summary>Each result into the table its mapping names ("Table", "Table1", ... by default).</summary>
         public int Fill(DataSet dataSet)
         {
-            int count = 0, n = 0;
-            foreach (var res in Run())
+            int count = 0;
+            var results = Run();
+            for (int n = 0; n < results.Count; n++)
             {
-                string source = n++ == 0 ? "Table" : "Table" + (n - 1);
+                var res = results[n];
+                string source = n == 0 ? "Table" : "Table" + n;
                 string name = DataTableMappingCollection.GetTableMappingBySchemaAction(
                     TableMappings, source, source, MissingMappingAction.Passthrough).DataSetTable;
                 var table = dataSet.Tables.Contains(name) ? dataSet.Tables[name] : dataSet.Tables.Add(name);
