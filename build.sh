@@ -9,9 +9,10 @@ case "$1" in
     dotnet build tests -c Release -v q -nologo
     bash db/setup.sh --reset
     runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
-    status=0
-    xvfb-run -a mono "$runner" tests/bin/Release/net48/E_MelneLor.Tests.dll -noshadow -xml tests/bin/results.xml || status=$?
     r=tests/bin/results.xml
+    rm -f "$r"
+    status=0
+    xvfb-run -a mono "$runner" tests/bin/Release/net48/E_MelneLor.Tests.dll -noshadow -xml "$r" || status=$?
     [ -f "$r" ] && echo "$(grep -o 'passed="[0-9]*"' "$r" | head -1 | tr -dc 0-9) passed, $(grep -o 'failed="[0-9]*"' "$r" | head -1 | tr -dc 0-9) failed"
     exit $status ;;
   start)

@@ -267,7 +267,7 @@ namespace System.Data.OleDb
         {
             // String literals are set aside so that nothing below touches their text.
             var literals = new List<string>();
-            string s = Literal.Replace(sql, m => { literals.Add(m.Value); return Lit + (literals.Count - 1) + Lit; });
+            string s = Literal.Replace(sql, m => Keep(literals, m.Value));
 
             s = Regex.Replace(s, @"\[([^\]]+)\]", "`$1`");
             s = Regex.Replace(s, @"\bdbo\.", "", I);
