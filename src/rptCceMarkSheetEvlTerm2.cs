@@ -1,0 +1,47 @@
+using CrystalDecisions.CrystalReports.Engine;
+
+namespace E_MelneLor
+{
+    public class rptCceMarkSheetEvlTerm2 : ReportClass
+    {
+        public rptCceMarkSheetEvlTerm2()
+        {
+        }
+
+        public override string ResourceName
+        {
+            get
+            {
+                return "rptCceMarkSheetEvlTerm2.rpt";
+            }
+            set
+            {
+                // Do nothing
+            }
+        }
+
+        public override bool NewGenerator
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+                // Do nothing
+            }
+        }
+
+        public override string FullResourceName
+        {
+            get
+            {
+                return "E_MelneLor.rptCceMarkSheetEvlTerm2.rpt";
+            }
+            set
+            {
+                // Do nothing
+            }
+        }
+    }
+}
