@@ -144,9 +144,8 @@ namespace E_MelneLor
 
                 DateTime Adm_Date = dtStu.AsEnumerable().Where(r => r["Student_Id"].ToString() == rw.ToString()).Select(d => Convert.ToDateTime(d["Admission_date"])).First();
 
-                // The date is formatted and parsed again to drop the time part. This keeps the
-                // comparison with the session start date-only.
-                Adm_Date = Convert.ToDateTime(Adm_Date.ToString("dd/MM/yyyy"));
+                // The time part is dropped, so the comparison with the session start is date-only.
+                Adm_Date = Adm_Date.Date;
 
                 FeeNamesApply.Clear();
                 // A student admitted on or before the session start owes every month from Apr up
