@@ -1,0 +1,62 @@
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CrystalDecisions.CrystalReports.Engine;
+using CrystalDecisions.Windows.Forms;
+using Xunit;
+
+namespace E_MelneLor.Tests
+{
+    /// <summary>frmReportForm picks the report for Connection_Class.reportNAme and hands it to its viewer.</summary>
+    public class frmReportFormTests
+    {
+        [Fact]
+        public void Each_name_gives_its_report_with_the_school_formulas_or_the_data_set_and_an_unknown_name_none()
+        {
+            Connection_Class.SchoolName = "Trial School";
+            Connection_Class.SchoolAddress = "1 Main Road";
+            Connection_Class.ds = new DataSet();
+            Connection_Class.ds.Tables.Add("Ages").Rows.Add();
+
+            var report = Shown("Defaulter List");
+            Assert.IsType<rptDefaulter>(report);
+            Assert.Equal("'Trial School'", report.DataDefinition.FormulaFields["SchName"].Text);
+            Assert.Equal("'1 Main Road'", report.DataDefinition.FormulaFields["SchAdd"].Text);
+
+            report = Shown("Defaulter List Trans");
+            Assert.IsType<rptDefaulterTrans>(report);
+            Assert.Equal("'Trial School'", report.DataDefinition.FormulaFields["SchName"].Text);
+
+            report = Shown("GARROZA");
+            Assert.IsType<rptGARROZACastWiseStudent>(report);
+            Assert.Same(Connection_Class.ds, report.DataSource);
+
+            Assert.Null(Shown("Defaulter list"));
+        }
+
+        static ReportDocument Shown(string name)
+        {
+            Connection_Class.reportNAme = name;
+            using (var form = Ui.Show(new frmReportForm()))
+                return (ReportDocument)Screen.Viewer(form).ReportSource;
+        }
+    }
+
+    /// <summary>Reaches the controls a form keeps private, as a user sees them.</summary>
+    static class Screen
+    {
+        public static T Get<T>(Form form, string name) => (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+
+        public static CrystalReportViewer Viewer(Form form) => Get<CrystalReportViewer>(form, "crystalReportViewer1");
+
+        /// <summary>The report form the last Print opened; it is closed.</summary>
+        public static ReportDocument PrintedReport()
+        {
+            var form = Application.OpenForms.OfType<frmReportForm>().Last();
+            var report = (ReportDocument)Viewer(form).ReportSource;
+            form.Close();
+            return report;
+        }
+    }
+}
