@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Linq;
-using DAL_Namespace;
 
 namespace E_MelneLor
 {

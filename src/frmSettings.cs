@@ -139,8 +139,8 @@ namespace E_MelneLor
 
                 OleDbCommand cmd = null;
                 // The dt filled by RefreshSetting decides the path: the insert procedure when no
-                // settings row exists, otherwise the update procedure. dt is not reloaded after a
-                // save, so a second save in the same session still takes the insert path.
+                // settings row exists, otherwise the update procedure. dt is reloaded after a save,
+                // so a second save in the same session takes the update path.
                 if (dt.Rows.Count <= 0)
                 {
                     cmd = new OleDbCommand("SPUsrSettings", Connection_Class.con);
@@ -172,6 +172,7 @@ namespace E_MelneLor
                 cmd.Parameters.Add("@FeePayableAmtEditReq", OleDbType.Boolean).Value = isChecked;
                 cmd.Parameters.Add("@FeeApplyFrom", OleDbType.VarChar).Value = cbFeeApplyFrom.Text;
                 cmd.ExecuteNonQuery();
+                dt = Connection_Class.SelectionFunction("Select * from UsrSettings");
                 System.Windows.Forms.MessageBox.Show("Settings saved successfully");
             }
             catch (Exception res)
