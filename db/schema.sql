@@ -639,11 +639,11 @@ CREATE TABLE EmpReference (
     KEY (EmpId)
 );
 
--- One row per employee and month of a processed salary.
+-- One row per employee and month of a processed salary (frmEmpSalaryProcess).
 CREATE TABLE EmpSalaryProcess (
     EmpId        VARCHAR(20)  NOT NULL,
-    MonthId      INT          NOT NULL,     -- 1..12
-    EmpMonthName VARCHAR(20)  NOT NULL,     -- e.g. 'April 2024'
+    MonthId      INT          NOT NULL,     -- 1..12 in session order: 1 = 'Apr', 12 = 'Mar'
+    EmpMonthName VARCHAR(20)  NOT NULL,     -- e.g. 'Apr'
     AppSession   VARCHAR(10)  NULL,
     WorkingDays  DECIMAL(6,2) NOT NULL DEFAULT 0,
     LWP          DECIMAL(6,2) NOT NULL DEFAULT 0,
@@ -651,7 +651,7 @@ CREATE TABLE EmpSalaryProcess (
     WeeklyOff    DECIMAL(6,2) NOT NULL DEFAULT 0,
     Holidays     DECIMAL(6,2) NOT NULL DEFAULT 0,
     PayDays      DECIMAL(6,2) NOT NULL DEFAULT 0,
-    KEY (EmpId, MonthId)
+    UNIQUE KEY (EmpId, MonthId, AppSession)
 );
 
 -- ---------------------------------------------------------------------------------------------
