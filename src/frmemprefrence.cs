@@ -28,6 +28,7 @@ namespace E_MelneLor
                     t1 = Connection_Class.con.BeginTransaction();
                 for (int i = 0; i < dgvemorefrences.Rows.Count; i++)
                 {
+                    flag = false;
                     // Cells 0 to 8 are the serial label and the eight reference fields. Cell 9 is
                     // the add/remove button, so it is not checked.
                     for (int j = 0; j < 9; j++)
