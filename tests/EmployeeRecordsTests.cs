@@ -1,5 +1,4 @@
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -8,7 +7,6 @@ namespace E_MelneLor.Tests
     /// <summary>An employee's documents (frmempdocupload), qualifications (frmempqualification) and references (frmemprefrence).</summary>
     public class EmployeeRecordsTests
     {
-        static T Get<T>(object form, string name) => (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
 
         static void AddEmployee(string id, string education) =>
             Connection_Class.InsUpDeleCall("Insert into EmpPersonalInfo (EmpId, EmpFirstName, EmpLastName, EmpEduQualification) values ('" + id + "', 'Asha', 'Rao', '" + education + "')");
@@ -29,12 +27,12 @@ namespace E_MelneLor.Tests
             var form = Ui.Show(new frmempdocupload());
             try
             {
-                Get<ComboBox>(form, "cmbempid").SelectedIndex = 0;
-                Get<TextBox>(form, "txtidproof").Text = Path.Combine(source, "id.pdf");
-                Get<TextBox>(form, "txthsc").Text = Path.Combine(source, "hsc.pdf");
-                Assert.Equal(new[] { "Higher secondary marksheet is complsory field" }, Ui.Click(Get<Button>(form, "btnupload")));
-                Get<TextBox>(form, "txthsm").Text = Path.Combine(source, "hsm.doc");
-                Assert.Equal(new[] { "Documents uploded successfully" }, Ui.Click(Get<Button>(form, "btnupload")));
+                Ui.Get<ComboBox>(form, "cmbempid").SelectedIndex = 0;
+                Ui.Get<TextBox>(form, "txtidproof").Text = Path.Combine(source, "id.pdf");
+                Ui.Get<TextBox>(form, "txthsc").Text = Path.Combine(source, "hsc.pdf");
+                Assert.Equal(new[] { "Higher secondary marksheet is complsory field" }, Ui.Click(Ui.Get<Button>(form, "btnupload")));
+                Ui.Get<TextBox>(form, "txthsm").Text = Path.Combine(source, "hsm.doc");
+                Assert.Equal(new[] { "Documents uploded successfully" }, Ui.Click(Ui.Get<Button>(form, "btnupload")));
 
                 Assert.Equal("hsm.doc", File.ReadAllText(Path.Combine(documents, "E7HSM.doc")));
                 Assert.Equal("id.pdf", File.ReadAllText(Path.Combine(documents, "E7IDPROOF.pdf")));
@@ -59,19 +57,19 @@ namespace E_MelneLor.Tests
             var form = Ui.Show(new frmempqualification());
             try
             {
-                var employee = Get<ComboBox>(form, "cmbempID");
-                var grid = Get<DataGridView>(form, "dgvempqualification");
+                var employee = Ui.Get<ComboBox>(form, "cmbempID");
+                var grid = Ui.Get<DataGridView>(form, "dgvempqualification");
                 employee.SelectedIndex = 0;
-                Assert.Equal("Asha Rao", Get<TextBox>(form, "txtempname").Text);
+                Assert.Equal("Asha Rao", Ui.Get<TextBox>(form, "txtempname").Text);
                 object[] row = { "B.Sc", "2015", "Delhi University", "600", "450", "First" };
                 for (int i = 0; i < 6; i++) grid.Rows[0].Cells[i + 1].Value = row[i];
-                Assert.Equal(new[] { "Employee Qulification saved successfully" }, Ui.Click(Get<Button>(form, "btnsave")));
+                Assert.Equal(new[] { "Employee Qulification saved successfully" }, Ui.Click(Ui.Get<Button>(form, "btnsave")));
                 Assert.Equal(450, Db.Scalar("Select EmpQualiObtainedMarks from EmpQualification where EmpId='E3' and EmpQualiYear=2015"));
 
                 employee.SelectedIndex = 0;
                 Assert.Equal("B.Sc", grid.Rows[0].Cells[1].Value);
                 grid.Rows[0].Cells[5].Value = "480";
-                Assert.Equal(new[] { "Employee Qulification updated successfully" }, Ui.Click(Get<Button>(form, "btnsave")));
+                Assert.Equal(new[] { "Employee Qulification updated successfully" }, Ui.Click(Ui.Get<Button>(form, "btnsave")));
                 Assert.Equal(1L, Db.Scalar("Select count(*) from EmpQualification"));
                 Assert.Equal(480, Db.Scalar("Select EmpQualiObtainedMarks from EmpQualification where EmpId='E3'"));
             }
@@ -86,14 +84,14 @@ namespace E_MelneLor.Tests
             var form = Ui.Show(new frmemprefrence());
             try
             {
-                var grid = Get<DataGridView>(form, "dgvemorefrences");
-                Get<ComboBox>(form, "cmbempid").SelectedIndex = 0;
+                var grid = Ui.Get<DataGridView>(form, "dgvemorefrences");
+                Ui.Get<ComboBox>(form, "cmbempid").SelectedIndex = 0;
                 object[] row = { "K. Nair", "Acme", "Manager", "01123456", "9876543210", "Delhi", "Noida", "k@acme.in" };
                 for (int i = 0; i < 7; i++) grid.Rows[0].Cells[i + 1].Value = row[i];
                 // A row with a blank field is not saved, and nothing is said.
-                Assert.Empty(Ui.Click(Get<Button>(form, "btnsave")));
+                Assert.Empty(Ui.Click(Ui.Get<Button>(form, "btnsave")));
                 grid.Rows[0].Cells[8].Value = row[7];
-                Assert.Equal(new[] { "Done" }, Ui.Click(Get<Button>(form, "btnsave")));
+                Assert.Equal(new[] { "Done" }, Ui.Click(Ui.Get<Button>(form, "btnsave")));
                 var saved = Connection_Class.SelectionFunction("Select EmpRefName, EmpRefMobileNo, EmpRefEmailId from EmpReference where EmpId='E4'");
                 Assert.Single(saved.Rows);
                 Assert.Equal(new object[] { "K. Nair", "9876543210", "k@acme.in" }, saved.Rows[0].ItemArray);

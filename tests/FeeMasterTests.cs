@@ -1,6 +1,5 @@
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -9,10 +8,7 @@ namespace E_MelneLor.Tests
     /// <summary>frmfeemastercs (Fee Master List) and the frmfeedetail it opens.</summary>
     public class FeeMasterTests
     {
-        static T Get<T>(object form, string name) => (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
 
-        static void DoubleClick(DataGridView grid, int row) =>
-            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellEventArgs(2, row) });
 
         [Fact]
         public void The_list_adds_a_fee_refusing_a_blank_name_and_edits_the_fee_double_clicked()
@@ -25,33 +21,33 @@ namespace E_MelneLor.Tests
             Connection_Class.dtUserRightsCL = rights;
             Connection_Class.id = "";
             var list = Ui.Show(new frmfeemastercs());
-            var grid = Get<DataGridView>(list, "dgvfeemaster");
+            var grid = Ui.Get<DataGridView>(list, "dgvfeemaster");
             try
             {
-                Ui.Click(Get<Button>(list, "btnadd"));
-                var detail = Get<frmfeedetail>(list, "fd");
-                Assert.Equal("FEE1", Get<TextBox>(detail, "txtFeeId").Text);
-                Assert.Equal(new[] { "Fee name is a mandetory field can not be left blank" }, Ui.Click(Get<Button>(detail, "btnadd")));
+                Ui.Click(Ui.Get<Button>(list, "btnadd"));
+                var detail = Ui.Get<frmfeedetail>(list, "fd");
+                Assert.Equal("FEE1", Ui.Get<TextBox>(detail, "txtFeeId").Text);
+                Assert.Equal(new[] { "Fee name is a mandetory field can not be left blank" }, Ui.Click(Ui.Get<Button>(detail, "btnadd")));
                 Assert.Equal(0L, Db.Scalar("Select count(*) from Master_Fee"));
 
-                Get<TextBox>(detail, "txtFeeName").Text = "Tuition";
-                Get<TextBox>(detail, "txtFeeDescription").Text = "Monthly tuition";
-                Get<TextBox>(detail, "txtAccountNo").Text = "AC-11";
-                Get<TextBox>(detail, "txtOrderNo").Text = "3";
-                Assert.Equal(new[] { "Fee created successfully" }, Ui.Click(Get<Button>(detail, "btnadd")));
-                Assert.Equal("FEE2", Get<TextBox>(detail, "txtFeeId").Text);
+                Ui.Get<TextBox>(detail, "txtFeeName").Text = "Tuition";
+                Ui.Get<TextBox>(detail, "txtFeeDescription").Text = "Monthly tuition";
+                Ui.Get<TextBox>(detail, "txtAccountNo").Text = "AC-11";
+                Ui.Get<TextBox>(detail, "txtOrderNo").Text = "3";
+                Assert.Equal(new[] { "Fee created successfully" }, Ui.Click(Ui.Get<Button>(detail, "btnadd")));
+                Assert.Equal("FEE2", Ui.Get<TextBox>(detail, "txtFeeId").Text);
                 Assert.Single(grid.Rows);
                 Assert.Equal(new object[] { "1.", "FEE1", "Tuition", "Monthly tuition", "AC-11", "3" },
                     new[] { 0, 1, 2, 3, 4, 5 }.Select(i => grid.Rows[0].Cells[i].Value));
-                Ui.Click(Get<Button>(detail, "btnclose"));
+                Ui.Click(Ui.Get<Button>(detail, "btnclose"));
 
-                DoubleClick(grid, 0);
-                detail = Get<frmfeedetail>(list, "fd");
-                Assert.True(Get<Button>(detail, "btnupdate").Visible);
-                Assert.Equal("Monthly tuition", Get<TextBox>(detail, "txtFeeDescription").Text);
-                Get<TextBox>(detail, "txtFeeName").Text = "Tuition Fee";
-                Get<TextBox>(detail, "txtOrderNo").Text = "1";
-                Assert.Equal(new[] { "Fee info updated successfully" }, Ui.Click(Get<Button>(detail, "btnupdate")));
+                Ui.DoubleClick(grid, 0, 2);
+                detail = Ui.Get<frmfeedetail>(list, "fd");
+                Assert.True(Ui.Get<Button>(detail, "btnupdate").Visible);
+                Assert.Equal("Monthly tuition", Ui.Get<TextBox>(detail, "txtFeeDescription").Text);
+                Ui.Get<TextBox>(detail, "txtFeeName").Text = "Tuition Fee";
+                Ui.Get<TextBox>(detail, "txtOrderNo").Text = "1";
+                Assert.Equal(new[] { "Fee info updated successfully" }, Ui.Click(Ui.Get<Button>(detail, "btnupdate")));
                 Assert.Single(grid.Rows);
                 Assert.Equal("Tuition Fee", grid.Rows[0].Cells[2].Value);
                 Assert.Equal("1", grid.Rows[0].Cells[5].Value);

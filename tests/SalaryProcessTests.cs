@@ -1,6 +1,5 @@
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -9,7 +8,6 @@ namespace E_MelneLor.Tests
     /// <summary>frmEmpSalaryProcessList and the frmEmpSalaryProcess it opens.</summary>
     public class SalaryProcessTests
     {
-        static T Get<T>(object form, string name) => (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
 
         [Fact]
         public void The_list_adds_an_employees_month_and_edits_it_when_double_clicked()
@@ -19,37 +17,36 @@ namespace E_MelneLor.Tests
             Connection_Class.Session = "2024-2025";
             Connection_Class.id = "";
             var list = Ui.Show(new frmEmpSalaryProcessList());
-            var grid = Get<DataGridView>(list, "dgvSalaryprocess");
+            var grid = Ui.Get<DataGridView>(list, "dgvSalaryprocess");
             try
             {
-                Ui.Click(Get<Button>(list, "btnAdd"));
-                var detail = Get<frmEmpSalaryProcess>(list, "sp");
-                var employee = Get<ComboBox>(detail, "cmbEmployee");
+                Ui.Click(Ui.Get<Button>(list, "btnAdd"));
+                var detail = Ui.Get<frmEmpSalaryProcess>(list, "sp");
+                var employee = Ui.Get<ComboBox>(detail, "cmbEmployee");
                 Assert.Equal(new object[] { "Ravi Kumar", "Sita Devi" }, employee.Items.Cast<object>());
                 employee.SelectedIndex = 1;
-                Assert.Equal(new[] { "Please select month" }, Ui.Click(Get<Button>(detail, "btnSaveUpdate")));
-                Get<ComboBox>(detail, "cmbMonth").SelectedItem = "May";
+                Assert.Equal(new[] { "Please select month" }, Ui.Click(Ui.Get<Button>(detail, "btnSaveUpdate")));
+                Ui.Get<ComboBox>(detail, "cmbMonth").SelectedItem = "May";
                 string[] days = { "26", "1", "0.5", "4", "0", "24.5" };
                 string[] boxes = { "txtWorkingDays", "txtLOP", "txtLWP", "txtWeekOff", "txtHolidays", "txtPayDays" };
-                Get<TextBox>(detail, "txtPayDays").Text = "";
-                Assert.Equal(new[] { "Please enter PayDays properly" }, Ui.Click(Get<Button>(detail, "btnSaveUpdate")));
-                for (int i = 0; i < 6; i++) Get<TextBox>(detail, boxes[i]).Text = days[i];
-                Assert.Equal(new[] { "Salary process saved successfully" }, Ui.Click(Get<Button>(detail, "btnSaveUpdate")));
+                Ui.Get<TextBox>(detail, "txtPayDays").Text = "";
+                Assert.Equal(new[] { "Please enter PayDays properly" }, Ui.Click(Ui.Get<Button>(detail, "btnSaveUpdate")));
+                for (int i = 0; i < 6; i++) Ui.Get<TextBox>(detail, boxes[i]).Text = days[i];
+                Assert.Equal(new[] { "Salary process saved successfully" }, Ui.Click(Ui.Get<Button>(detail, "btnSaveUpdate")));
                 Assert.Single(grid.Rows);
                 Assert.Equal(new object[] { "May", "Sita Devi", "26.00", "1.00", "0.50", "4.00", "0.00", "24.50" },
                     Enumerable.Range(0, 8).Select(i => grid.Rows[0].Cells[i].Value));
                 Assert.Equal(2, Db.Scalar("Select MonthId from EmpSalaryProcess where EmpId='E2' and AppSession='2024-2025'"));
-                Ui.Click(Get<Button>(detail, "btnClose"));
+                Ui.Click(Ui.Get<Button>(detail, "btnClose"));
 
-                typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(grid, new object[] { new DataGridViewCellEventArgs(1, 0) });
-                detail = Get<frmEmpSalaryProcess>(list, "sp");
-                Assert.Equal("Sita Devi", Get<ComboBox>(detail, "cmbEmployee").Text);
-                Assert.Equal("May", Get<ComboBox>(detail, "cmbMonth").Text);
-                Assert.Equal("26.00", Get<TextBox>(detail, "txtWorkingDays").Text);
-                Get<TextBox>(detail, "txtLOP").Text = "2";
-                Get<TextBox>(detail, "txtPayDays").Text = "23.5";
-                Assert.Equal(new[] { "Salary process updated successfully" }, Ui.Click(Get<Button>(detail, "btnSaveUpdate")));
+                Ui.DoubleClick(grid, 0, 1);
+                detail = Ui.Get<frmEmpSalaryProcess>(list, "sp");
+                Assert.Equal("Sita Devi", Ui.Get<ComboBox>(detail, "cmbEmployee").Text);
+                Assert.Equal("May", Ui.Get<ComboBox>(detail, "cmbMonth").Text);
+                Assert.Equal("26.00", Ui.Get<TextBox>(detail, "txtWorkingDays").Text);
+                Ui.Get<TextBox>(detail, "txtLOP").Text = "2";
+                Ui.Get<TextBox>(detail, "txtPayDays").Text = "23.5";
+                Assert.Equal(new[] { "Salary process updated successfully" }, Ui.Click(Ui.Get<Button>(detail, "btnSaveUpdate")));
                 Assert.Single(grid.Rows);
                 Assert.Equal("2.00", grid.Rows[0].Cells[3].Value);
                 Assert.Equal("23.50", grid.Rows[0].Cells[7].Value);

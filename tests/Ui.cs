@@ -32,6 +32,9 @@ namespace E_MelneLor.Tests
             return texts;
         }
 
+        /// <summary>A control or field that the form keeps private, as the user sees it.</summary>
+        public static T Get<T>(object form, string name) => (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+
         /// <summary>Shows the form, lets it load, and returns it.</summary>
         public static T Show<T>(T form) where T : Form
         {
@@ -39,6 +42,10 @@ namespace E_MelneLor.Tests
             Application.DoEvents();
             return form;
         }
+
+        /// <summary>Double-clicks a cell of the grid.</summary>
+        public static void DoubleClick(DataGridView grid, int row, int column) =>
+            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellEventArgs(column, row) });
 
         /// <summary>Clicks a button, answering the message boxes it shows.</summary>
         public static List<string> Click(Button button, params DialogResult[] answers) => Answer(button.PerformClick, answers);

@@ -49,11 +49,11 @@ namespace E_MelneLor.Tests
             Connection_Class.InsUpDeleCall("Insert into FeeRecieptDetails (TranID, Fee_Id, FeeDetails, FeeAmt) values ('T1', 'F1', 'Apr', 100), ('T3', 'F1', '" + Months(n) + "', " + 100 * n + ")");
 
             var form = Ui.Show(new frmDefaulterFeeAndTrans());
-            Screen.Get<ComboBox>(form, "cbClass").SelectedIndex = 0;
-            Screen.Get<ComboBox>(form, "cbSection").SelectedIndex = 0;
-            Ui.Click(Screen.Get<Button>(form, "btnShow"));
+            Ui.Get<ComboBox>(form, "cbClass").SelectedIndex = 0;
+            Ui.Get<ComboBox>(form, "cbSection").SelectedIndex = 0;
+            Ui.Click(Ui.Get<Button>(form, "btnShow"));
 
-            var rows = ((DataTable)Screen.Get<DataGridView>(form, "dgvStudentList").DataSource).Rows;
+            var rows = ((DataTable)Ui.Get<DataGridView>(form, "dgvStudentList").DataSource).Rows;
             Assert.Equal(new[] { "Asha", "Bela", "Chet" }, rows.Cast<DataRow>().Select(r => r["First_Name"]));
             Assert.Equal(100f * n + 200, rows[0]["Balance"]);
             Assert.StartsWith(" Opening, ", (string)rows[0]["Fee_Details"]);
@@ -65,7 +65,7 @@ namespace E_MelneLor.Tests
             Assert.Equal(3L, Convert.ToInt64(Db.Scalar("Select count(*) from DefaulterList where ClassName='I' and Section='A'")));
             Assert.Equal(150m * n, Db.Scalar("Select Balance from DefaulterList where Student_Id=2"));
 
-            Ui.Click(Screen.Get<Button>(form, "btnPrint"), DialogResult.Yes);
+            Ui.Click(Ui.Get<Button>(form, "btnPrint"), DialogResult.Yes);
             Assert.Equal("Defaulter List", Connection_Class.reportNAme);
             Assert.IsType<rptDefaulter>(Screen.PrintedReport());
             form.Close();

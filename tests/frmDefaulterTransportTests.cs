@@ -24,14 +24,14 @@ namespace E_MelneLor.Tests
                 "('B1', 1, '2026-04-10', 'Apr', 20, '2026-2027'), ('B3', 3, '2026-04-10', '" + Months(n) + "', " + 50 * n + ", '2026-2027')");
 
             var form = Ui.Show(new frmDefaulterTransport());
-            Screen.Get<ComboBox>(form, "cbClass").SelectedIndex = 0;
-            Screen.Get<ComboBox>(form, "cbSection").SelectedIndex = 0;
-            Screen.Get<ComboBox>(form, "cbMonth").SelectedItem = month;
-            Ui.Click(Screen.Get<Button>(form, "btnShow"));
+            Ui.Get<ComboBox>(form, "cbClass").SelectedIndex = 0;
+            Ui.Get<ComboBox>(form, "cbSection").SelectedIndex = 0;
+            Ui.Get<ComboBox>(form, "cbMonth").SelectedItem = month;
+            Ui.Click(Ui.Get<Button>(form, "btnShow"));
             return form;
         }
 
-        static DataRowCollection Listed(Form form) => ((DataTable)Screen.Get<DataGridView>(form, "dgvStudentList").DataSource).Rows;
+        static DataRowCollection Listed(Form form) => ((DataTable)Ui.Get<DataGridView>(form, "dgvStudentList").DataSource).Rows;
 
         [Fact]
         public void All_Pending_lists_the_fare_owed_since_April_or_joining_and_Print_opens_its_report()
@@ -46,7 +46,7 @@ namespace E_MelneLor.Tests
             Assert.Equal(" " + DateTime.Now.ToString("MMM") + " ", rows[1]["Fee_Details"]);
             Assert.Equal(2L, Convert.ToInt64(Db.Scalar("Select count(*) from DefaulterListTrans where ClassName='I' and Section='A' and Stop='Market'")));
 
-            Ui.Click(Screen.Get<Button>(form, "btnPrint"), DialogResult.Yes);
+            Ui.Click(Ui.Get<Button>(form, "btnPrint"), DialogResult.Yes);
             Assert.IsType<rptDefaulterTrans>(Screen.PrintedReport());
             form.Close();
         }

@@ -29,12 +29,12 @@ namespace E_MelneLor.Tests
             Admitted(5, "C2", "CT1", "Boy", 7.3);
 
             var form = Ui.Show(new frmGARROZACatWiseReport());
-            var messages = Ui.Answer(() => Screen.Get<ComboBox>(form, "cmbCategory").SelectedItem = "OBC");
+            var messages = Ui.Answer(() => Ui.Get<ComboBox>(form, "cmbCategory").SelectedItem = "OBC");
             Assert.Empty(messages);
-            var labels = Enumerable.Range(1, 8).Select(k => Screen.Get<Label>(form, "cls" + k)).ToList();
+            var labels = Enumerable.Range(1, 8).Select(k => Ui.Get<Label>(form, "cls" + k)).ToList();
             Assert.Equal(new[] { "I", "II" }, labels.Where(l => l.Visible).Select(l => l.Text).OrderBy(t => t));
             int boys(string cls) => 2 * labels.FindIndex(l => l.Text == cls) + 1;
-            var grid = Screen.Get<DataGridView>(form, "dgvrpt");
+            var grid = Ui.Get<DataGridView>(form, "dgvrpt");
             Assert.Equal(15, grid.Rows.Count);
             Assert.Equal(1, grid.Rows[2].Cells[boys("I")].Value);       // Age 6
             Assert.Equal(1, grid.Rows[2].Cells[boys("I") + 1].Value);
@@ -44,7 +44,7 @@ namespace E_MelneLor.Tests
 
             var dir = Environment.CurrentDirectory;
             Environment.CurrentDirectory = Path.GetTempPath();   // Print writes sample.xml where it runs
-            try { Assert.Empty(Ui.Click(Screen.Get<Button>(form, "btnPrint"))); }
+            try { Assert.Empty(Ui.Click(Ui.Get<Button>(form, "btnPrint"))); }
             finally { Environment.CurrentDirectory = dir; }
             Assert.Equal("OBC", Connection_Class.Parameter1);
             var report = Assert.IsType<rptGARROZACastWiseStudent>(Screen.PrintedReport());

@@ -1,6 +1,5 @@
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Windows.Forms;
@@ -46,9 +45,8 @@ namespace E_MelneLor.Tests
     /// <summary>Reaches the controls a form keeps private, as a user sees them.</summary>
     static class Screen
     {
-        public static T Get<T>(Form form, string name) => (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
 
-        public static CrystalReportViewer Viewer(Form form) => Get<CrystalReportViewer>(form, "crystalReportViewer1");
+        public static CrystalReportViewer Viewer(Form form) => Ui.Get<CrystalReportViewer>(form, "crystalReportViewer1");
 
         /// <summary>The report form the last Print opened; it is closed.</summary>
         public static ReportDocument PrintedReport()
