@@ -129,19 +129,22 @@ namespace E_MelneLor
                 cmd.Parameters.Add("@FeeOrderNo", OleDbType.BigInt).Value = txtOrderNo.Text;
                 cmd.Parameters.Add("@Fee_Id", OleDbType.VarChar).Value = txtFeeId.Text;
                 cmd.ExecuteNonQuery();
-                if (insert)
-                    MessageBox.Show("Fee created successfully");
-                else
-                    MessageBox.Show("Fee info updated successfully");
-                resetform();
-                Connection_Class.id = "";
-                ManageControls();
-                ButtonWasClicked();
+                done(insert ? "Fee created successfully" : "Fee info updated successfully");
             }
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
             }
+        }
+
+        /// <summary>Tells the user, returns to new-fee mode and lets the list refresh.</summary>
+        private void done(string message)
+        {
+            MessageBox.Show(message);
+            resetform();
+            Connection_Class.id = "";
+            ManageControls();
+            ButtonWasClicked();
         }
 
         private void btnadd_Click(object sender, EventArgs e)
@@ -162,11 +165,7 @@ namespace E_MelneLor
                 OleDbCommand cmd = new OleDbCommand(query, Connection_Class.con);
                 cmd.Parameters.Add("@Fee_Id", OleDbType.VarChar).Value = Connection_Class.id;
                 cmd.ExecuteNonQuery();
-                MessageBox.Show("Fee deleted successfully");
-                resetform();
-                Connection_Class.id = "";
-                ManageControls();
-                ButtonWasClicked();
+                done("Fee deleted successfully");
             }
             catch (Exception ex)
             {

@@ -8,8 +8,6 @@ namespace E_MelneLor.Tests
     /// <summary>The Settings screen's jobs, each through the form's own buttons, behind its password.</summary>
     public class frmSettingsTests
     {
-        static T Get<T>(Form form, string name) where T : Control => (T)form.Controls.Find(name, true)[0];
-
         /// <summary>Opens the screen for a school and session, as the main window does, and passes the password gate.</summary>
         static frmSettings Open()
         {
@@ -17,16 +15,16 @@ namespace E_MelneLor.Tests
             Connection_Class.SchoolId = "SID1";
             Connection_Class.Session = "2019-2020";
             var form = Ui.Show(new frmSettings());
-            Get<TextBox>(form, "txtPassword").Text = "<settings-password>";
-            Ui.Click(Get<Button>(form, "btnVerify"));
+            Ui.Get<TextBox>(form, "txtPassword").Text = "<settings-password>";
+            Ui.Click(Ui.Get<Button>(form, "btnVerify"));
             return form;
         }
 
         /// <summary>Clicks a button on its tab, answering the message boxes it shows.</summary>
         static string Click(Form form, string tab, string button, params DialogResult[] answers)
         {
-            Get<TabControl>(form, "tlbSettings").SelectedTab = Get<TabPage>(form, tab);
-            return string.Join(" | ", Ui.Click(Get<Button>(form, button), answers));
+            Ui.Get<TabControl>(form, "tlbSettings").SelectedTab = Ui.Get<TabPage>(form, tab);
+            return string.Join(" | ", Ui.Click(Ui.Get<Button>(form, button), answers));
         }
 
         static long Count(string sql) => Convert.ToInt64(Db.Scalar(sql));
@@ -36,17 +34,17 @@ namespace E_MelneLor.Tests
         {
             Db.Clear();
             var form = Ui.Show(new frmSettings());
-            var security = Get<Panel>(form, "pnlSecurity");
-            Get<TextBox>(form, "txtPassword").Text = "settings";
-            Assert.Equal(new[] { "Please try with correct password, Or click cancel to close" }, Ui.Click(Get<Button>(form, "btnVerify"), DialogResult.Retry));
+            var security = Ui.Get<Panel>(form, "pnlSecurity");
+            Ui.Get<TextBox>(form, "txtPassword").Text = "settings";
+            Assert.Equal(new[] { "Please try with correct password, Or click cancel to close" }, Ui.Click(Ui.Get<Button>(form, "btnVerify"), DialogResult.Retry));
             Assert.True(security.Visible);
-            Get<TextBox>(form, "txtPassword").Text = "<settings-password>";
-            Assert.Empty(Ui.Click(Get<Button>(form, "btnVerify")));
+            Ui.Get<TextBox>(form, "txtPassword").Text = "<settings-password>";
+            Assert.Empty(Ui.Click(Ui.Get<Button>(form, "btnVerify")));
             Assert.False(security.Visible);
             form.Close();
 
             form = Ui.Show(new frmSettings());
-            Ui.Click(Get<Button>(form, "btnVerify"), DialogResult.Cancel);
+            Ui.Click(Ui.Get<Button>(form, "btnVerify"), DialogResult.Cancel);
             Assert.True(form.IsDisposed);
         }
 
@@ -56,14 +54,14 @@ namespace E_MelneLor.Tests
             Db.Clear("UsrSettings");
             using (var form = Open())
             {
-                Get<ComboBox>(form, "cmbFeeDay").SelectedItem = 10;
-                Get<TextBox>(form, "txtstrengthofstaff").Text = "40";
-                Get<TextBox>(form, "txtSuppStaff").Text = "7";
-                Get<TextBox>(form, "txtFinePerDay").Text = "2.50";
+                Ui.Get<ComboBox>(form, "cmbFeeDay").SelectedItem = 10;
+                Ui.Get<TextBox>(form, "txtstrengthofstaff").Text = "40";
+                Ui.Get<TextBox>(form, "txtSuppStaff").Text = "7";
+                Ui.Get<TextBox>(form, "txtFinePerDay").Text = "2.50";
                 Assert.Equal("Settings saved successfully", Click(form, "tabGeneralSetting", "btnSave"));
                 Assert.Equal(1L, Count("Select count(*) from UsrSettings"));
 
-                Get<ComboBox>(form, "cmbFeeDay").SelectedItem = 15;
+                Ui.Get<ComboBox>(form, "cmbFeeDay").SelectedItem = 15;
                 Assert.Equal("Settings saved successfully", Click(form, "tabGeneralSetting", "btnSave"));
             }
             DataTable row = Connection_Class.SelectionFunction("Select FeeDay, StrengthOfStaff, FinePerDay from UsrSettings");
@@ -73,8 +71,8 @@ namespace E_MelneLor.Tests
             Assert.Equal(2.5m, Convert.ToDecimal(row.Rows[0]["FinePerDay"]));
             using (var form = Open())
             {
-                Assert.Equal("15", Get<ComboBox>(form, "cmbFeeDay").Text);
-                Assert.Equal("2.50", Get<TextBox>(form, "txtFinePerDay").Text);
+                Assert.Equal("15", Ui.Get<ComboBox>(form, "cmbFeeDay").Text);
+                Assert.Equal("2.50", Ui.Get<TextBox>(form, "txtFinePerDay").Text);
             }
         }
 
@@ -85,13 +83,13 @@ namespace E_MelneLor.Tests
             for (int save = 0; save < 2; save++)
                 using (var form = Open())
                 {
-                    Get<TextBox>(form, "txtSmsWebsite").Text = "http://localhost/sms?u=" + save;
-                    Get<TextBox>(form, "txtSmsUserId").Text = "school" + save;
-                    Get<TextBox>(form, "txtSmsPwd").Text = "pass word";
-                    Get<TextBox>(form, "txtSmsSenderId").Text = "SCHOOL";
-                    Get<TextBox>(form, "txtMessageStart").Text = "Dear parent, ";
-                    Get<TextBox>(form, "txtMessageEnd").Text = "";
-                    Get<CheckBox>(form, "chbSMSafterReceiptReqrd").Checked = true;
+                    Ui.Get<TextBox>(form, "txtSmsWebsite").Text = "http://localhost/sms?u=" + save;
+                    Ui.Get<TextBox>(form, "txtSmsUserId").Text = "school" + save;
+                    Ui.Get<TextBox>(form, "txtSmsPwd").Text = "pass word";
+                    Ui.Get<TextBox>(form, "txtSmsSenderId").Text = "SCHOOL";
+                    Ui.Get<TextBox>(form, "txtMessageStart").Text = "Dear parent, ";
+                    Ui.Get<TextBox>(form, "txtMessageEnd").Text = "";
+                    Ui.Get<CheckBox>(form, "chbSMSafterReceiptReqrd").Checked = true;
                     Assert.Equal("Are you sure to Save ?  | Saved Successfully", Click(form, "tbPgSMS", "btnSaveSMS", DialogResult.Yes));
                 }
             Assert.Equal(1L, Count("Select count(*) from mSettingOther where SchoolId='SID1' and AppSession='2019-2020'"));
@@ -100,12 +98,12 @@ namespace E_MelneLor.Tests
             Assert.Equal("school1", CryptorEngine.Decrypt(stored, true));
             using (var form = Open())
             {
-                Assert.Equal("http://localhost/sms?u=1", Get<TextBox>(form, "txtSmsWebsite").Text);
-                Assert.Equal("school1", Get<TextBox>(form, "txtSmsUserId").Text);
-                Assert.Equal("pass word", Get<TextBox>(form, "txtSmsPwd").Text);
-                Assert.Equal("Dear parent, ", Get<TextBox>(form, "txtMessageStart").Text);
-                Assert.Equal("", Get<TextBox>(form, "txtMessageEnd").Text);
-                Assert.True(Get<CheckBox>(form, "chbSMSafterReceiptReqrd").Checked);
+                Assert.Equal("http://localhost/sms?u=1", Ui.Get<TextBox>(form, "txtSmsWebsite").Text);
+                Assert.Equal("school1", Ui.Get<TextBox>(form, "txtSmsUserId").Text);
+                Assert.Equal("pass word", Ui.Get<TextBox>(form, "txtSmsPwd").Text);
+                Assert.Equal("Dear parent, ", Ui.Get<TextBox>(form, "txtMessageStart").Text);
+                Assert.Equal("", Ui.Get<TextBox>(form, "txtMessageEnd").Text);
+                Assert.True(Ui.Get<CheckBox>(form, "chbSMSafterReceiptReqrd").Checked);
             }
         }
 
@@ -129,7 +127,7 @@ namespace E_MelneLor.Tests
             Connection_Class.InsUpDeleCall("Insert into FeeDetails (Fee_ID, FeeMode, Class_Id, Section_Id, FeeAmt, FeeDetId) values ('F1', 'MONTHLY', 'C1', 'S1', 500, null), ('F2', 'YEARLY', 'C1', 'S1', 1200, 'X7')");
             using (var form = Open())
             {
-                Get<TextBox>(form, "txtPassFeeDetails").Text = "<fee-details-password>";
+                Ui.Get<TextBox>(form, "txtPassFeeDetails").Text = "<fee-details-password>";
                 Assert.Equal("This Option if for Single Use ?  | Fee Details Set Successfully", Click(form, "tbPgKeys", "btnUpdateFeeDetails", DialogResult.Yes));
             }
             DataTable dt = Connection_Class.SelectionFunction("Select Fee_ID, FeeAmt, FeeDetId from FeeDetails order by FeeDetId");
@@ -146,11 +144,11 @@ namespace E_MelneLor.Tests
                 "('F1', 'MONTHLY', 'C1', 'S1', 500, 'FeeDet1000', '2018-2019'), ('F2', 'YEARLY', 'C2', 'S1', 1200, 'FeeDet1001', '2018-2019'), ('F3', 'MONTHLY', 'C1', 'S1', 90, 'FeeDet0999', '2017-2018')");
             using (var form = Open())
             {
-                Get<TextBox>(form, "txtImportFeePwd").Text = "import";
+                Ui.Get<TextBox>(form, "txtImportFeePwd").Text = "import";
                 Assert.Equal("Wrong Password", Click(form, "tabPage1", "btnImportFeeStruc"));
                 Assert.Equal(3L, Count("Select count(*) from FeeDetails"));
 
-                Get<TextBox>(form, "txtImportFeePwd").Text = " <import-fee-password> ";
+                Ui.Get<TextBox>(form, "txtImportFeePwd").Text = " <import-fee-password> ";
                 Assert.Equal("Are you Sure to Import Fee Structure from 2018-2019 to 2019-2020 ? | Fee Masters Imported Successfully",
                     Click(form, "tabPage1", "btnImportFeeStruc", DialogResult.Yes));
             }
