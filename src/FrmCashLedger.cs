@@ -3,11 +3,16 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data.SqlClient;
+using System.Data.OleDb;
 
 namespace E_MelneLor
 {
     public partial class frmCashLedger : Form
     {
+        public frmCashLedger()
+        {
+            InitializeComponent();
+        }
 
         /// <summary>
         /// Writes the grid by index, so it assumes dgvdaybook starts with no rows; otherwise the
@@ -135,6 +140,123 @@ namespace E_MelneLor
 
                 RowNo++;
             }
+        }
+
+        /// <summary>
+        /// Receipts of the session paid from the From date to the To date, with the class and
+        /// section of their student as "Class-Section" (ClsSec) and the class's OrderNo.
+        /// </summary>
+        private DataTable Receipts(string table, string columns, string joins)
+        {
+            OleDbCommand cmd = new OleDbCommand("Select " + columns + ", ClassName + '-' + Section as ClsSec, OrderNo from " + table + joins +
+                " Join Master_Student on " + table + ".Student_Id=Master_Student.Student_Id" +
+                " Join Master_Class on Master_Student.Class_Id=Master_Class.Class_Id" +
+                " Join Master_Section on Master_Student.Section_Id=Master_Section.Section_Id" +
+                " Where FeePayDate between ? and ? and " + table + ".AppSession=?", Connection_Class.con);
+            cmd.Parameters.AddWithValue("?", dtpFrom.Value.Date);
+            cmd.Parameters.AddWithValue("?", dtpTo.Value.Date);
+            cmd.Parameters.AddWithValue("?", Connection_Class.Session);
+            DataSet dataSet = new DataSet();
+            new OleDbDataAdapter(cmd).Fill(dataSet);
+            return dataSet.Tables["table"];
+        }
+
+        /// <summary>
+        /// Loads the fee receipt lines and the transport receipts of the dates chosen and runs the
+        /// three fills over them, each grid starting empty.
+        /// </summary>
+        private void btnShow_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                dtFeeRecp = Receipts("FeeReciept", "FeePayMode as FeeMode, FeePayDate, FeeRecieptDetails.Fee_Id, Fee_Name, FeeAmt, FeeAmt as FeeAmount",
+                    " Join FeeRecieptDetails on FeeReciept.TranID=FeeRecieptDetails.TranID Join Master_Fee on FeeRecieptDetails.Fee_Id=Master_Fee.Fee_Id");
+                dtTrans = dtTranFee = Receipts("FeeRecieptTrans", "FeePayMode as FeeMode, FeePayDate, PaidAmt as FeeAmt, PaidAmt as TranFee, PaidAmt", "");
+                // The day book counts the transport receipts with the fee lines; the date-wise
+                // fill finds no head name on them and takes transport from dtTrans.
+                dt = dtFeeRecp.Copy();
+                dt.Merge(dtTrans, false, MissingSchemaAction.Ignore);
+                dtDate = new DataView(dt, "", "FeePayDate", DataViewRowState.CurrentRows).ToTable(true, "FeePayDate");
+                RwClScc = dt.AsEnumerable().OrderBy(r => Convert.ToInt64(r["OrderNo"])).ThenBy(r => r["ClsSec"].ToString())
+                    .Select(r => r["ClsSec"].ToString()).Distinct().ToList();
+                dgvdaybook.Rows.Clear();
+                dgvDateWiseFeeRecp.Rows.Clear();
+                DayBook();
+                FillDateWiseFeeRecp();
+
+                // A column per fee, named by its Fee_Id, between ClassSec and Transport.
+                dtFees = Connection_Class.SelectionFunction("Select Fee_Id, Fee_Name from Master_Fee Order by FeeOrderNo");
+                dt = new DataTable("Accounts");
+                dt.Columns.Add("Sr", typeof(int));
+                dt.Columns.Add("ClassSec", typeof(string));
+                foreach (DataRow fee in dtFees.Rows)
+                    dt.Columns.Add(fee["Fee_Id"].ToString(), typeof(decimal)).DefaultValue = 0m;
+                dt.Columns.Add("Transport", typeof(decimal)).DefaultValue = 0m;
+                RowNo = 0;
+                FillFeeHeadsetAccountsGrid();
+                dgvAccounts.DataSource = dt;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+        /// <summary>The fee columns, made again whenever the grid binds, are headed by the fees' names.</summary>
+        private void dgvAccounts_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        {
+            foreach (DataRow fee in dtFees.Rows)
+                dgvAccounts.Columns[fee["Fee_Id"].ToString()].HeaderText = fee["Fee_Name"].ToString();
+        }
+
+        /// <summary>
+        /// Hands the table to frmReportForm through Connection_Class.ds and opens the report named
+        /// in the same MDI parent, as frmGARROZACatWiseReport does.
+        /// </summary>
+        private void Print(string report, DataTable table)
+        {
+            try
+            {
+                Connection_Class.ds = new DataSet();
+                Connection_Class.ds.Tables.Add(table);
+                Connection_Class.reportNAme = report;
+                frmReportForm frm = new frmReportForm();
+                frm.MdiParent = this.MdiParent;
+                frm.Show();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+        /// <summary>A grid's rows as a table, a column per grid column under the column's name.</summary>
+        private static DataTable Table(DataGridView grid)
+        {
+            DataTable table = new DataTable(grid.Name);
+            foreach (DataGridViewColumn column in grid.Columns)
+                table.Columns.Add(column.Name, typeof(object));
+            foreach (DataGridViewRow row in grid.Rows)
+                table.Rows.Add(row.Cells.Cast<DataGridViewCell>().Select(c => c.Value).ToArray());
+            return table;
+        }
+
+        private void btnPrintDayBook_Click(object sender, EventArgs e)
+        {
+            // PFLs: what the receipts leave after the payments.
+            Connection_Class.reportParameter = dgvdaybook.Rows.Cast<DataGridViewRow>()
+                .Sum(r => Convert.ToDecimal(r.Cells[2].Value) - Convert.ToDecimal(r.Cells[3].Value)).ToString();
+            Print("CashMasterDB", Table(dgvdaybook));
+        }
+
+        private void btnPrintDateWise_Click(object sender, EventArgs e)
+        {
+            Print("CashMasterDateWiseFeeRecp", Table(dgvDateWiseFeeRecp));
+        }
+
+        private void btnPrintAccounts_Click(object sender, EventArgs e)
+        {
+            Print("CashMasterAcc", dt.Copy());
         }
     }
 }

@@ -412,6 +412,8 @@ namespace E_MelneLor
                             rpTable.ApplyLogOnInfo(tableLogOnInfo);
                         }
                         reportDocument.DataDefinition.FormulaFields["SchName"].Text = "'" + Connection_Class.SchoolName + "'";
+                        // frmCashLedger hands the date-wise grid's rows on here.
+                        reportDocument.SetDataSource(Connection_Class.ds);
                         crystalReportViewer1.ReportSource = reportDocument;
                     }
                     break;
