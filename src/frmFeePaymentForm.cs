@@ -11,6 +11,249 @@ namespace E_MelneLor
 {
     public partial class frmFeePaymentForm : Form
     {
+        string FeeDesMontForSMS = "", TranID = "", TranNoForPrint = "", feedetailForMonth = "", SQL = string.Empty;
+        DataTable dtClassInfo, dtFeeId, dtFeeIdForAdvRecOverDue, dtStudentDetails, FinalToShow, BalClearnce, TotalDetails;
+        bool ISRefreshing, IsBalanceClearence, IsGoForward, IsCheckChanging, fromSectionhanged;
+        int NoOfCheckedMonths, Rowindex, Colindex;
+        System.Collections.Generic.List<string> FeeNamesApply;
+        /// <summary>The months of the session, April first, as grpmonths shows them.</summary>
+        string[] Month_name1 = { "Apr", "May", "Jun", "Jul", "Aug", "Sep", "Oct", "Nov", "Dec", "Jan", "Feb", "Mar" };
+
+        public frmFeePaymentForm()
+        {
+            InitializeComponent();
+        }
+
+        private void frmFeePaymentForm_Load(object sender, EventArgs e)
+        {
+            this.Top = 4;
+            this.Left = 15;
+            dtClassInfo = SelectionFunction(" Select Class_Id, ClassName from Master_Class Order by OrderNo ");
+            foreach (DataRow r in dtClassInfo.Rows)
+                cmbclass.Items.Add(r["ClassName"]);
+            dtFeeId = SelectionFunction(" Select Fee_Id, Fee_Name from Master_Fee ");
+            dtFeeIdForAdvRecOverDue = SelectionFunction(" Select Fee_Id, Fee_Name, ClassName from VFeeDetailsList Where AppSession='" + (Connection_Class.Session + "").Replace("'", "''") + "' " +
+                " and Fee_Name in ('Advance Received', 'OverDue') ");
+            cmbsearchbystudent.SelectedIndex = 0;
+            Completeresetform();
+        }
+
+        DataTable SelectionFunction(string sql)
+        {
+            OleDbDataAdapter da = new OleDbDataAdapter(new OleDbCommand(sql, Connection_Class.con));
+            DataTable dt = new DataTable();
+            da.Fill(dt);
+            return dt;
+        }
+
+        private void filBanks()
+        {
+            cmbBankName.Items.Clear();
+            foreach (DataRow r in SelectionFunction(" Select BankName from Master_Bank Order by BankName ").Rows)
+                cmbBankName.Items.Add(r["BankName"]);
+        }
+
+        /// <summary>The students on roll in the class chosen; cmbstudent lists them in dtStudentDetails' order.</summary>
+        private void cmbclass_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (ISRefreshing || cmbclass.SelectedIndex < 0)
+                return;
+            SQL = " Select First_Name, Last_Name, Student_Id, Father_Name, Mobile_No, AppSession, Address, AdmTypeName, Class_Id, Section_Id from V_StudentMaster " +
+                  " Where ClassName='" + cmbclass.Text.Replace("'", "''") + "' and TC_issued_date='1900-01-01 00:00:00' and Previous_Leaving_Date='1900-01-01 00:00:00' Order By First_Name ";
+            dtStudentDetails = SelectionFunction(SQL);
+            cmbstudent.Items.Clear();
+            foreach (DataRow r in dtStudentDetails.Rows)
+                cmbstudent.Items.Add(r["First_Name"] + " " + r["Last_Name"]);
+        }
+
+        /// <summary>Enter finds the student: by the id typed (search 0), in whatever class, or by the start of the name in the class chosen.</summary>
+        private void txtstudentparameter_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode != Keys.Enter || txtstudentparameter.Text.Trim() == "")
+                return;
+            try
+            {
+                if (cmbsearchbystudent.SelectedIndex == 0)
+                {
+                    long id = Convert.ToInt64(txtstudentparameter.Text);
+                    cmbclass.Text = SelectionFunction(" Select ClassName from V_StudentMaster Where Student_Id=" + id).Rows[0][0].ToString();
+                    cmbstudent.SelectedIndex = dtStudentDetails.Rows.IndexOf(dtStudentDetails.Select("Student_Id=" + id)[0]);
+                }
+                else
+                    cmbstudent.SelectedIndex = cmbstudent.FindString(txtstudentparameter.Text);
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("No student found");
+            }
+        }
+
+        private void FineCalc()
+        {
+            // The fine runs from the day after the fee day of the payment's month.
+            txtFine.Text = (Math.Max(0, dtppaymentdate.Value.Day - AppSettings.FeeDay) * AppSettings.FineRsPerDay).ToString();
+        }
+
+        private void FineInsert()
+        {
+            float fine;
+            if (!float.TryParse(txtFine.Text, out fine) || fine <= 0)
+                return;
+            OleDbCommand cmd = new OleDbCommand(" Insert Into FeeRecieptFine Values(?,?,?,?,?,?) ", Connection_Class.con);
+            cmd.Parameters.AddWithValue("@TranID", TranID);
+            cmd.Parameters.AddWithValue("@Student_Id", lblstudentid.Text);
+            cmd.Parameters.AddWithValue("@FinePayDate", dtppaymentdate.Value.ToString("yyyy-MM-dd"));
+            cmd.Parameters.AddWithValue("@FineDays", Math.Max(0, dtppaymentdate.Value.Day - AppSettings.FeeDay));
+            cmd.Parameters.AddWithValue("@FineAmt", fine);
+            cmd.Parameters.AddWithValue("@AppSession", Connection_Class.Session);
+            cmd.ExecuteNonQuery();
+        }
+
+        /// <summary>Receipts are numbered REC1, REC2, ...: the next follows the highest given.</summary>
+        private void genrateTranID()
+        {
+            long last = SelectionFunction(" Select TranID from FeeReciept Where TranID like 'REC%' ").AsEnumerable()
+                .Select(r => Convert.ToInt64(r[0].ToString().Substring(3))).DefaultIfEmpty(0).Max();
+            TranID = "REC" + (last + 1);
+        }
+
+        private void validationOnInsertion()
+        {
+            float paid;
+            if (lblstudentid.Text == null || lblstudentid.Text.Trim() == "")
+                throw new Exception("Please select the student");
+            if (dgvfeeamount.Rows.Count == 0)
+                throw new Exception("Please select the months or the fee to pay");
+            if (cmbpaymenttype.SelectedIndex < 0)
+                throw new Exception("Please select the payment type");
+            if (!float.TryParse(txtamountpaid.Text, out paid) || paid <= 0)
+                throw new Exception("Please enter the amount paid");
+        }
+
+        /// <summary>One earlier receipt: its row of FinalToShow, and a BalClearnce row for each of its lines
+        /// left owing (the amount paid covers the lines in order).</summary>
+        private void AddRow(DataRow r)
+        {
+            float net = Convert.ToSingle(r["TotalAmt"]), dis = Convert.ToSingle(r["DiscPerOnFee"]), paid = Convert.ToSingle(r["PaidAmt"]);
+            FinalToShow.Rows.Add(r["TranID"], r["FeePayDate"], net, dis, net - dis, paid, net - dis - paid);
+            foreach (DataRow d in TotalDetails.Select("TranID='" + r["TranID"].ToString().Replace("'", "''") + "'"))
+            {
+                float payable = Convert.ToSingle(d["FeeAmt"]), linePaid = Math.Min(paid, payable);
+                paid -= linePaid;
+                if (payable > linePaid)
+                    BalClearnce.Rows.Add(r["TranID"], dtFeeId.AsEnumerable().Where(f => f["Fee_Id"].ToString() == d["FEE_Id"].ToString()).Select(f => f["Fee_Name"]).FirstOrDefault(),
+                        d["FeeDetails"], payable + Convert.ToSingle(d["Discount"]), Convert.ToSingle(d["Discount"]), payable, linePaid, payable - linePaid, 0f);
+            }
+        }
+
+        /// <summary>Ticks and locks the months this student has paid in this session.</summary>
+        private void feePaidByStudenttill()
+        {
+            var paid = SelectionFunction(" Select FeeDescription from FeeReciept Where Student_Id='" + lblstudentid.Text.Replace("'", "''") + "' and AppSession='" + (Connection_Class.Session + "").Replace("'", "''") + "' ")
+                .AsEnumerable().SelectMany(r => r[0].ToString().Split(',')).ToList();
+            IsCheckChanging = true;
+            foreach (CheckBox chk in grpmonths.Controls.OfType<CheckBox>().Where(c => paid.Contains(c.Text)))
+            {
+                chk.Checked = true;
+                chk.Enabled = false;
+            }
+            IsCheckChanging = false;
+            FillFeeLines();
+        }
+
+        private void Month_CheckedChanged(object sender, EventArgs e)
+        {
+            if (!ISRefreshing && !IsCheckChanging)
+                FillFeeLines();
+        }
+
+        /// <summary>A clearance amount typed against an earlier balance becomes a fee line.</summary>
+        private void dgvStudentDetails_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
+            Rowindex = e.RowIndex;
+            Colindex = e.ColumnIndex;
+            if (IsBalanceClearence && Rowindex >= 0)
+                FillFeeLines();
+        }
+
+        /// <summary>
+        /// The fee lines of the months ticked and not yet paid: each fee of the student's class, section and
+        /// session, a MONTHLY one for every such month, any other for every such month in its
+        /// MonthsApplicable, less the student's discount on it; then the earlier balances being cleared.
+        /// </summary>
+        private void FillFeeLines()
+        {
+            dgvfeeamount.Rows.Clear();
+            var months = grpmonths.Controls.OfType<CheckBox>().Where(c => c.Checked && c.Enabled).Select(c => c.Text).ToList();
+            NoOfCheckedMonths = months.Count;
+            feedetailForMonth = string.Concat(months.Select(m => m + ","));
+            DataRow student = dtStudentDetails == null ? null : dtStudentDetails.AsEnumerable().FirstOrDefault(r => r["Student_Id"].ToString() == lblstudentid.Text);
+            if (student != null && months.Count > 0)
+            {
+                DataTable fees = SelectionFunction(" Select Fee_Id, Fee_Name, FeeMode, FeeAmt, MonthsApplicable from VFeeDetailsList Where Class_Id='" + student["Class_Id"].ToString().Replace("'", "''") + "' " +
+                    " and Section_Id='" + student["Section_Id"].ToString().Replace("'", "''") + "' and AppSession='" + (Connection_Class.Session + "").Replace("'", "''") + "' Order by FeeOrderNo ");
+                DataTable disc = SelectionFunction(" Select Fee_Id, DiscPer from mStudentWiseDiscount Where Student_Id=" + student["Student_Id"] + " and AppSession='" + (Connection_Class.Session + "").Replace("'", "''") + "' ");
+                foreach (DataRow f in fees.Rows)
+                {
+                    bool monthly = f["FeeMode"].ToString() == "MONTHLY";
+                    var due = monthly ? months : f["MonthsApplicable"].ToString().Split(',').Intersect(months).ToList();
+                    if (due.Count == 0)
+                        continue;
+                    float amount = Convert.ToSingle(f["FeeAmt"]) * due.Count;
+                    float discount = amount * disc.AsEnumerable().Where(d => d["Fee_Id"].ToString() == f["Fee_Id"].ToString()).Sum(d => Convert.ToSingle(d["DiscPer"])) / 100;
+                    dgvfeeamount.Rows.Add(f["FeeMode"], f["Fee_Name"], monthly ? string.Join(",", due) : f["FeeMode"], amount, discount, "", amount - discount, f["Fee_Id"], string.Join(",", due));
+                }
+            }
+            if (IsBalanceClearence)
+                foreach (DataRow b in BalClearnce.Rows)
+                {
+                    float clear = Convert.ToSingle(b["Clearence Amt"]);
+                    bool opening = b["Fee Name"].ToString() == "Opening";
+                    if (clear > 0)
+                        dgvfeeamount.Rows.Add(opening ? "OPENING" : "OVERDUE", opening ? "OPENING" : "OverDue," + b["Fee Name"], b["Fee Details"], clear, 0f, b["Tran. Id"], clear, "", "");
+                }
+
+            float total = 0, dis = 0;
+            foreach (DataGridViewRow row in dgvfeeamount.Rows)
+            {
+                total += Convert.ToSingle(row.Cells[3].Value);
+                dis += Convert.ToSingle(row.Cells[4].Value);
+            }
+            float roundOff = (float)Math.Round(total - dis) - (total - dis);
+            lbltotalamount.Text = total.ToString("0.00");
+            txtdiscountamount.Text = dis.ToString("0.00");
+            txtdiscountpercentage.Text = (total > 0 ? dis * 100 / total : 0).ToString("0.00");
+            txtRoundOff.Text = roundOff.ToString("0.00");
+            txtamountpaid.Text = (total - dis + roundOff).ToString("0.00");
+        }
+
+        private void txtamountpaid_TextChanged(object sender, EventArgs e)
+        {
+            float total, dis, roundOff, paid;
+            if (float.TryParse(lbltotalamount.Text, out total) && float.TryParse(txtdiscountamount.Text, out dis) && float.TryParse(txtRoundOff.Text, out roundOff) && float.TryParse(txtamountpaid.Text, out paid))
+                txtBalance.Text = (total - dis + roundOff - paid).ToString("0.00");
+        }
+
+        /// <summary>CHEQUE, DD and RECEIPT payments go through a bank.</summary>
+        private void cmbpaymenttype_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            pnlBankDetails.Visible = cmbpaymenttype.SelectedIndex >= 0 && cmbpaymenttype.Text != "CASH";
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            insertion();
+        }
+
+        private void btnPrint_Click(object sender, EventArgs e)
+        {
+            // The last receipt saved on this screen.
+            Connection_Class.reportNAme = "FeePayment";
+            Connection_Class.reportParameter = TranNoForPrint;
+            frmReportForm rf = new frmReportForm();
+            rf.MdiParent = this.MdiParent;
+            rf.Show();
+        }
 
 
 
@@ -138,7 +381,7 @@ namespace E_MelneLor
                         // Advance and overdue lines take their Fee_Id from a separate table,
                         // matched on both fee name and class. First() throws if there is no match,
                         // which rolls back the whole payment.
-                        cmd.Parameters.Add("@Fee_Id", OleDbType.VarChar).Value = dtFeeIdForAdvRecOverDue.AsEnumerable().Where(r => r["Fee_Name"].ToString().ToUpper().Trim().CompareTo(feename.ToUpper().Trim()) == 0 && r["Section_Id"].ToString().ToUpper().Trim().CompareTo(cmbclass.Text.ToString().ToUpper().Trim()) == 0).Select(d => d["Fee_Id"].ToString()).First();
+                        cmd.Parameters.Add("@Fee_Id", OleDbType.VarChar).Value = dtFeeIdForAdvRecOverDue.AsEnumerable().Where(r => r["Fee_Name"].ToString().ToUpper().Trim().CompareTo(feename.ToUpper().Trim()) == 0 && r["ClassName"].ToString().ToUpper().Trim().CompareTo(cmbclass.Text.ToString().ToUpper().Trim()) == 0).Select(d => d["Fee_Id"].ToString()).First();
                         cmd.Parameters.Add("@FeeDetails", OleDbType.VarChar).Value = row.Cells[2].Value.ToString();
                         cmd.Parameters.Add("@FeeAmt", OleDbType.Single).Value = row.Cells[6].Value.ToString();
                         cmd.Parameters.Add("@Discount", OleDbType.Single).Value = row.Cells[4].Value.ToString();
