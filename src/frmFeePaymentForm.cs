@@ -32,15 +32,19 @@ namespace E_MelneLor
             foreach (DataRow r in dtClassInfo.Rows)
                 cmbclass.Items.Add(r["ClassName"]);
             dtFeeId = SelectionFunction(" Select Fee_Id, Fee_Name from Master_Fee ");
-            dtFeeIdForAdvRecOverDue = SelectionFunction(" Select Fee_Id, Fee_Name, ClassName from VFeeDetailsList Where AppSession='" + (Connection_Class.Session + "").Replace("'", "''") + "' " +
-                " and Fee_Name in ('Advance Received', 'OverDue') ");
+            dtFeeIdForAdvRecOverDue = SelectionFunction(" Select Fee_Id, Fee_Name, ClassName from VFeeDetailsList Where AppSession=? and Fee_Name in ('Advance Received', 'OverDue') ",
+                Connection_Class.Session);
             cmbsearchbystudent.SelectedIndex = 0;
             Completeresetform();
         }
 
-        DataTable SelectionFunction(string sql)
+        /// <summary>The rows of the query; values fill its ? marks in order.</summary>
+        DataTable SelectionFunction(string sql, params object[] values)
         {
-            OleDbDataAdapter da = new OleDbDataAdapter(new OleDbCommand(sql, Connection_Class.con));
+            OleDbCommand cmd = new OleDbCommand(sql, Connection_Class.con);
+            foreach (object value in values)
+                cmd.Parameters.AddWithValue("?", value ?? DBNull.Value);
+            OleDbDataAdapter da = new OleDbDataAdapter(cmd);
             DataTable dt = new DataTable();
             da.Fill(dt);
             return dt;
@@ -59,8 +63,8 @@ namespace E_MelneLor
             if (ISRefreshing || cmbclass.SelectedIndex < 0)
                 return;
             SQL = " Select First_Name, Last_Name, Student_Id, Father_Name, Mobile_No, AppSession, Address, AdmTypeName, Class_Id, Section_Id from V_StudentMaster " +
-                  " Where ClassName='" + cmbclass.Text.Replace("'", "''") + "' and TC_issued_date='1900-01-01 00:00:00' and Previous_Leaving_Date='1900-01-01 00:00:00' Order By First_Name ";
-            dtStudentDetails = SelectionFunction(SQL);
+                  " Where ClassName=? and TC_issued_date='1900-01-01 00:00:00' and Previous_Leaving_Date='1900-01-01 00:00:00' Order By First_Name ";
+            dtStudentDetails = SelectionFunction(SQL, cmbclass.Text);
             cmbstudent.Items.Clear();
             foreach (DataRow r in dtStudentDetails.Rows)
                 cmbstudent.Items.Add(r["First_Name"] + " " + r["Last_Name"]);
@@ -76,7 +80,7 @@ namespace E_MelneLor
                 if (cmbsearchbystudent.SelectedIndex == 0)
                 {
                     long id = Convert.ToInt64(txtstudentparameter.Text);
-                    cmbclass.Text = SelectionFunction(" Select ClassName from V_StudentMaster Where Student_Id=" + id).Rows[0][0].ToString();
+                    cmbclass.Text = SelectionFunction(" Select ClassName from V_StudentMaster Where Student_Id=? ", id).Rows[0][0].ToString();
                     cmbstudent.SelectedIndex = dtStudentDetails.Rows.IndexOf(dtStudentDetails.Select("Student_Id=" + id)[0]);
                 }
                 else
@@ -136,7 +140,7 @@ namespace E_MelneLor
         {
             float net = Convert.ToSingle(r["TotalAmt"]), dis = Convert.ToSingle(r["DiscPerOnFee"]), paid = Convert.ToSingle(r["PaidAmt"]);
             FinalToShow.Rows.Add(r["TranID"], r["FeePayDate"], net, dis, net - dis, paid, net - dis - paid);
-            foreach (DataRow d in TotalDetails.Select("TranID='" + r["TranID"].ToString().Replace("'", "''") + "'"))
+            foreach (DataRow d in TotalDetails.AsEnumerable().Where(d => d["TranID"].ToString() == r["TranID"].ToString()))
             {
                 float payable = Convert.ToSingle(d["FeeAmt"]), linePaid = Math.Min(paid, payable);
                 paid -= linePaid;
@@ -149,7 +153,7 @@ namespace E_MelneLor
         /// <summary>Ticks and locks the months this student has paid in this session.</summary>
         private void feePaidByStudenttill()
         {
-            var paid = SelectionFunction(" Select FeeDescription from FeeReciept Where Student_Id='" + lblstudentid.Text.Replace("'", "''") + "' and AppSession='" + (Connection_Class.Session + "").Replace("'", "''") + "' ")
+            var paid = SelectionFunction(" Select FeeDescription from FeeReciept Where Student_Id=? and AppSession=? ", lblstudentid.Text, Connection_Class.Session)
                 .AsEnumerable().SelectMany(r => r[0].ToString().Split(',')).ToList();
             IsCheckChanging = true;
             foreach (CheckBox chk in grpmonths.Controls.OfType<CheckBox>().Where(c => paid.Contains(c.Text)))
@@ -190,9 +194,9 @@ namespace E_MelneLor
             DataRow student = dtStudentDetails == null ? null : dtStudentDetails.AsEnumerable().FirstOrDefault(r => r["Student_Id"].ToString() == lblstudentid.Text);
             if (student != null && months.Count > 0)
             {
-                DataTable fees = SelectionFunction(" Select Fee_Id, Fee_Name, FeeMode, FeeAmt, MonthsApplicable from VFeeDetailsList Where Class_Id='" + student["Class_Id"].ToString().Replace("'", "''") + "' " +
-                    " and Section_Id='" + student["Section_Id"].ToString().Replace("'", "''") + "' and AppSession='" + (Connection_Class.Session + "").Replace("'", "''") + "' Order by FeeOrderNo ");
-                DataTable disc = SelectionFunction(" Select Fee_Id, DiscPer from mStudentWiseDiscount Where Student_Id=" + student["Student_Id"] + " and AppSession='" + (Connection_Class.Session + "").Replace("'", "''") + "' ");
+                DataTable fees = SelectionFunction(" Select Fee_Id, Fee_Name, FeeMode, FeeAmt, MonthsApplicable from VFeeDetailsList Where Class_Id=? and Section_Id=? and AppSession=? Order by FeeOrderNo ",
+                    student["Class_Id"], student["Section_Id"], Connection_Class.Session);
+                DataTable disc = SelectionFunction(" Select Fee_Id, DiscPer from mStudentWiseDiscount Where Student_Id=? and AppSession=? ", student["Student_Id"], Connection_Class.Session);
                 foreach (DataRow f in fees.Rows)
                 {
                     bool monthly = f["FeeMode"].ToString() == "MONTHLY";
