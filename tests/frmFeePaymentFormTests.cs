@@ -97,6 +97,17 @@ namespace E_MelneLor.Tests
             form.Close();
         }
 
+        [Fact]
+        public void Saving_with_no_month_or_fee_line_is_refused()
+        {
+            var form = Shown();
+            PickAsha(form, DialogResult.No);
+
+            Assert.Equal(new[] { "Please select the months or the fee to pay" }, Ui.Click(Ui.Get<Button>(form, "btnSave")));
+            Assert.Equal(0L, Count("Select count(*) from FeeReciept"));
+            form.Close();
+        }
+
         /// <summary>April and May paid on REC1, 200 of the annual charges left owing.</summary>
         static readonly string[] EarlierReceipt = {
             "Insert into FeeReciept (TranID, Student_Id, FeePayDate, DiscPerOnFee, FeeDescription, TotalAmt, PaidAmt, AppSession) values ('REC1', 1, '2026-05-02', 20, 'Apr,May,', 700, 480, '2026-2027')",
