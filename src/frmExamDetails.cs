@@ -93,7 +93,7 @@ namespace E_MelneLor
                 foreach (TextBox txt in groupBox1.Controls.OfType<TextBox>())
                 {
                     if (txt.Text == null || txt.Text.Trim() == "")
-                        throw new Exception(txt.Name.Substring(2, txt.Name.Length - 3) + " is a mandetory field can not be left blank");
+                        throw new Exception(txt.Name.Substring(3, txt.Name.Length - 3) + " is a mandetory field can not be left blank");
                 }
                 // The combo is a DropDownList, so a negative index means nothing was picked.
                 if(cmbExamType.SelectedIndex<0)
@@ -209,6 +209,7 @@ namespace E_MelneLor
             // These values take effect because StartPosition is Manual.
             this.Top = 4;
             this.Left = 15;
+            ManageControls();
         }
 
         protected override void Dispose(bool disposing)
@@ -321,6 +322,7 @@ namespace E_MelneLor
             this.cmbExamType.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cmbExamType.FlatStyle = FlatStyle.Flat;
             this.cmbExamType.FormattingEnabled = true;
+            this.cmbExamType.Items.AddRange(new object[] { "FA1", "FA2", "SA1", "FA3", "FA4", "SA2" });
             this.cmbExamType.Location = new Point(108, 80);
             this.cmbExamType.Name = "cmbExamType";
             this.cmbExamType.Size = new Size(181, 21);

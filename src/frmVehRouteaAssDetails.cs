@@ -141,7 +141,7 @@ namespace E_MelneLor
             }
             else
             {
-                btnSaveUpdate.Text = "&Update"; btnDelete.Visible = false; fillDetails(); cmbVehNo.Enabled = false; btnRemove.Visible = false;
+                btnSaveUpdate.Text = "&Update"; btnDelete.Visible = true; fillDetails(); cmbVehNo.Enabled = false; btnRemove.Visible = false;
             }
             DataRow row = Connection_Class.dtUserRightsCL.AsEnumerable().Where(r => (r["FrmNameOrg"]).ToString() == "frmVehRouteaAssDetails").Single();
             if (row["SaveName"].ToString() == "" && btnSaveUpdate.Text == "&Save") btnSaveUpdate.Enabled = false;

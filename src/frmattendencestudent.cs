@@ -171,7 +171,7 @@ namespace E_MelneLor
                                 dgvdailyattendencestudent.Rows[j].Cells[4].Value = rs.ItemArray.GetValue(1);
 
                                 // The reloaded date is shown as dd-MM-yyyy so it matches the
-                                // picker format. Proceed parses it back with Convert.ToDateTime.
+                                // picker format. Proceed parses it back as day-month-year.
                                 dgvdailyattendencestudent.Rows[j].Cells[5].Value = Convert.ToDateTime(dts.Rows[j][4]).ToString("dd-MM-yyyy");
                                 dgvdailyattendencestudent.Rows[j].Cells[6].Value = dts.Rows[j][5].ToString();
                                 d++;
@@ -215,7 +215,7 @@ namespace E_MelneLor
                     dgvdailyattendencestudent.Rows[dgvdailyattendencestudent.Rows.Count - 1].Cells[3].Value = cmbclass.Text;
                     dgvdailyattendencestudent.Rows[dgvdailyattendencestudent.Rows.Count - 1].Cells[4].Value = cmbsection.Text;
                     // The date is built without zero padding. For example, day 5 of month 3 gives
-                    // "5-3-" followed by the year. Proceed reparses it with Convert.ToDateTime.
+                    // "5-3-" followed by the year. Proceed reparses it as day-month-year.
                     dgvdailyattendencestudent.Rows[dgvdailyattendencestudent.Rows.Count - 1].Cells[5].Value = dtpattendencedate.Value.Day +
                         "-" + dtpattendencedate.Value.Month + "-" + dtpattendencedate.Value.Year;
                     dgvdailyattendencestudent.Rows[dgvdailyattendencestudent.Rows.Count - 1].Cells[6].Value = "A";
@@ -330,7 +330,7 @@ namespace E_MelneLor
                         sr = dt.AsEnumerable().Where(r => r.Field<long>("Student_Number") == Convert.ToInt64(dgvdailyattendencestudent.Rows[j].Cells[1].Value)).Single();
                         cmd.Parameters.Add("@Roll_No", OleDbType.BigInt).Value = sr.Field<long>("Student_Id");
                         cmd.Parameters.Add("@Student_Name", OleDbType.VarChar).Value = dgvdailyattendencestudent.Rows[j].Cells[2].Value;
-                        cmd.Parameters.Add("@Attendence_Date", OleDbType.Date).Value = Convert.ToDateTime(dgvdailyattendencestudent.Rows[j].Cells[5].Value).ToString("yyyy-MM-dd");
+                        cmd.Parameters.Add("@Attendence_Date", OleDbType.Date).Value = DateTime.ParseExact(dgvdailyattendencestudent.Rows[j].Cells[5].Value.ToString(), "d-M-yyyy", null).ToString("yyyy-MM-dd");
                         cmd.Parameters.Add("@Attendence", OleDbType.VarChar).Value = dgvdailyattendencestudent.Rows[j].Cells[6].Value;
                         cmd.Parameters.Add("@Session", OleDbType.VarChar).Value = Connection_Class.Session;
                         cmd.ExecuteNonQuery();
