@@ -10,7 +10,9 @@ if [ ! -f "$conf" ]; then
   printf '[mysqld]\nlower_case_table_names=1\nsql_mode=NO_ENGINE_SUBSTITUTION\nbind-address=127.0.0.1\n' > "$conf"
   service mariadb stop >/dev/null 2>&1 || true
 fi
-mysqladmin ping >/dev/null 2>&1 || service mariadb start >/dev/null
+# The server outlives this script: it must not inherit a descriptor it was handed, such as the
+# lock that `flock` holds around a test run (the lock would stay taken as long as the server runs).
+mysqladmin ping >/dev/null 2>&1 || service mariadb start >/dev/null 3>&- 4>&- 5>&- 6>&- 7>&- 8>&- 9>&-
 for i in $(seq 30); do mysqladmin ping >/dev/null 2>&1 && break; sleep 1; done
 mysql -e "CREATE USER IF NOT EXISTS 'sa'@'localhost' IDENTIFIED BY '<password>';
           CREATE USER IF NOT EXISTS 'sa'@'127.0.0.1' IDENTIFIED BY '<password>';
