@@ -21,7 +21,7 @@ namespace E_MelneLor.Tests
         {
             Db.Clear("UserMaster", "UserAuthority");
             Connection_Class.InsUpDeleCall("Insert into UserMaster values ('U1', 'Clerk', 'x'), ('U2', 'Admin', 'y')");
-            Connection_Class.InsUpDeleCall("Insert into UserAuthority values ('U1', 'Old', 'frmOld', 'btnadd', '', '', '')");
+            Connection_Class.InsUpDeleCall("Insert into UserAuthority values ('U1', 'Old', 'frmOld', 'btnadd', '', '', ''), ('U2', 'Old', 'frmOld', 'btnadd', '', '', '')");
             var form = Ui.Show(new frmUserAuthority());
             var grid = Ui.Get<DataGridView>(form, "dgvUsrRights");
             Ui.Get<ComboBox>(form, "cmbUserName").SelectedItem = "Clerk";
@@ -33,7 +33,8 @@ namespace E_MelneLor.Tests
             Assert.Equal((long)grid.RowCount, Db.Scalar("Select count(*) from UserAuthority where UsrId='U1'"));
             Assert.Equal("Vahicle Route Assignment|btnSaveUpdate||btnDelete|", Db.Scalar(
                 "Select concat_ws('|', FrmNameShow, SaveName, ModifyName, DeleteName, PrintName) from UserAuthority where UsrId='U1' and FrmNameOrg='frmVehRouteaAssDetails'"));
-            Assert.Equal(0L, Db.Scalar("Select count(*) from UserAuthority where FrmNameOrg='frmOld' or UsrId='U2' or (FrmNameOrg<>'frmVehRouteaAssDetails' and SaveName<>'')"));
+            Assert.Equal(1L, Db.Scalar("Select count(*) from UserAuthority where UsrId='U1' and concat(SaveName, ModifyName, DeleteName, PrintName)<>''"));
+            Assert.Equal("U2", Db.Scalar("Select group_concat(UsrId) from UserAuthority where FrmNameOrg='frmOld'"));
             form.Close();
         }
     }
