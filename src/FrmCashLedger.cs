@@ -27,10 +27,10 @@ namespace E_MelneLor
                 dgvdaybook.Rows.Add();
                 dgvdaybook.Rows[i].Cells[0].Value = (i + 1) + ".";
                 dgvdaybook.Rows[i].Cells[1].Value = rw.ToString();
-                // Matching on FeeMode is exact and case-sensitive. Rows with any other mode are
-                // left out of every total, and a mode with no rows shows 0.
+                // FeeMode matches whatever its case: the fee receipt stores CASH and CHEQUE. Rows
+                // with any other mode are left out of every total, and a mode with no rows shows 0.
                 dgvdaybook.Rows[i].Cells[2].Value = (from d in dt.AsEnumerable()
-                                                     where d["FeeMode"].ToString() == rw
+                                                     where string.Equals(d["FeeMode"].ToString(), rw, StringComparison.OrdinalIgnoreCase)
                                                      select Convert.ToSingle(d["FeeAmt"])).Sum();
 
                 dgvdaybook.Rows[i].Cells[3].Value = "0";

@@ -21,7 +21,7 @@ namespace E_MelneLor.Tests
             Connection_Class.InsUpDeleCall("Insert into Master_Student (Student_Id, First_Name, Class_Id, Section_Id) values (1, 'Dev', 'C1', 'S1'), (2, 'Esha', 'C2', 'S1')");
             Connection_Class.InsUpDeleCall("Insert into Master_Fee (Fee_Id, Fee_Name, FeeOrderNo) values ('F1', 'Tution Fee', 1), ('F2', 'EXAM FEE', 2)");
             Connection_Class.InsUpDeleCall("Insert into FeeReciept (TranID, Student_Id, FeePayDate, PaidAmt, FeePayMode, AppSession) values " +
-                "('R1', 1, '2026-04-10', 600, 'Cash', '2026-2027'), ('R2', 2, '2026-04-10', 700, 'Cheque', '2026-2027'), " +
+                "('R1', 1, '2026-04-10', 600, 'CASH', '2026-2027'), ('R2', 2, '2026-04-10', 700, 'CHEQUE', '2026-2027'), " +
                 "('R3', 2, '2026-04-12', 150, 'Cash', '2026-2027'), ('R4', 1, '2026-04-20', 999, 'Cash', '2026-2027')");
             Connection_Class.InsUpDeleCall("Insert into FeeRecieptDetails (TranID, Fee_Id, FeeAmt) values " +
                 "('R1', 'F1', 500), ('R1', 'F2', 100), ('R2', 'F1', 700), ('R3', 'F2', 150), ('R4', 'F1', 999)");
