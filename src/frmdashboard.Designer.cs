@@ -26,12 +26,14 @@ namespace E_MelneLor
             this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
             this.userMasterToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.userAuthorityToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.userRightsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.changePasswordToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.staffInformationToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.enquiryFormToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.executeEnquiryToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.pendingsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.executedToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.enquiryReportToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.cCEToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.masterToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
             this.fillMarksToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -100,6 +102,7 @@ namespace E_MelneLor
             this.monthlyReportToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.idCardToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.studentListToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.categoryWiseReportToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.employeeModuleToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.employeeRegistrationToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.employeePersonalInfoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -188,6 +191,7 @@ namespace E_MelneLor
             this.toolStripMenuItem2,
             this.userMasterToolStripMenuItem,
             this.userAuthorityToolStripMenuItem,
+            this.userRightsToolStripMenuItem,
             this.changePasswordToolStripMenuItem});
             this.adminToolStripMenuItem.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Italic);
             this.adminToolStripMenuItem.ForeColor = System.Drawing.SystemColors.HotTrack;
@@ -250,6 +254,13 @@ namespace E_MelneLor
             this.userAuthorityToolStripMenuItem.Visible = false;
             this.userAuthorityToolStripMenuItem.Click += new System.EventHandler(this.userAuthorityToolStripMenuItem_Click);
             // 
+            // userRightsToolStripMenuItem
+            // 
+            this.userRightsToolStripMenuItem.Name = "userRightsToolStripMenuItem";
+            this.userRightsToolStripMenuItem.Size = new System.Drawing.Size(174, 22);
+            this.userRightsToolStripMenuItem.Text = "User Rights";
+            this.userRightsToolStripMenuItem.Click += new System.EventHandler(this.userRightsToolStripMenuItem_Click);
+            // 
             // changePasswordToolStripMenuItem
             // 
             this.changePasswordToolStripMenuItem.Name = "changePasswordToolStripMenuItem";
@@ -263,7 +274,8 @@ namespace E_MelneLor
             this.enquiryFormToolStripMenuItem,
             this.executeEnquiryToolStripMenuItem,
             this.pendingsToolStripMenuItem,
-            this.executedToolStripMenuItem});
+            this.executedToolStripMenuItem,
+            this.enquiryReportToolStripMenuItem});
             this.staffInformationToolStripMenuItem.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.staffInformationToolStripMenuItem.ForeColor = System.Drawing.SystemColors.HotTrack;
             this.staffInformationToolStripMenuItem.Name = "staffInformationToolStripMenuItem";
@@ -301,6 +313,13 @@ namespace E_MelneLor
             this.executedToolStripMenuItem.Text = "Execute Report";
             this.executedToolStripMenuItem.Visible = false;
             this.executedToolStripMenuItem.Click += new System.EventHandler(this.executedToolStripMenuItem_Click);
+            // 
+            // enquiryReportToolStripMenuItem
+            // 
+            this.enquiryReportToolStripMenuItem.Name = "enquiryReportToolStripMenuItem";
+            this.enquiryReportToolStripMenuItem.Size = new System.Drawing.Size(165, 22);
+            this.enquiryReportToolStripMenuItem.Text = "Enquiry Report";
+            this.enquiryReportToolStripMenuItem.Click += new System.EventHandler(this.enquiryReportToolStripMenuItem_Click);
             // 
             // cCEToolStripMenuItem
             // 
@@ -846,7 +865,8 @@ namespace E_MelneLor
             this.iDCardToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.monthlyReportToolStripMenuItem,
             this.idCardToolStripMenuItem1,
-            this.studentListToolStripMenuItem});
+            this.studentListToolStripMenuItem,
+            this.categoryWiseReportToolStripMenuItem});
             this.iDCardToolStripMenuItem.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)), true);
             this.iDCardToolStripMenuItem.ForeColor = System.Drawing.SystemColors.HotTrack;
             this.iDCardToolStripMenuItem.Name = "iDCardToolStripMenuItem";
@@ -875,6 +895,13 @@ namespace E_MelneLor
             this.studentListToolStripMenuItem.Size = new System.Drawing.Size(162, 22);
             this.studentListToolStripMenuItem.Text = "Student List";
             this.studentListToolStripMenuItem.Click += new System.EventHandler(this.studentListToolStripMenuItem_Click);
+            // 
+            // categoryWiseReportToolStripMenuItem
+            // 
+            this.categoryWiseReportToolStripMenuItem.Name = "categoryWiseReportToolStripMenuItem";
+            this.categoryWiseReportToolStripMenuItem.Size = new System.Drawing.Size(162, 22);
+            this.categoryWiseReportToolStripMenuItem.Text = "Category Wise Report";
+            this.categoryWiseReportToolStripMenuItem.Click += new System.EventHandler(this.categoryWiseReportToolStripMenuItem_Click);
             // 
             // employeeModuleToolStripMenuItem
             // 
@@ -1443,6 +1470,9 @@ namespace E_MelneLor
         private System.Windows.Forms.ToolStripMenuItem studentToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem attendanceToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem userAuthorityToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem userRightsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem enquiryReportToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem categoryWiseReportToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem userMasterToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem feeGroupsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem multiPrintingToolStripMenuItem;

@@ -1393,5 +1393,26 @@ namespace E_MelneLor
         {
 
         }
+
+        private void userRightsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmUserRights frmRights = new frmUserRights();
+            frmRights.MdiParent = this;
+            frmRights.Show();
+        }
+
+        private void enquiryReportToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmReports frmEnqReport = new frmReports();
+            frmEnqReport.MdiParent = this;
+            frmEnqReport.Show();
+        }
+
+        private void categoryWiseReportToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmGARROZACatWiseReport frmCatWise = new frmGARROZACatWiseReport();
+            frmCatWise.MdiParent = this;
+            frmCatWise.Show();
+        }
     }
 }
