@@ -53,6 +53,8 @@ namespace E_MelneLor.Tests
         {
             Install();
             Grant("USR1", "Fee Master", "frmfeedetail", "btnadd");
+            // The program starts with the shared connection closed: the login's reads open it for themselves.
+            Connection_Class.con.Close();
             Assert.Equal(new[] { "Please enter the user name" }, LogIn(" ", "admin"));
             Assert.Equal(new[] { "Invalid user name or password" }, LogIn("ADMIN", "wrong"));
 

@@ -199,9 +199,14 @@ namespace System.Data.OleDb
             return results.Count > 0 ? Load(dataTable, results[0]) : 0;
         }
 
+        /// <summary>A closed connection is opened for the fill and closed again, as OLE DB's adapter does.</summary>
         List<OleDbDataReader.Result> Run()
         {
-            using (var cmd = SelectCommand.Build()) return OleDbDataReader.ReadAll(cmd);
+            var con = SelectCommand.Connection;
+            bool closed = con != null && con.State == ConnectionState.Closed;
+            if (closed) con.Open();
+            try { using (var cmd = SelectCommand.Build()) return OleDbDataReader.ReadAll(cmd); }
+            finally { if (closed) con.Close(); }
         }
 
         static int Load(DataTable table, OleDbDataReader.Result res)
