@@ -33,7 +33,12 @@ namespace E_MelneLor.Tests
         }
 
         /// <summary>A control or field that the form keeps private, as the user sees it.</summary>
-        public static T Get<T>(object form, string name) => (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        public static T Get<T>(object form, string name)
+        {
+            var type = form.GetType();
+            while (type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance) == null) type = type.BaseType;
+            return (T)type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
 
         /// <summary>Shows the form, lets it load, and returns it.</summary>
         public static T Show<T>(T form) where T : Form
