@@ -359,6 +359,17 @@ namespace E_MelneLor
 			return ds.Tables["table"];
 		}
 
+		/// <summary>The rows of the query; the values fill its ? marks in order.</summary>
+		public static DataTable SelectionFunction(string sql, params object[] values)
+		{
+			OleDbCommand cmd = new OleDbCommand(sql, con);
+			foreach (object value in values)
+				cmd.Parameters.AddWithValue("?", value ?? DBNull.Value);
+			DataTable dt = new DataTable();
+			new OleDbDataAdapter(cmd).Fill(dt);
+			return dt;
+		}
+
 		public static void InsUpDeleCall(string SQL1)
 		{
 			OleDbCommand cmd = new OleDbCommand(SQL1);

@@ -3,7 +3,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using System.Data.OleDb;
 
 namespace E_MelneLor
 {
@@ -148,17 +147,11 @@ namespace E_MelneLor
         /// </summary>
         private DataTable Receipts(string table, string columns, string joins)
         {
-            OleDbCommand cmd = new OleDbCommand("Select " + columns + ", ClassName + '-' + Section as ClsSec, OrderNo from " + table + joins +
+            return Connection_Class.SelectionFunction("Select " + columns + ", ClassName + '-' + Section as ClsSec, OrderNo from " + table + joins +
                 " Join Master_Student on " + table + ".Student_Id=Master_Student.Student_Id" +
                 " Join Master_Class on Master_Student.Class_Id=Master_Class.Class_Id" +
                 " Join Master_Section on Master_Student.Section_Id=Master_Section.Section_Id" +
-                " Where FeePayDate between ? and ? and " + table + ".AppSession=?", Connection_Class.con);
-            cmd.Parameters.AddWithValue("?", dtpFrom.Value.Date);
-            cmd.Parameters.AddWithValue("?", dtpTo.Value.Date);
-            cmd.Parameters.AddWithValue("?", Connection_Class.Session);
-            DataSet dataSet = new DataSet();
-            new OleDbDataAdapter(cmd).Fill(dataSet);
-            return dataSet.Tables["table"];
+                " Where FeePayDate between ? and ? and " + table + ".AppSession=?", dtpFrom.Value.Date, dtpTo.Value.Date, Connection_Class.Session);
         }
 
         /// <summary>

@@ -28,22 +28,11 @@ namespace E_MelneLor
             InitializeComponent();
         }
 
-        private DataTable SelectionFunction(string sql, params object[] args)
-        {
-            OleDbCommand cmnd = new OleDbCommand(sql, Connection_Class.con);
-            foreach (object arg in args)
-                cmnd.Parameters.AddWithValue("?", arg ?? DBNull.Value);
-            OleDbDataAdapter adtr = new OleDbDataAdapter(cmnd);
-            DataSet ds = new DataSet();
-            adtr.Fill(ds);
-            return ds.Tables["table"];
-        }
-
         private void frmEmpSalaryProcess_Load(object sender, EventArgs e)
         {
             this.Top = 4;
             this.Left = 15;
-            dtEmp = SelectionFunction("Select EmpId, EmpFirstName, EmpLastName from EmpPersonalInfo");
+            dtEmp = Connection_Class.SelectionFunction("Select EmpId, EmpFirstName, EmpLastName from EmpPersonalInfo");
             foreach (DataRow row in dtEmp.Rows)
                 cmbEmployee.Items.Add(row["EmpFirstName"] + " " + row["EmpLastName"]);
             ManageControls();
@@ -77,7 +66,7 @@ namespace E_MelneLor
         /// <summary>Loads the employee's months; the latest is shown first.</summary>
         private void fillDetails()
         {
-            dtMonths = SelectionFunction("Select EmpMonthName, MonthId, WorkingDays, LOP, LWP, WeeklyOff, Holidays, PayDays from EmpSalaryProcess where EmpId=? and AppSession=? order by MonthId",
+            dtMonths = Connection_Class.SelectionFunction("Select EmpMonthName, MonthId, WorkingDays, LOP, LWP, WeeklyOff, Holidays, PayDays from EmpSalaryProcess where EmpId=? and AppSession=? order by MonthId",
                 Connection_Class.id, Connection_Class.Session);
             foreach (DataRow row in dtMonths.Rows)
                 cmbMonth.Items.Add(row["EmpMonthName"]);

@@ -41,13 +41,7 @@ namespace E_MelneLor
         /// <summary>The rows of the query; values fill its ? marks in order.</summary>
         DataTable SelectionFunction(string sql, params object[] values)
         {
-            OleDbCommand cmd = new OleDbCommand(sql, Connection_Class.con);
-            foreach (object value in values)
-                cmd.Parameters.AddWithValue("?", value ?? DBNull.Value);
-            OleDbDataAdapter da = new OleDbDataAdapter(cmd);
-            DataTable dt = new DataTable();
-            da.Fill(dt);
-            return dt;
+            return Connection_Class.SelectionFunction(sql, values);
         }
 
         private void filBanks()

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using System.Data.OleDb;
 
 namespace E_MelneLor
 {
@@ -21,19 +20,9 @@ namespace E_MelneLor
             InitializeComponent();
         }
 
-        private DataTable SelectionFunction(string sql, params object[] values)
-        {
-            OleDbCommand cmd = new OleDbCommand(sql, Connection_Class.con);
-            foreach (object value in values)
-                cmd.Parameters.AddWithValue("?", value);
-            DataTable dt = new DataTable();
-            new OleDbDataAdapter(cmd).Fill(dt);
-            return dt;
-        }
-
         private void frmLogin_Load(object sender, EventArgs e)
         {
-            dtSessions = SelectionFunction("Select AppSession, StartDate, EndDate from MasterSession Order By StartDate Desc");
+            dtSessions = Connection_Class.SelectionFunction("Select AppSession, StartDate, EndDate from MasterSession Order By StartDate Desc");
             foreach (DataRow row in dtSessions.Rows)
                 cmbSession.Items.Add(row["AppSession"].ToString());
             if (cmbSession.Items.Count > 0) cmbSession.SelectedIndex = 0;
@@ -51,7 +40,7 @@ namespace E_MelneLor
                 MessageBox.Show("Please select the session");
                 return;
             }
-            DataTable dtUser = SelectionFunction("Select UsrId, UserName from UserMaster where UserName=? and UsrPwd=?", txtUserName.Text.Trim(), txtPassword.Text);
+            DataTable dtUser = Connection_Class.SelectionFunction("Select UsrId, UserName from UserMaster where UserName=? and UsrPwd=?", txtUserName.Text.Trim(), txtPassword.Text);
             if (dtUser.Rows.Count == 0)
             {
                 MessageBox.Show("Invalid user name or password");
@@ -61,7 +50,7 @@ namespace E_MelneLor
             Connection_Class.UserId = dtUser.Rows[0]["UsrId"].ToString();
             Connection_Class.UserName = dtUser.Rows[0]["UserName"].ToString();
 
-            DataRow school = SelectionFunction("Select * from Master_School").Rows[0];
+            DataRow school = Connection_Class.SelectionFunction("Select * from Master_School").Rows[0];
             Connection_Class.SchoolId = school["SchoolId"].ToString();
             Connection_Class.SchoolName = school["School_Name"].ToString();
             Connection_Class.SchoolShortName = school["SchoolShortName"].ToString();
@@ -80,7 +69,7 @@ namespace E_MelneLor
             Connection_Class.SessionStDate = Convert.ToDateTime(session["StartDate"]);
             Connection_Class.SessionEndDate = Convert.ToDateTime(session["EndDate"]);
 
-            Connection_Class.dtUserRightsCL = SelectionFunction("Select FrmNameShow, FrmNameOrg, SaveName, ModifyName, DeleteName, PrintName from UserAuthority where UsrId=?", Connection_Class.UserId);
+            Connection_Class.dtUserRightsCL = Connection_Class.SelectionFunction("Select FrmNameShow, FrmNameOrg, SaveName, ModifyName, DeleteName, PrintName from UserAuthority where UsrId=?", Connection_Class.UserId);
             Connection_Class.FormNamesCL = Connection_Class.dtUserRightsCL.AsEnumerable().Select(r => r["FrmNameOrg"].ToString()).ToList();
             this.DialogResult = DialogResult.OK;
             this.Close();
