@@ -1,24 +1,19 @@
-using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
+using static E_MelneLor.Tests.frmUserAuthorityTests;
 
 namespace E_MelneLor.Tests
 {
     /// <summary>frmfeemastercs (Fee Master List) and the frmfeedetail it opens.</summary>
     public class FeeMasterTests
     {
-
-
         [Fact]
         public void The_list_adds_a_fee_refusing_a_blank_name_and_edits_the_fee_double_clicked()
         {
             Db.Clear("Master_Fee");
             // What the login gives a user with every right on the Fee Master.
-            var rights = new DataTable();
-            foreach (var c in new[] { "FrmNameOrg", "SaveName", "ModifyName", "DeleteName" }) rights.Columns.Add(c);
-            rights.Rows.Add("frmfeedetail", "btnadd", "btnupdate", "btndelete");
-            Connection_Class.dtUserRightsCL = rights;
+            LoggedInWith("frmfeedetail", "btnadd", "btnupdate", "btndelete");
             Connection_Class.id = "";
             var list = Ui.Show(new frmfeemastercs());
             var grid = Ui.Get<DataGridView>(list, "dgvfeemaster");
