@@ -12,6 +12,9 @@ INSERT INTO MasterSession (AppSession, StartDate, EndDate)
 SELECT CONCAT(y, '-', y + 1), CONCAT(y, '-04-01'), CONCAT(y + 1, '-03-31')
 FROM (SELECT YEAR(CURDATE()) - (MONTH(CURDATE()) < 4) AS y) AS today;
 
-INSERT INTO mSettingOther (SchoolId, AppSession) SELECT 'SID1', AppSession FROM MasterSession;
+-- The SMS settings hold empty text as the Settings screen stores it: CryptorEngine.Encrypt("", true)
+-- under App.config's SecurityKey, the flag 0. The first SMS save then updates this row.
+INSERT INTO mSettingOther SELECT 'SID1', AppSession, e, e, e, 0, e, e, e
+FROM MasterSession, (SELECT 'uDBSnHgVNbQjfaKGPINlZ6oaVjNYgzorlvXV+snT5z8=' AS e) AS blank;
 
 INSERT INTO UserMaster (UsrId, UserName, UsrPwd) VALUES ('USR1', 'ADMIN', 'admin');

@@ -165,16 +165,20 @@ namespace E_MelneLor
                 dtFeeRecp = Receipts("FeeReciept", "FeePayMode as FeeMode, FeePayDate, FeeRecieptDetails.Fee_Id, Fee_Name, FeeAmt, FeeAmt as FeeAmount",
                     " Join FeeRecieptDetails on FeeReciept.TranID=FeeRecieptDetails.TranID Join Master_Fee on FeeRecieptDetails.Fee_Id=Master_Fee.Fee_Id");
                 dtTrans = dtTranFee = Receipts("FeeRecieptTrans", "FeePayMode as FeeMode, FeePayDate, PaidAmt as FeeAmt, PaidAmt as TranFee, PaidAmt", "");
-                // The day book counts the transport receipts with the fee lines; the date-wise
-                // fill finds no head name on them and takes transport from dtTrans.
+                // The day book counts the money received: each fee receipt once with what it was
+                // paid, and the transport receipts.
+                dt = Receipts("FeeReciept", "FeePayMode as FeeMode, FeePayDate, PaidAmt as FeeAmt", "");
+                dt.Merge(dtTrans, false, MissingSchemaAction.Ignore);
+                dgvdaybook.Rows.Clear();
+                DayBook();
+                // The other views take the fee lines with the transport receipts; the date-wise
+                // fill finds no head name on these and takes transport from dtTrans.
                 dt = dtFeeRecp.Copy();
                 dt.Merge(dtTrans, false, MissingSchemaAction.Ignore);
                 dtDate = new DataView(dt, "", "FeePayDate", DataViewRowState.CurrentRows).ToTable(true, "FeePayDate");
                 RwClScc = dt.AsEnumerable().OrderBy(r => Convert.ToInt64(r["OrderNo"])).ThenBy(r => r["ClsSec"].ToString())
                     .Select(r => r["ClsSec"].ToString()).Distinct().ToList();
-                dgvdaybook.Rows.Clear();
                 dgvDateWiseFeeRecp.Rows.Clear();
-                DayBook();
                 FillDateWiseFeeRecp();
 
                 // A column per fee, named by its Fee_Id, between ClassSec and Transport.

@@ -129,11 +129,14 @@ namespace E_MelneLor
         }
 
         /// <summary>One earlier receipt: its row of FinalToShow, and a BalClearnce row for each of its lines
-        /// left owing (the amount paid covers the lines in order).</summary>
+        /// left owing (the amount paid covers the lines in order). What later receipts cleared of it, their
+        /// lines whose Remark names it, comes off its amount and covers its lines after what it was paid.</summary>
         private void AddRow(DataRow r)
         {
-            float net = Convert.ToSingle(r["TotalAmt"]), dis = Convert.ToSingle(r["DiscPerOnFee"]), paid = Convert.ToSingle(r["PaidAmt"]);
+            float cleared = TotalDetails.AsEnumerable().Where(d => d["Remark"].ToString() == r["TranID"].ToString() && d["TranID"].ToString() != r["TranID"].ToString()).Sum(d => Convert.ToSingle(d["FeeAmt"]));
+            float net = Convert.ToSingle(r["TotalAmt"]) - cleared, dis = Convert.ToSingle(r["DiscPerOnFee"]), paid = Convert.ToSingle(r["PaidAmt"]);
             FinalToShow.Rows.Add(r["TranID"], r["FeePayDate"], net, dis, net - dis, paid, net - dis - paid);
+            paid += cleared;
             foreach (DataRow d in TotalDetails.AsEnumerable().Where(d => d["TranID"].ToString() == r["TranID"].ToString()))
             {
                 float payable = Convert.ToSingle(d["FeeAmt"]), linePaid = Math.Min(paid, payable);

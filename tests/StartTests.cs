@@ -97,6 +97,25 @@ namespace E_MelneLor.Tests
         }
 
         [Fact]
+        public void SMS_settings_saved_on_a_new_install_are_the_ones_the_main_window_reads()
+        {
+            Install();
+            LogIn("ADMIN", "admin");
+            using (var settings = Ui.Show(new frmSettings()))
+            {
+                Ui.Get<TextBox>(settings, "txtPassword").Text = "<settings-password>";
+                Ui.Click(Ui.Get<Button>(settings, "btnVerify"));
+                Ui.Get<TabControl>(settings, "tlbSettings").SelectedTab = Ui.Get<TabPage>(settings, "tbPgSMS");
+                Ui.Get<TextBox>(settings, "txtSmsWebsite").Text = "http://127.0.0.1:8765/sendsms?";
+                Ui.Get<CheckBox>(settings, "chbSMSafterReceiptReqrd").Checked = true;
+                Assert.Equal(new[] { "Are you sure to Save ? ", "Saved Successfully" }, Ui.Click(Ui.Get<Button>(settings, "btnSaveSMS"), DialogResult.Yes));
+            }
+            Assert.Empty(Open(out var main));
+            main.Dispose();
+            Assert.Equal(new[] { "http://127.0.0.1:8765/sendsms?", "True" }, new[] { Connection_Class.SmsWebsite, Connection_Class.SMSafterReceiptReqrd });
+        }
+
+        [Fact]
         public void The_trial_ends_the_session_past_50_students_of_the_school()
         {
             Install();

@@ -9,7 +9,7 @@ namespace E_MelneLor.Tests
     public class frmCashLedgerTests
     {
         /// <summary>
-        /// Classes I-A and II-A; on 10 April a cash receipt for I-A (tuition 500, exam 100) and a cheque for II-A
+        /// Classes I-A and II-A; on 10 April a cash receipt for I-A (tuition 500, exam 100, 550 paid) and a cheque for II-A
         /// (tuition 700); on 12 April cash for II-A (exam 150) and a cash bus fare of 200 for I-A; on 20 April,
         /// past the dates shown, cash 999. The ledger is shown from 9 to 13 April.
         /// </summary>
@@ -21,7 +21,7 @@ namespace E_MelneLor.Tests
             Connection_Class.InsUpDeleCall("Insert into Master_Student (Student_Id, First_Name, Class_Id, Section_Id) values (1, 'Dev', 'C1', 'S1'), (2, 'Esha', 'C2', 'S1')");
             Connection_Class.InsUpDeleCall("Insert into Master_Fee (Fee_Id, Fee_Name, FeeOrderNo) values ('F1', 'Tution Fee', 1), ('F2', 'EXAM FEE', 2)");
             Connection_Class.InsUpDeleCall("Insert into FeeReciept (TranID, Student_Id, FeePayDate, PaidAmt, FeePayMode, AppSession) values " +
-                "('R1', 1, '2026-04-10', 600, 'CASH', '2026-2027'), ('R2', 2, '2026-04-10', 700, 'CHEQUE', '2026-2027'), " +
+                "('R1', 1, '2026-04-10', 550, 'CASH', '2026-2027'), ('R2', 2, '2026-04-10', 700, 'CHEQUE', '2026-2027'), " +
                 "('R3', 2, '2026-04-12', 150, 'Cash', '2026-2027'), ('R4', 1, '2026-04-20', 999, 'Cash', '2026-2027')");
             Connection_Class.InsUpDeleCall("Insert into FeeRecieptDetails (TranID, Fee_Id, FeeAmt) values " +
                 "('R1', 'F1', 500), ('R1', 'F2', 100), ('R2', 'F1', 700), ('R3', 'F2', 150), ('R4', 'F1', 999)");
@@ -39,13 +39,13 @@ namespace E_MelneLor.Tests
         static object[] Row(DataGridView grid, int row) => grid.Rows[row].Cells.Cast<DataGridViewCell>().Select(c => c.Value).ToArray();
 
         [Fact]
-        public void Show_totals_the_receipts_of_the_dates_by_mode_by_day_and_head_and_by_class_and_fee()
+        public void Show_totals_what_the_receipts_of_the_dates_were_paid_by_mode_and_their_lines_by_day_and_head_and_by_class_and_fee()
         {
             var form = Shown();
             Ui.Click(Ui.Get<Button>(form, "btnShow"));   // a second Show starts each view again
 
             var dayBook = Ui.Get<DataGridView>(form, "dgvdaybook");
-            Assert.Equal(new object[] { "1.", "Cash", 950f, "0" }, Row(dayBook, 0));
+            Assert.Equal(new object[] { "1.", "Cash", 900f, "0" }, Row(dayBook, 0));
             Assert.Equal(new object[] { "2.", "Cheque", 700f, "0" }, Row(dayBook, 1));
             Assert.Equal(new object[] { 0f, 0f }, new[] { 2, 3 }.Select(r => dayBook.Rows[r].Cells[2].Value));
             Assert.Equal(4, dayBook.Rows.Count);
@@ -69,8 +69,8 @@ namespace E_MelneLor.Tests
             var tabs = Ui.Get<TabControl>(form, "tabControl1");
             Assert.Empty(Ui.Click(Ui.Get<Button>(form, "btnPrintDayBook")));
             CrystalDecisions.CrystalReports.Engine.ReportDocument report = Assert.IsType<rptDayBook>(Screen.PrintedReport());
-            Assert.Equal("'1650'", report.DataDefinition.FormulaFields["PFLs"].Text);
-            Assert.Equal(950f, ((DataSet)report.DataSource).Tables[0].Rows[0]["Receipt"]);
+            Assert.Equal("'1600'", report.DataDefinition.FormulaFields["PFLs"].Text);
+            Assert.Equal(900f, ((DataSet)report.DataSource).Tables[0].Rows[0]["Receipt"]);
 
             tabs.SelectedIndex = 1;
             Ui.Click(Ui.Get<Button>(form, "btnPrintDateWise"));

@@ -134,7 +134,7 @@ namespace E_MelneLor.Tests
         }
 
         [Fact]
-        public void An_earlier_balance_cleared_is_saved_as_a_line_of_the_classs_OverDue_fee()
+        public void An_earlier_balance_cleared_is_saved_as_a_line_of_the_classs_OverDue_fee_and_is_no_longer_owed()
         {
             var form = Shown(EarlierReceipt.Concat(new[] {
                 "Insert into Master_Fee (Fee_Id, Fee_Name) values ('F4', 'OverDue')",
@@ -144,6 +144,13 @@ namespace E_MelneLor.Tests
 
             Assert.Empty(Ui.Click(Ui.Get<Button>(form, "btnSave")));
             Assert.Equal("F4 ANNUAL 200.00", string.Join(" ", Connection_Class.SelectionFunction("Select Fee_Id, FeeDetails, FeeAmt from FeeRecieptDetails where TranID='REC2'").Rows[0].ItemArray));
+            form.Close();
+
+            form = Ui.Show(new frmFeePaymentForm());
+            Ui.Get<ComboBox>(form, "cmbclass").SelectedIndex = 0;
+            Assert.Equal(new[] { "You have balance amt 300, Do you want to pay that" }, Ui.Answer(() => Ui.Get<ComboBox>(form, "cmbstudent").SelectedIndex = 0, DialogResult.No));
+            Assert.Equal(new object[] { 500f, 480f, 0f }, new[] { "Net Amt", "Paid Amt", "Balance" }.Select(c => Ui.Get<DataTable>(form, "FinalToShow").Rows[0][c]));
+            Assert.Equal("700", Ui.Get<TextBox>(form, "txtTotalAmt").Text);
             form.Close();
         }
 
