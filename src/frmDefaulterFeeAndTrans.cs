@@ -650,8 +650,8 @@ namespace E_MelneLor
         {
             try
             {
-                // The form closes only once the report form has been disposed.
-                if (rf.IsDisposed)
+                // The form closes unless a report preview is open.
+                if (rf.IsDisposed || !rf.Visible)
                     this.Close();
             }
             catch (ObjectDisposedException)

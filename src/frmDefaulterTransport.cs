@@ -304,7 +304,7 @@ namespace E_MelneLor
             List<string> FeeNamesApply = new List<string>();
 
             // selectedMonList1 holds only the chosen month, so the index is 0 and exactly one
-            // month is charged.
+            // month is charged; its cut-off is the end of that month of the session.
             indx = selectedMonList1.IndexOf(cbMonth.Text);
             DateTime toDt = Connection_Class.SessionStDate;
             for (int i = 0; i <= indx; i++)
@@ -312,15 +312,14 @@ namespace E_MelneLor
                 Months.Add(selectedMonList1[i]);
                 FeeNamesApply.Add(selectedMonList1[i]);
 
-                // toDt becomes the first day of the session month at offset i. With one pass it is
-                // the session's first month.
-                DateTime dt1 = Connection_Class.SessionStDate.AddMonths(i);
+                // toDt becomes the first day of the chosen month of the session.
+                DateTime dt1 = Connection_Class.SessionStDate.AddMonths(Array.IndexOf(Month_name1, selectedMonList1[i]));
 
                 string dt2 = dt1.Year + "-" + dt1.Month + "-" + 1;
                 toDt = Convert.ToDateTime(dt2);
             }
-            // The cut-off is the last day of that month. For a session starting in April it is
-            // April 30.
+            // The cut-off is the last day of that month: for Oct in a session starting in April,
+            // October 31.
             int itemDays = DateTime.DaysInMonth(toDt.Year, toDt.Month);
             string cutOffDateStr = toDt.Year + "-" + toDt.Month + "-" + itemDays;
             DateTime cutOffDate = Convert.ToDateTime(cutOffDateStr);

@@ -146,58 +146,93 @@ namespace E_MelneLor
                                         row.Cells[2].Value = classdatatable.AsEnumerable().Where(r => r["ClassName"].ToString() == cls1.Text && r["gender"].ToString() == "Girl" && ((Convert.ToDateTime(r["Admission_Date"]) - Convert.ToDateTime(r["Date_Of_Birth"])).TotalDays / 365) < 5).Count();
 
                                     }
+                                    if (cls2.Visible)
+                                    {
+                                        row.Cells[3].Value = classdatatable.AsEnumerable().Where(r => r["ClassName"].ToString() == cls2.Text && r["gender"].ToString() == "Boy" && ((Convert.ToDateTime(r["Admission_Date"]) - Convert.ToDateTime(r["Date_Of_Birth"])).TotalDays / 365) < 5).Count();
+                                        row.Cells[4].Value = classdatatable.AsEnumerable().Where(r => r["ClassName"].ToString() == cls2.Text && r["gender"].ToString() == "Girl" && ((Convert.ToDateTime(r["Admission_Date"]) - Convert.ToDateTime(r["Date_Of_Birth"])).TotalDays / 365) < 5).Count();
+                                    }
+                                    if (cls3.Visible)
+                                    {
+                                        row.Cells[5].Value = classdatatable.AsEnumerable().Where(r => r["ClassName"].ToString() == cls3.Text && r["gender"].ToString() == "Boy" && ((Convert.ToDateTime(r["Admission_Date"]) - Convert.ToDateTime(r["Date_Of_Birth"])).TotalDays / 365) < 5).Count();
+                                        row.Cells[6].Value = classdatatable.AsEnumerable().Where(r => r["ClassName"].ToString() == cls3.Text && r["gender"].ToString() == "Girl" && ((Convert.ToDateTime(r["Admission_Date"]) - Convert.ToDateTime(r["Date_Of_Birth"])).TotalDays / 365) < 5).Count();
+                                    }
+                                    if (cls4.Visible)
+                                    {
+                                        row.Cells[7].Value = classdatatable.AsEnumerable().Where(r => r["ClassName"].ToString() == cls4.Text && r["gender"].ToString() == "Boy" && ((Convert.ToDateTime(r["Admission_Date"]) - Convert.ToDateTime(r["Date_Of_Birth"])).TotalDays / 365) < 5).Count();
+                                        row.Cells[8].Value = classdatatable.AsEnumerable().Where(r => r["ClassName"].ToString() == cls4.Text && r["gender"].ToString() == "Girl" && ((Convert.ToDateTime(r["Admission_Date"]) - Convert.ToDateTime(r["Date_Of_Birth"])).TotalDays / 365) < 5).Count();
+                                    }
+                                    if (cls5.Visible)
+                                    {
+                                        row.Cells[9].Value = classdatatable.AsEnumerable().Where(r => r["ClassName"].ToString() == cls5.Text && r["gender"].ToString() == "Boy" && ((Convert.ToDateTime(r["Admission_Date"]) - Convert.ToDateTime(r["Date_Of_Birth"])).TotalDays / 365) < 5).Count();
+                                        row.Cells[10].Value = classdatatable.AsEnumerable().Where(r => r["ClassName"].ToString() == cls5.Text && r["gender"].ToString() == "Girl" && ((Convert.ToDateTime(r["Admission_Date"]) - Convert.ToDateTime(r["Date_Of_Birth"])).TotalDays / 365) < 5).Count();
+                                    }
+                                    if (cls6.Visible)
+                                    {
+                                        row.Cells[11].Value = classdatatable.AsEnumerable().Where(r => r["ClassName"].ToString() == cls6.Text && r["gender"].ToString() == "Boy" && ((Convert.ToDateTime(r["Admission_Date"]) - Convert.ToDateTime(r["Date_Of_Birth"])).TotalDays / 365) < 5).Count();
+                                        row.Cells[12].Value = classdatatable.AsEnumerable().Where(r => r["ClassName"].ToString() == cls6.Text && r["gender"].ToString() == "Girl" && ((Convert.ToDateTime(r["Admission_Date"]) - Convert.ToDateTime(r["Date_Of_Birth"])).TotalDays / 365) < 5).Count();
+                                    }
+                                    if (cls7.Visible)
+                                    {
+                                        row.Cells[13].Value = classdatatable.AsEnumerable().Where(r => r["ClassName"].ToString() == cls7.Text && r["gender"].ToString() == "Boy" && ((Convert.ToDateTime(r["Admission_Date"]) - Convert.ToDateTime(r["Date_Of_Birth"])).TotalDays / 365) < 5).Count();
+                                        row.Cells[14].Value = classdatatable.AsEnumerable().Where(r => r["ClassName"].ToString() == cls7.Text && r["gender"].ToString() == "Girl" && ((Convert.ToDateTime(r["Admission_Date"]) - Convert.ToDateTime(r["Date_Of_Birth"])).TotalDays / 365) < 5).Count();
+                                    }
+                                    if (cls8.Visible)
+                                    {
+                                        row.Cells[15].Value = classdatatable.AsEnumerable().Where(r => r["ClassName"].ToString() == cls8.Text && r["gender"].ToString() == "Boy" && ((Convert.ToDateTime(r["Admission_Date"]) - Convert.ToDateTime(r["Date_Of_Birth"])).TotalDays / 365) < 5).Count();
+                                        row.Cells[16].Value = classdatatable.AsEnumerable().Where(r => r["ClassName"].ToString() == cls8.Text && r["gender"].ToString() == "Girl" && ((Convert.ToDateTime(r["Admission_Date"]) - Convert.ToDateTime(r["Date_Of_Birth"])).TotalDays / 365) < 5).Count();
+                                    }
 
                                     break;
                                 default:
                                     if (cls1.Visible)
                                     {
-                                        // ">17" compares against the fractional age, so 6,300 days
-                                        // (17.26) already counts as over 17.
-                                        row.Cells[1].Value = classdatatable.AsEnumerable().Where(r => r["ClassName"].ToString() == cls1.Text && r["gender"].ToString() == "Boy" && ((Convert.ToDateTime(r["Admission_Date"]) - Convert.ToDateTime(r["Date_Of_Birth"])).TotalDays / 365) > 17).Count();
-                                        row.Cells[2].Value = classdatatable.AsEnumerable().Where(r => r["ClassName"].ToString() == cls1.Text && r["gender"].ToString() == "Girl" && ((Convert.ToDateTime(r["Admission_Date"]) - Convert.ToDateTime(r["Date_Of_Birth"])).TotalDays / 365) > 17).Count();
+                                        // ">17" counts whole years, as the single ages do, so 6,300
+                                        // days (17.26) counts as 17, not over 17.
+                                        row.Cells[1].Value = classdatatable.AsEnumerable().Where(r => r["ClassName"].ToString() == cls1.Text && r["gender"].ToString() == "Boy" && Math.Floor((Convert.ToDateTime(r["Admission_Date"]) - Convert.ToDateTime(r["Date_Of_Birth"])).TotalDays / 365) > 17).Count();
+                                        row.Cells[2].Value = classdatatable.AsEnumerable().Where(r => r["ClassName"].ToString() == cls1.Text && r["gender"].ToString() == "Girl" && Math.Floor((Convert.ToDateTime(r["Admission_Date"]) - Convert.ToDateTime(r["Date_Of_Birth"])).TotalDays / 365) > 17).Count();
 
                                     }
                                     // Cells are filled only for classes whose label is visible, so
                                     // hidden columns keep no value.
                                     if (cls2.Visible)
                                     {
-                                        row.Cells[3].Value = classdatatable.AsEnumerable().Where(r => r["ClassName"].ToString() == cls2.Text && r["gender"].ToString() == "Boy" && ((Convert.ToDateTime(r["Admission_Date"]) - Convert.ToDateTime(r["Date_Of_Birth"])).TotalDays / 365) > 17).Count();
-                                        row.Cells[4].Value = classdatatable.AsEnumerable().Where(r => r["ClassName"].ToString() == cls2.Text && r["gender"].ToString() == "Girl" && ((Convert.ToDateTime(r["Admission_Date"]) - Convert.ToDateTime(r["Date_Of_Birth"])).TotalDays / 365) > 17).Count();
+                                        row.Cells[3].Value = classdatatable.AsEnumerable().Where(r => r["ClassName"].ToString() == cls2.Text && r["gender"].ToString() == "Boy" && Math.Floor((Convert.ToDateTime(r["Admission_Date"]) - Convert.ToDateTime(r["Date_Of_Birth"])).TotalDays / 365) > 17).Count();
+                                        row.Cells[4].Value = classdatatable.AsEnumerable().Where(r => r["ClassName"].ToString() == cls2.Text && r["gender"].ToString() == "Girl" && Math.Floor((Convert.ToDateTime(r["Admission_Date"]) - Convert.ToDateTime(r["Date_Of_Birth"])).TotalDays / 365) > 17).Count();
                                     }
                                     if (cls3.Visible)
                                     {
-                                        row.Cells[5].Value = classdatatable.AsEnumerable().Where(r => r["ClassName"].ToString() == cls3.Text && r["gender"].ToString() == "Boy" && ((Convert.ToDateTime(r["Admission_Date"]) - Convert.ToDateTime(r["Date_Of_Birth"])).TotalDays / 365) > 17).Count();
-                                        row.Cells[6].Value = classdatatable.AsEnumerable().Where(r => r["ClassName"].ToString() == cls3.Text && r["gender"].ToString() == "Girl" && ((Convert.ToDateTime(r["Admission_Date"]) - Convert.ToDateTime(r["Date_Of_Birth"])).TotalDays / 365) > 17).Count();
+                                        row.Cells[5].Value = classdatatable.AsEnumerable().Where(r => r["ClassName"].ToString() == cls3.Text && r["gender"].ToString() == "Boy" && Math.Floor((Convert.ToDateTime(r["Admission_Date"]) - Convert.ToDateTime(r["Date_Of_Birth"])).TotalDays / 365) > 17).Count();
+                                        row.Cells[6].Value = classdatatable.AsEnumerable().Where(r => r["ClassName"].ToString() == cls3.Text && r["gender"].ToString() == "Girl" && Math.Floor((Convert.ToDateTime(r["Admission_Date"]) - Convert.ToDateTime(r["Date_Of_Birth"])).TotalDays / 365) > 17).Count();
 
                                     }
                                     if (cls4.Visible)
                                     {
-                                        row.Cells[7].Value = classdatatable.AsEnumerable().Where(r => r["ClassName"].ToString() == cls4.Text && r["gender"].ToString() == "Boy" && ((Convert.ToDateTime(r["Admission_Date"]) - Convert.ToDateTime(r["Date_Of_Birth"])).TotalDays / 365) > 17).Count();
-                                        row.Cells[8].Value = classdatatable.AsEnumerable().Where(r => r["ClassName"].ToString() == cls4.Text && r["gender"].ToString() == "Girl" && ((Convert.ToDateTime(r["Admission_Date"]) - Convert.ToDateTime(r["Date_Of_Birth"])).TotalDays / 365) > 17).Count();
+                                        row.Cells[7].Value = classdatatable.AsEnumerable().Where(r => r["ClassName"].ToString() == cls4.Text && r["gender"].ToString() == "Boy" && Math.Floor((Convert.ToDateTime(r["Admission_Date"]) - Convert.ToDateTime(r["Date_Of_Birth"])).TotalDays / 365) > 17).Count();
+                                        row.Cells[8].Value = classdatatable.AsEnumerable().Where(r => r["ClassName"].ToString() == cls4.Text && r["gender"].ToString() == "Girl" && Math.Floor((Convert.ToDateTime(r["Admission_Date"]) - Convert.ToDateTime(r["Date_Of_Birth"])).TotalDays / 365) > 17).Count();
 
                                     }
                                     if (cls5.Visible)
                                     {
-                                        row.Cells[9].Value = classdatatable.AsEnumerable().Where(r => r["ClassName"].ToString() == cls5.Text && r["gender"].ToString() == "Boy" && ((Convert.ToDateTime(r["Admission_Date"]) - Convert.ToDateTime(r["Date_Of_Birth"])).TotalDays / 365) > 17).Count();
-                                        row.Cells[10].Value = classdatatable.AsEnumerable().Where(r => r["ClassName"].ToString() == cls5.Text && r["gender"].ToString() == "Girl" && ((Convert.ToDateTime(r["Admission_Date"]) - Convert.ToDateTime(r["Date_Of_Birth"])).TotalDays / 365) > 17).Count();
+                                        row.Cells[9].Value = classdatatable.AsEnumerable().Where(r => r["ClassName"].ToString() == cls5.Text && r["gender"].ToString() == "Boy" && Math.Floor((Convert.ToDateTime(r["Admission_Date"]) - Convert.ToDateTime(r["Date_Of_Birth"])).TotalDays / 365) > 17).Count();
+                                        row.Cells[10].Value = classdatatable.AsEnumerable().Where(r => r["ClassName"].ToString() == cls5.Text && r["gender"].ToString() == "Girl" && Math.Floor((Convert.ToDateTime(r["Admission_Date"]) - Convert.ToDateTime(r["Date_Of_Birth"])).TotalDays / 365) > 17).Count();
 
                                     }
                                     if (cls6.Visible)
                                     {
-                                        row.Cells[11].Value = classdatatable.AsEnumerable().Where(r => r["ClassName"].ToString() == cls6.Text && r["gender"].ToString() == "Boy" && ((Convert.ToDateTime(r["Admission_Date"]) - Convert.ToDateTime(r["Date_Of_Birth"])).TotalDays / 365) > 17).Count();
-                                        row.Cells[12].Value = classdatatable.AsEnumerable().Where(r => r["ClassName"].ToString() == cls6.Text && r["gender"].ToString() == "Girl" && ((Convert.ToDateTime(r["Admission_Date"]) - Convert.ToDateTime(r["Date_Of_Birth"])).TotalDays / 365) > 17).Count();
+                                        row.Cells[11].Value = classdatatable.AsEnumerable().Where(r => r["ClassName"].ToString() == cls6.Text && r["gender"].ToString() == "Boy" && Math.Floor((Convert.ToDateTime(r["Admission_Date"]) - Convert.ToDateTime(r["Date_Of_Birth"])).TotalDays / 365) > 17).Count();
+                                        row.Cells[12].Value = classdatatable.AsEnumerable().Where(r => r["ClassName"].ToString() == cls6.Text && r["gender"].ToString() == "Girl" && Math.Floor((Convert.ToDateTime(r["Admission_Date"]) - Convert.ToDateTime(r["Date_Of_Birth"])).TotalDays / 365) > 17).Count();
 
                                     }
                                     if (cls7.Visible)
                                     {
-                                        row.Cells[13].Value = classdatatable.AsEnumerable().Where(r => r["ClassName"].ToString() == cls7.Text && r["gender"].ToString() == "Boy" && ((Convert.ToDateTime(r["Admission_Date"]) - Convert.ToDateTime(r["Date_Of_Birth"])).TotalDays / 365) > 17).Count();
-                                        row.Cells[14].Value = classdatatable.AsEnumerable().Where(r => r["ClassName"].ToString() == cls7.Text && r["gender"].ToString() == "Girl" && ((Convert.ToDateTime(r["Admission_Date"]) - Convert.ToDateTime(r["Date_Of_Birth"])).TotalDays / 365) > 17).Count();
+                                        row.Cells[13].Value = classdatatable.AsEnumerable().Where(r => r["ClassName"].ToString() == cls7.Text && r["gender"].ToString() == "Boy" && Math.Floor((Convert.ToDateTime(r["Admission_Date"]) - Convert.ToDateTime(r["Date_Of_Birth"])).TotalDays / 365) > 17).Count();
+                                        row.Cells[14].Value = classdatatable.AsEnumerable().Where(r => r["ClassName"].ToString() == cls7.Text && r["gender"].ToString() == "Girl" && Math.Floor((Convert.ToDateTime(r["Admission_Date"]) - Convert.ToDateTime(r["Date_Of_Birth"])).TotalDays / 365) > 17).Count();
 
                                     }
                                     if (cls8.Visible)
                                     {
-                                        row.Cells[15].Value = classdatatable.AsEnumerable().Where(r => r["ClassName"].ToString() == cls8.Text && r["gender"].ToString() == "Boy" && ((Convert.ToDateTime(r["Admission_Date"]) - Convert.ToDateTime(r["Date_Of_Birth"])).TotalDays / 365) > 17).Count();
-                                        row.Cells[16].Value = classdatatable.AsEnumerable().Where(r => r["ClassName"].ToString() == cls8.Text && r["gender"].ToString() == "Girl" && ((Convert.ToDateTime(r["Admission_Date"]) - Convert.ToDateTime(r["Date_Of_Birth"])).TotalDays / 365) > 17).Count();
+                                        row.Cells[15].Value = classdatatable.AsEnumerable().Where(r => r["ClassName"].ToString() == cls8.Text && r["gender"].ToString() == "Boy" && Math.Floor((Convert.ToDateTime(r["Admission_Date"]) - Convert.ToDateTime(r["Date_Of_Birth"])).TotalDays / 365) > 17).Count();
+                                        row.Cells[16].Value = classdatatable.AsEnumerable().Where(r => r["ClassName"].ToString() == cls8.Text && r["gender"].ToString() == "Girl" && Math.Floor((Convert.ToDateTime(r["Admission_Date"]) - Convert.ToDateTime(r["Date_Of_Birth"])).TotalDays / 365) > 17).Count();
 
                                     }
 

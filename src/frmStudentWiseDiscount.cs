@@ -356,15 +356,15 @@ namespace E_MelneLor
                         sql = " Update mStudentWiseDiscount Set DiscType=?, DiscPer=?, " +
                               " Fee_Id=?" +
                               " Where Student_Id=?" +
-                              " and AppSession=? ";
-                        values = new object[] { cmbDiscountType.Text, txtDiscount.Text, dtFeeDetails.Rows[cmbFee.Items.IndexOf(cmbFee.Text)][0], lblStudentId.Text, Connection_Class.Session };
+                              " and AppSession=? and DiscType=? ";
+                        values = new object[] { cmbDiscountType.Text, txtDiscount.Text, dtFeeDetails.Rows[cmbFee.Items.IndexOf(cmbFee.Text)][0], lblStudentId.Text, Connection_Class.Session, cmbDiscountType.Text };
                     }
                     else
                     {
                         sql = " Update mStudentWiseDiscount Set DiscType=?, DiscPer=? " +
                               " Where Student_Id=?" +
-                              " and AppSession=? ";
-                        values = new object[] { cmbDiscountType.Text, txtDiscount.Text, lblStudentId.Text, Connection_Class.Session };
+                              " and AppSession=? and DiscType=? ";
+                        values = new object[] { cmbDiscountType.Text, txtDiscount.Text, lblStudentId.Text, Connection_Class.Session, cmbDiscountType.Text };
                     }
                     OleDbCommand cmd = new OleDbCommand(sql, Connection_Class.con);
                     cmd.CommandType = CommandType.Text;

@@ -341,10 +341,10 @@ namespace E_MelneLor
                 // below, and everyone left is inserted as present.
                 var tt = "Select Student_Id,Student_Number, First_Name,Last_Name,Class_ID,Section_Id from Master_Student where Class_ID=? and Section_Id=?";
                 DataTable dt1 = new DataTable();
-                // Row 0 supplies the class and section. Proceed therefore needs at least one
-                // listed absentee, or the indexer throws and the catch shows its message.
-                dt1 = Selectionfunction(tt, dtClass.Rows[cmbclass.Items.IndexOf(dgvdailyattendencestudent.Rows[0].Cells[3].Value) - 1][0],
-                              dtSec.Rows[cmbsection.Items.IndexOf(dgvdailyattendencestudent.Rows[0].Cells[4].Value) - 1][0]);
+                // The class and section chosen supply the roster, as for the delete above, so a
+                // day with no absentee stores everyone present.
+                dt1 = Selectionfunction(tt, dtClass.Rows[cmbclass.Items.IndexOf(cmbclass.Text) - 1][0],
+                              dtSec.Rows[cmbsection.Items.IndexOf(cmbsection.Text) - 1][0]);
 
                 // The rows are copied to an array first, so the removals from dt1 inside the
                 // lambda do not disturb the grid enumeration. Each grid roll must match exactly

@@ -70,5 +70,14 @@ namespace E_MelneLor.Tests
             Assert.IsType<rptDefaulter>(Screen.PrintedReport());
             form.Close();
         }
+
+        [Fact]
+        public void Close_closes_the_screen_when_no_preview_is_open()
+        {
+            ClassWithStop();
+            var form = Ui.Show(new frmDefaulterFeeAndTrans());
+            Ui.Click(Ui.Get<Button>(form, "btnClose"));
+            Assert.True(form.IsDisposed);
+        }
     }
 }

@@ -52,7 +52,7 @@ namespace E_MelneLor.Tests
         }
 
         [Fact]
-        public void A_single_month_lists_who_has_no_receipt_for_it_among_those_admitted_by_the_first_month_end()
+        public void A_single_month_lists_who_has_no_receipt_for_it_among_those_admitted_by_its_end()
         {
             var form = ShownFor("May");
             var rows = Listed(form);
@@ -60,6 +60,12 @@ namespace E_MelneLor.Tests
             Assert.Equal(50f, rows[0]["Balance"]);
             Assert.Equal(" May ", rows[0]["Fee_Details"]);
             Assert.Equal(50m, Db.Scalar("Select Balance from DefaulterListTrans"));
+            form.Close();
+
+            form = ShownFor(DateTime.Now.ToString("MMM"));
+            rows = Listed(form);
+            Assert.Equal(new[] { "Dev", "Esha" }, rows.Cast<DataRow>().Select(r => r["First_Name"]));
+            Assert.Equal(45f, rows[1]["Balance"]);
             form.Close();
         }
     }

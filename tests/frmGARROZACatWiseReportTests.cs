@@ -27,6 +27,8 @@ namespace E_MelneLor.Tests
             Admitted(3, "C1", "CT2", "Girl", 6.1);
             Admitted(4, "C2", "CT2", "Boy", 18.2);
             Admitted(5, "C2", "CT1", "Boy", 7.3);
+            Admitted(6, "C2", "CT2", "Girl", 4.6);
+            Admitted(7, "C2", "CT2", "Boy", 17.5);
 
             var form = Ui.Show(new frmGARROZACatWiseReport());
             var messages = Ui.Answer(() => Ui.Get<ComboBox>(form, "cmbCategory").SelectedItem = "OBC");
@@ -40,7 +42,9 @@ namespace E_MelneLor.Tests
             Assert.Equal(1, grid.Rows[2].Cells[boys("I") + 1].Value);
             Assert.Equal(1, grid.Rows[0].Cells[boys("I") + 1].Value);   // < 5
             Assert.Equal(0, grid.Rows[3].Cells[boys("II")].Value);      // Age 7: the General boy is not counted
-            Assert.Equal(1, grid.Rows[14].Cells[boys("II")].Value);     // >17
+            Assert.Equal(1, grid.Rows[0].Cells[boys("II") + 1].Value);  // < 5 in the second class too
+            Assert.Equal(1, grid.Rows[13].Cells[boys("II")].Value);     // Age 17: 17.5 years
+            Assert.Equal(1, grid.Rows[14].Cells[boys("II")].Value);     // >17: 18.2 years only
 
             var dir = Environment.CurrentDirectory;
             Environment.CurrentDirectory = Path.GetTempPath();   // Print writes sample.xml where it runs

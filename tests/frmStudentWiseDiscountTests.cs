@@ -7,7 +7,7 @@ namespace E_MelneLor.Tests
     public class frmStudentWiseDiscountTests
     {
         [Fact]
-        public void Sets_a_fee_discount_then_updates_it_sets_a_transport_discount_and_lists_the_student_and_siblings_with_theirs()
+        public void Sets_a_fee_discount_then_updates_it_alone_sets_a_transport_discount_and_lists_the_student_and_siblings_with_theirs()
         {
             Db.Clear("Master_Class", "Master_Section", "Master_Class_Subjects", "Master_Student", "Master_Fee", "FeeDetails", "mStudentWiseDiscount", "VehStopMaster");
             Connection_Class.InsUpDeleCall("Insert into Master_Class values ('C1', 'I', 1)");
@@ -32,6 +32,13 @@ namespace E_MelneLor.Tests
             Ui.Get<ComboBox>(form, "cmbStudent").SelectedItem = "Asha Rao";
             Assert.Equal(new[] { "ADM1 Asha Rao Girl Mohan 10.00 Tuition", "ADM2 Ravi Rao Boy Mohan  " },
                 grid.Rows.Cast<DataGridViewRow>().Select(r => string.Join(" ", new[] { 1, 3, 4, 5, 6, 7 }.Select(i => r.Cells[i].Value))));
+            Ui.Get<ComboBox>(form, "cmbDiscountType").SelectedItem = "Others";
+            Ui.Get<ComboBox>(form, "cmbStudent").SelectedItem = "Asha Rao";
+            Ui.Get<ComboBox>(form, "cmbFee").SelectedItem = "Tuition";
+            Ui.Get<TextBox>(form, "txtDiscount").Text = "5";
+            Assert.Equal(new[] { "Discount Saved Successfully" }, Ui.Click(save));
+            Ui.Get<ComboBox>(form, "cmbDiscountType").SelectedItem = "Sibling";
+            Ui.Get<ComboBox>(form, "cmbStudent").SelectedItem = "Asha Rao";
             Ui.Get<ComboBox>(form, "cmbFee").SelectedItem = "Tuition";
             Ui.Get<TextBox>(form, "txtDiscount").Text = "15";
             Assert.Equal(new[] { "Discount Saved Successfully" }, Ui.Click(save));
@@ -40,8 +47,8 @@ namespace E_MelneLor.Tests
             Ui.Get<ComboBox>(form, "cmbStudent").SelectedItem = "Om Sen";
             Ui.Get<TextBox>(form, "txtDiscount").Text = "5";
             Assert.Equal(new[] { "Discount Saved Successfully" }, Ui.Click(save));
-            Assert.Equal("1 Sibling 15.00 F1 2026-2027,3 Transport 5.00 Transport 2026-2027", Db.Scalar(
-                "Select group_concat(concat_ws(' ', Student_Id, DiscType, DiscPer, Fee_Id, AppSession) order by Student_Id) from mStudentWiseDiscount"));
+            Assert.Equal("1 Others 5.00 F1 2026-2027,1 Sibling 15.00 F1 2026-2027,3 Transport 5.00 Transport 2026-2027", Db.Scalar(
+                "Select group_concat(concat_ws(' ', Student_Id, DiscType, DiscPer, Fee_Id, AppSession) order by Student_Id, DiscType) from mStudentWiseDiscount"));
             form.Close();
         }
     }

@@ -9,7 +9,7 @@ namespace E_MelneLor.Tests
     public class frmattendencestudentTests
     {
         [Fact]
-        public void Proceed_saves_the_listed_pupils_absent_and_the_rest_present_and_the_date_reopens_with_its_absentees()
+        public void Proceed_saves_the_listed_pupils_absent_and_the_rest_present_and_the_date_reopens_with_its_absentees_to_remove()
         {
             Db.Clear("Master_Class", "Master_Section", "Master_Class_Subjects", "Master_Student", "Attendence_Student");
             Connection_Class.InsUpDeleCall("Insert into Master_Class values ('C1', 'I', 1), ('C2', 'II', 2)");
@@ -38,6 +38,10 @@ namespace E_MelneLor.Tests
             var row = Assert.Single(grid.Rows.Cast<DataGridViewRow>());
             Assert.Equal(new object[] { 12L, "Ravi Kumar", "I", "A", "13-12-2026", "A" },
                 new[] { 1, 2, 3, 4, 5, 6 }.Select(i => row.Cells[i].Value));
+
+            Ui.Answer(() => Ui.DoubleClick(grid, 0, 2), DialogResult.Yes);
+            Assert.Equal(new[] { "Attendecne added successfully." }, Ui.Click(Ui.Get<Button>(form, "btnproceed")));
+            Assert.Equal("1 P,2 P,3 P", Db.Scalar("Select group_concat(concat_ws(' ', Student_Id, Attendence) order by Student_Id) from Attendence_Student"));
             form.Close();
         }
     }
