@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -21,32 +22,25 @@ namespace E_MelneLor.Tests
             var form = Ui.Show(new frmStudentWiseDiscount());
             var grid = Ui.Get<DataGridView>(form, "dgvSiblings");
             var save = Ui.Get<Button>(form, "btnSave");
+            List<string> Save(string type, string student, string fee, string percent)
+            {
+                Ui.Get<ComboBox>(form, "cmbDiscountType").SelectedItem = type;
+                Ui.Get<ComboBox>(form, "cmbStudent").SelectedItem = student;
+                if (fee != null) Ui.Get<ComboBox>(form, "cmbFee").SelectedItem = fee;
+                Ui.Get<TextBox>(form, "txtDiscount").Text = percent;
+                return Ui.Click(save);
+            }
             Ui.Get<ComboBox>(form, "cmbDiscountType").SelectedItem = "Sibling";
             Ui.Get<ComboBox>(form, "cmbClass").SelectedItem = "I";
             Ui.Get<ComboBox>(form, "cmbSection").SelectedItem = "A";
-            Ui.Get<ComboBox>(form, "cmbStudent").SelectedItem = "Asha Rao";
-            Ui.Get<ComboBox>(form, "cmbFee").SelectedItem = "Tuition";
-            Ui.Get<TextBox>(form, "txtDiscount").Text = "10";
-            Assert.Equal(new[] { "Discount Saved Successfully" }, Ui.Click(save));
+            Assert.Equal(new[] { "Discount Saved Successfully" }, Save("Sibling", "Asha Rao", "Tuition", "10"));
 
             Ui.Get<ComboBox>(form, "cmbStudent").SelectedItem = "Asha Rao";
             Assert.Equal(new[] { "ADM1 Asha Rao Girl Mohan 10.00 Tuition", "ADM2 Ravi Rao Boy Mohan  " },
                 grid.Rows.Cast<DataGridViewRow>().Select(r => string.Join(" ", new[] { 1, 3, 4, 5, 6, 7 }.Select(i => r.Cells[i].Value))));
-            Ui.Get<ComboBox>(form, "cmbDiscountType").SelectedItem = "Others";
-            Ui.Get<ComboBox>(form, "cmbStudent").SelectedItem = "Asha Rao";
-            Ui.Get<ComboBox>(form, "cmbFee").SelectedItem = "Tuition";
-            Ui.Get<TextBox>(form, "txtDiscount").Text = "5";
-            Assert.Equal(new[] { "Discount Saved Successfully" }, Ui.Click(save));
-            Ui.Get<ComboBox>(form, "cmbDiscountType").SelectedItem = "Sibling";
-            Ui.Get<ComboBox>(form, "cmbStudent").SelectedItem = "Asha Rao";
-            Ui.Get<ComboBox>(form, "cmbFee").SelectedItem = "Tuition";
-            Ui.Get<TextBox>(form, "txtDiscount").Text = "15";
-            Assert.Equal(new[] { "Discount Saved Successfully" }, Ui.Click(save));
-
-            Ui.Get<ComboBox>(form, "cmbDiscountType").SelectedItem = "Transport";
-            Ui.Get<ComboBox>(form, "cmbStudent").SelectedItem = "Om Sen";
-            Ui.Get<TextBox>(form, "txtDiscount").Text = "5";
-            Assert.Equal(new[] { "Discount Saved Successfully" }, Ui.Click(save));
+            Assert.Equal(new[] { "Discount Saved Successfully" }, Save("Others", "Asha Rao", "Tuition", "5"));
+            Assert.Equal(new[] { "Discount Saved Successfully" }, Save("Sibling", "Asha Rao", "Tuition", "15"));
+            Assert.Equal(new[] { "Discount Saved Successfully" }, Save("Transport", "Om Sen", null, "5"));
             Assert.Equal("1 Others 5.00 F1 2026-2027,1 Sibling 15.00 F1 2026-2027,3 Transport 5.00 Transport 2026-2027", Db.Scalar(
                 "Select group_concat(concat_ws(' ', Student_Id, DiscType, DiscPer, Fee_Id, AppSession) order by Student_Id, DiscType) from mStudentWiseDiscount"));
             form.Close();
