@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
 using System.IO;
@@ -39,11 +40,11 @@ namespace E_MelneLor.Tests
             return Ui.Show(new frmFeePaymentForm());
         }
 
-        /// <summary>Picks class I and Asha, answering the question about her balance.</summary>
-        static void PickAsha(Form form, DialogResult payBalance)
+        /// <summary>Picks class I and Asha, answering the question about her balance; returns the messages shown.</summary>
+        static List<string> PickAsha(Form form, DialogResult payBalance)
         {
             Ui.Get<ComboBox>(form, "cmbclass").SelectedIndex = 0;
-            Ui.Answer(() => Ui.Get<ComboBox>(form, "cmbstudent").SelectedIndex = 0, payBalance);
+            return Ui.Answer(() => Ui.Get<ComboBox>(form, "cmbstudent").SelectedIndex = 0, payBalance);
         }
 
         static CheckBox Month(Form form, string month) => Ui.Get<GroupBox>(form, "grpmonths").Controls.OfType<CheckBox>().Single(c => c.Text == month);
@@ -147,8 +148,7 @@ namespace E_MelneLor.Tests
             form.Close();
 
             form = Ui.Show(new frmFeePaymentForm());
-            Ui.Get<ComboBox>(form, "cmbclass").SelectedIndex = 0;
-            Assert.Equal(new[] { "You have balance amt 300, Do you want to pay that" }, Ui.Answer(() => Ui.Get<ComboBox>(form, "cmbstudent").SelectedIndex = 0, DialogResult.No));
+            Assert.Equal(new[] { "You have balance amt 300, Do you want to pay that" }, PickAsha(form, DialogResult.No));
             Assert.Equal(new object[] { 500f, 480f, 0f }, new[] { "Net Amt", "Paid Amt", "Balance" }.Select(c => Ui.Get<DataTable>(form, "FinalToShow").Rows[0][c]));
             Assert.Equal("700", Ui.Get<TextBox>(form, "txtTotalAmt").Text);
             form.Close();
