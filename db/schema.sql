@@ -255,9 +255,8 @@ CREATE TABLE Master_Fee (
     UNIQUE KEY (SerialNo)
 );
 
--- frmSettings.UpdateFeeDetTable reads and re-inserts the first six columns in this order
--- (Fee_ID, FeeMode, Class_Id, Section_Id, FeeAmt, FeeDetId); AppSession and MonthsApplicable
--- come after them, as the Db Update added them.
+-- AppSession and MonthsApplicable come last, as the Db Update added them; every reader and
+-- writer names its columns.
 CREATE TABLE FeeDetails (
     Fee_ID           VARCHAR(20)   NOT NULL,
     FeeMode          VARCHAR(20)   NOT NULL,
@@ -265,9 +264,8 @@ CREATE TABLE FeeDetails (
     Section_Id       VARCHAR(20)   NOT NULL,
     FeeAmt           DECIMAL(10,2) NOT NULL DEFAULT 0,
     FeeDetId         VARCHAR(20)   NULL,
-    -- invisible to frmSettings' six-value renumbering insert; read by name everywhere
-    AppSession       VARCHAR(10)   NOT NULL DEFAULT '2015-2016' INVISIBLE,
-    MonthsApplicable VARCHAR(100)  NOT NULL DEFAULT 'Apr,' INVISIBLE,
+    AppSession       VARCHAR(10)   NOT NULL DEFAULT '2015-2016',
+    MonthsApplicable VARCHAR(100)  NOT NULL DEFAULT 'Apr,',
     KEY (Class_Id, Section_Id, AppSession)
 );
 

@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Data;
 using System.Data.OleDb;
 
@@ -6,12 +7,12 @@ namespace E_MelneLor
 {
 	public static class Connection_Class
 	{
-        public static string gstr = "Provider=SQLOLEDB;Data Source=(local);Persist Security Info=true;Initial Catalog=E_MelneLor; uid=sa; pwd=<password>";
-        public static string gstrr = "Provider=SQLOLEDB;Data Source=dbserver.example;Persist Security Info=true;Initial Catalog=E_MelneLor; uid=sa; pwd=<password>";
+        public static string gstr = ConfigurationManager.ConnectionStrings["gstr"].ConnectionString;
+        public static string gstrr = ConfigurationManager.ConnectionStrings["gstrr"].ConnectionString;
         public static string gstr2 = "Provider=SQLOLEDB;Data Source=(local);Integrated Security=SSPI;Initial Catalog=E_MelneLor; uid=sa";
-        public static string gstr1 = "Provider=SQLOLEDB;Data Source=192.168.1.10;Persist Security Info=true;Network Library=DBMSSOCN;Initial Catalog=E_MelneLor;User ID=sa;Password=<password>";
-        public static string WelreFen = "Provider=SQLOLEDB;Data Source=192.168.0.110;Persist Security Info=true;Network Library=DBMSSOCN;Initial Catalog=E_MelneLor;User ID=sa;Password=<password>";
-        public static string seldadex = "Provider=SQLOLEDB;Data Source=192.168.1.2;Persist Security Info=true;Network Library=DBMSSOCN;Initial Catalog=E_MelneLor;User ID=sa;Password=<password>";
+        public static string gstr1 = ConfigurationManager.ConnectionStrings["gstr1"].ConnectionString;
+        public static string WelreFen = ConfigurationManager.ConnectionStrings["WelreFen"].ConnectionString;
+        public static string seldadex = ConfigurationManager.ConnectionStrings["seldadex"].ConnectionString;
 		public static OleDbConnection con=new OleDbConnection(gstr);
         public static DateTime LimitEndDate = Convert.ToDateTime("2021-03-31"); //Software Limit
         //Database Global Information
@@ -29,8 +30,8 @@ namespace E_MelneLor
         public static string SchoolState = "";
         public static string ServerName = "";
         public static string DataBaseName = "E_MelneLor";
-        public static string DataBaseUser = "sa";
-        public static string DataBasePwd = "<password>";
+        public static string DataBaseUser = ConfigurationManager.AppSettings["DataBaseUser"];
+        public static string DataBasePwd = ConfigurationManager.AppSettings["DataBasePwd"];
         public static string UserId = "";
         public static string UserName = "";
         public static string UserPwd = "";
@@ -347,6 +348,7 @@ namespace E_MelneLor
 					}
 				}
 			}
+			dr.Close();
 			return bl;
 		}
 

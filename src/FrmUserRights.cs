@@ -9,6 +9,7 @@ namespace E_MelneLor
     public partial class frmUserRights : Form
     {
         bool flag = false;
+        OleDbTransaction t1;
         public frmUserRights()
         {
             InitializeComponent();
@@ -44,10 +45,11 @@ namespace E_MelneLor
         }
         private void InsertionUpdate()
         {
+            // Update replaces the user's rights: existing rows are deleted first, then every grid
+            // row is inserted again, in one transaction, so a failed row leaves the old rights.
+            t1 = Connection_Class.con.BeginTransaction();
             try
             {
-                // Update replaces the user's rights: existing rows are deleted first, then every
-                // grid row is inserted again.
                 if (btnSaveUpdate.Text.CompareTo("&Update") == 0)
                 {
                     Delete();
@@ -56,9 +58,10 @@ namespace E_MelneLor
                 {
                     OleDbCommand sqlcmd = new OleDbCommand("SPUserRights", Connection_Class.con);
                     sqlcmd.CommandType = CommandType.StoredProcedure;
+                    sqlcmd.Transaction = t1;
                     // Grid columns are SrNo, user, department, then Save, Update, Delete and View
-                    // in that order. Each cell must hold a bool, or the cast throws and leaves the
-                    // rows inserted so far in place.
+                    // in that order. Each cell must hold a bool, or the cast throws and the
+                    // transaction is rolled back.
                     sqlcmd.Parameters.Add("@UsrID", OleDbType.VarChar).Value = row.Cells[1].Value.ToString();
                     sqlcmd.Parameters.Add("@UDepartMent", OleDbType.VarChar).Value = row.Cells[2].Value.ToString();
                     sqlcmd.Parameters.Add("@USave", OleDbType.Boolean).Value = (bool)row.Cells[3].Value;
@@ -67,6 +70,8 @@ namespace E_MelneLor
                     sqlcmd.Parameters.Add("@UView", OleDbType.Boolean).Value = (bool)row.Cells[6].Value;
                     sqlcmd.ExecuteNonQuery();
                 }
+                t1.Commit();
+                t1 = null;
                 // Read before resetform, because the button text picks the message.
                 if (btnSaveUpdate.Text.CompareTo("&Save") == 0)
                     MessageBox.Show("User details saved successfully");
@@ -76,6 +81,8 @@ namespace E_MelneLor
             }
             catch (Exception ex)
             {
+                t1?.Rollback();
+                t1 = null;
                 MessageBox.Show(ex.Message);
             }
         }
@@ -88,6 +95,7 @@ namespace E_MelneLor
             string sql = "Delete from UserRights where UsrID=?";
             OleDbCommand cmd = new OleDbCommand(sql, Connection_Class.con);
             cmd.CommandType = CommandType.Text;
+            cmd.Transaction = t1;
             cmd.Parameters.AddWithValue("@UsrID", cmbUsrId.Text);
             cmd.ExecuteNonQuery();
             flag = true;

@@ -10,6 +10,7 @@ namespace E_MelneLor
     {
         string SQL = string.Empty;
         DataTable dt = new DataTable();
+        OleDbTransaction tran;
         public frmSettings()
         {
             InitializeComponent();
@@ -30,13 +31,15 @@ namespace E_MelneLor
 
         /// <summary>
         /// OleDb binds "?" placeholders by position, not by name. The values must therefore follow
-        /// the placeholder order in the SQL text. A null value is sent as DBNull.
+        /// the placeholder order in the SQL text. A null value is sent as DBNull. The command runs
+        /// in tran while UpdateFeeDetTable holds one.
         /// </summary>
         void ExecuteWithParameters(string sql, params object[] values)
         {
             OleDbCommand cmd = new OleDbCommand(sql, Connection_Class.con)
             {
-                CommandType = CommandType.Text
+                CommandType = CommandType.Text,
+                Transaction = tran
             };
             foreach (object value in values)
                 cmd.Parameters.AddWithValue("?", value ?? DBNull.Value);
@@ -165,9 +168,7 @@ namespace E_MelneLor
                 cmd.Parameters.Add("@FinePerDay", System.Data.OleDb.OleDbType.Decimal).Value = txtFinePerDay.Text;
                 cmd.Parameters.Add("@ServerName", System.Data.OleDb.OleDbType.VarChar).Value = txtServerName.Text;
                 cmd.Parameters.Add("@TptFeeCalcFrom", System.Data.OleDb.OleDbType.VarChar).Value = cbTransportFeeCalcFrom.Text;
-                // The date is sent as text with a 12-hour clock and an AM/PM marker. Dropping "tt"
-                // would turn afternoon times into morning ones.
-                cmd.Parameters.Add("@NextPtmDate", OleDbType.Date).Value = dtpNextPtmDate.Value.ToString("yyyy-MM-dd hh:mm:ss tt");
+                cmd.Parameters.Add("@NextPtmDate", OleDbType.Date).Value = dtpNextPtmDate.Value;
                 cmd.Parameters.Add("@ResultFileName", OleDbType.VarChar).Value = txtResultFile.Text;
                 cmd.Parameters.Add("@FeePayableAmtEditReq", OleDbType.Boolean).Value = isChecked;
                 cmd.Parameters.Add("@FeeApplyFrom", OleDbType.VarChar).Value = cbFeeApplyFrom.Text;
@@ -502,30 +503,38 @@ namespace E_MelneLor
         }
 
         /// <summary>
-        /// Rebuilds every FeeDetails row with a sequential FeeDetId. It reads the five base
-        /// columns, deletes the whole table, then re-inserts each row in read order. Nothing wraps
-        /// the delete and the inserts in a transaction, so a failed insert leaves the table partly
-        /// refilled.
+        /// Rebuilds every FeeDetails row with a sequential FeeDetId. It reads the rows, deletes
+        /// the whole table, then re-inserts each row in read order, all in one transaction, so a
+        /// failed insert puts the table back as it was.
         /// </summary>
         void UpdateFeeDetTable()
         {
-            string sql = " Select Fee_ID, FeeMode, Class_Id, Section_Id, FeeAmt from FeeDetails ";
+            string sql = " Select Fee_ID, FeeMode, Class_Id, Section_Id, FeeAmt, AppSession, MonthsApplicable from FeeDetails ";
             DataTable dt = Connection_Class.SelectionFunction(sql);
-            sql = " Delete from FeeDetails ";
-            Connection_Class.SelectionFunction(sql);
-
-            for (int i = 0; i < dt.Rows.Count; i++)
+            tran = Connection_Class.con.BeginTransaction();
+            try
             {
-                // Ids are assigned by row position, so the first row read gets FeeDet1000, the
-                // second FeeDet1001, and so on. Running this twice reassigns ids in whatever order
-                // the select returns.
-                string feeDet = "FeeDet" + (1000 + i).ToString();
-                // This is a positional insert with no column list. It depends on FeeDetails having
-                // exactly these six columns in this order. If a Db Update adds more columns, such
-                // as AppSession or MonthsApplicable, the column count no longer matches.
-                sql = " Insert Into FeeDetails Values (?, ?, ? , ?, ?, ? )";
-                ExecuteWithParameters(sql, dt.Rows[i][0].ToString(), dt.Rows[i][1].ToString(), dt.Rows[i][2].ToString(), dt.Rows[i][3].ToString(), dt.Rows[i][4].ToString(), feeDet);
+                sql = " Delete from FeeDetails ";
+                ExecuteWithParameters(sql);
+
+                for (int i = 0; i < dt.Rows.Count; i++)
+                {
+                    // Ids are assigned by row position, so the first row read gets FeeDet1000, the
+                    // second FeeDet1001, and so on. Running this twice reassigns ids in whatever order
+                    // the select returns.
+                    string feeDet = "FeeDet" + (1000 + i).ToString();
+                    sql = " Insert Into FeeDetails (Fee_ID, FeeMode, Class_Id, Section_Id, FeeAmt, FeeDetId, AppSession, MonthsApplicable) Values (?, ?, ? , ?, ?, ?, ?, ? )";
+                    ExecuteWithParameters(sql, dt.Rows[i][0].ToString(), dt.Rows[i][1].ToString(), dt.Rows[i][2].ToString(), dt.Rows[i][3].ToString(), dt.Rows[i][4].ToString(), feeDet, dt.Rows[i][5].ToString(), dt.Rows[i][6].ToString());
+                }
+                tran.Commit();
             }
+            catch (Exception ex)
+            {
+                tran.Rollback();
+                MessageBox.Show(ex.Message);
+                return;
+            }
+            finally { tran = null; }
             MessageBox.Show("Fee Details Set Successfully");
         }
 
@@ -646,10 +655,8 @@ namespace E_MelneLor
 
                 SQL = " Select SmsUsrID from mSettingOther Where SchoolId=? and AppSession=? ";
                 DataTable dt = SelectWithParameters(SQL, Connection_Class.SchoolId, Connection_Class.Session);
-                // An existing row with an empty user id is not updated. Instead a new row is
-                // inserted for the same school and session, which can leave two rows.
-                // RefreshSetting reads only the first of them.
-                if (dt.Rows.Count > 0 && dt.Rows[0][0].ToString() != "")
+                // An existing row for the school and session is updated, whatever its user id.
+                if (dt.Rows.Count > 0)
                 {
                     SQL = " Update mSettingOther Set SmsWebsite=? ,   SmsUsrID=?, SmsUsrPwd=?,   SMSafterReceiptReqrd = ?" +
                         ", SmsSenderID=?,  SmsMsgStart=?, SmsMsgEnd=?   Where SchoolId=? and AppSession=? ";
@@ -703,8 +710,8 @@ namespace E_MelneLor
             {
                 try
                 {
-                    // Only current students missing from the fixed session are added. The
-                    // try/catch silently skips any row whose lookup or insert fails.
+                    // Only current students missing from the fixed session are added. A lookup or
+                    // insert that fails is shown and ends the update.
                     SQL = " Select Student_Id from mSessionWiseStudent Where AppSession='2017-2018' and Student_Id=? ";
                     bool res = SelectWithParameters(SQL, dtMaster.Rows[i][1].ToString()).Rows.Count > 0;
                     if (res == false)
@@ -716,7 +723,7 @@ namespace E_MelneLor
                         ExecuteWithParameters(SQL, dtMaster.Rows[i][1].ToString(), dtMaster.Rows[i][2].ToString(), dtMaster.Rows[i][3].ToString());
                     }
                 }
-                catch (Exception) { }
+                catch (Exception ex) { MessageBox.Show(ex.Message); return; }
             }
             MessageBox.Show("Successfully Updated");
         }

@@ -124,16 +124,16 @@ namespace E_MelneLor.Tests
         public void Update_fee_details_numbers_the_rows_anew()
         {
             Db.Clear("FeeDetails");
-            Connection_Class.InsUpDeleCall("Insert into FeeDetails (Fee_ID, FeeMode, Class_Id, Section_Id, FeeAmt, FeeDetId) values ('F1', 'MONTHLY', 'C1', 'S1', 500, null), ('F2', 'YEARLY', 'C1', 'S1', 1200, 'X7')");
+            Connection_Class.InsUpDeleCall("Insert into FeeDetails (Fee_ID, FeeMode, Class_Id, Section_Id, FeeAmt, FeeDetId, AppSession, MonthsApplicable) values ('F1', 'MONTHLY', 'C1', 'S1', 500, null, '2019-2020', 'Apr,May,'), ('F2', 'YEARLY', 'C1', 'S1', 1200, 'X7', '2019-2020', 'Apr,')");
             using (var form = Open())
             {
                 Ui.Get<TextBox>(form, "txtPassFeeDetails").Text = "<fee-details-password>";
                 Assert.Equal("This Option if for Single Use ?  | Fee Details Set Successfully", Click(form, "tbPgKeys", "btnUpdateFeeDetails", DialogResult.Yes));
             }
-            DataTable dt = Connection_Class.SelectionFunction("Select Fee_ID, FeeAmt, FeeDetId from FeeDetails order by FeeDetId");
+            DataTable dt = Connection_Class.SelectionFunction("Select Fee_ID, FeeAmt, FeeDetId, AppSession, MonthsApplicable from FeeDetails order by FeeDetId");
             Assert.Equal(2, dt.Rows.Count);
-            Assert.Equal("F1 500.00 FeeDet1000", string.Join(" ", dt.Rows[0].ItemArray));
-            Assert.Equal("F2 1200.00 FeeDet1001", string.Join(" ", dt.Rows[1].ItemArray));
+            Assert.Equal("F1 500.00 FeeDet1000 2019-2020 Apr,May,", string.Join(" ", dt.Rows[0].ItemArray));
+            Assert.Equal("F2 1200.00 FeeDet1001 2019-2020 Apr,", string.Join(" ", dt.Rows[1].ItemArray));
         }
 
         [Fact]

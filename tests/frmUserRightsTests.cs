@@ -35,6 +35,13 @@ namespace E_MelneLor.Tests
             Assert.Equal(new[] { "User details updated successfully" }, Ui.Click(Ui.Get<Button>(form, "btnSaveUpdate")));
             Assert.Equal("U1 Library 1 0 0 1", Stored());
 
+            // An Update whose row can't be stored (its rights cell empty) keeps the rights stored before it.
+            user.SelectedIndex = -1;
+            user.SelectedItem = "U1";
+            grid.Rows[0].Cells[4].Value = null;
+            Assert.NotEqual(new[] { "User details updated successfully" }, Ui.Click(Ui.Get<Button>(form, "btnSaveUpdate")));
+            Assert.Equal("U1 Library 1 0 0 1", Stored());
+
             user.SelectedIndex = -1;
             user.SelectedItem = "U1";
             Assert.Equal(new[] { "User Details deleted successfully" }, Ui.Click(Ui.Get<Button>(form, "btnDelete")));
