@@ -666,6 +666,11 @@ namespace E_MelneLor
 
         private void btnShow_Click(object sender, EventArgs e)
         {
+            if (cbClass.SelectedIndex < 0 || cbSection.SelectedIndex < 0)
+            {
+                MessageBox.Show("Please select the class and section");
+                return;
+            }
             ProcessData();
         }
 

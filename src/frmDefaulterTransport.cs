@@ -453,6 +453,11 @@ namespace E_MelneLor
 
         private void btnShow_Click(object sender, EventArgs e)
         {
+            if (cbClass.SelectedIndex < 0 || cbSection.SelectedIndex < 0)
+            {
+                MessageBox.Show("Please select the class and section");
+                return;
+            }
             // Index 0 is "All Pending". Any other entry is a single month.
             if (cbMonth.SelectedIndex == 0)
                 ProcessData();

@@ -72,6 +72,15 @@ namespace E_MelneLor.Tests
         }
 
         [Fact]
+        public void Show_before_a_class_and_section_are_chosen_asks_for_them()
+        {
+            ClassWithStop();
+            var form = Ui.Show(new frmDefaulterFeeAndTrans());
+            Assert.Equal(new[] { "Please select the class and section" }, Ui.Click(Ui.Get<Button>(form, "btnShow")));
+            form.Close();
+        }
+
+        [Fact]
         public void Close_closes_the_screen_when_no_preview_is_open()
         {
             ClassWithStop();

@@ -68,5 +68,14 @@ namespace E_MelneLor.Tests
             Assert.Equal(45f, rows[1]["Balance"]);
             form.Close();
         }
+
+        [Fact]
+        public void Show_before_a_class_and_section_are_chosen_asks_for_them()
+        {
+            ClassWithStop();
+            var form = Ui.Show(new frmDefaulterTransport());
+            Assert.Equal(new[] { "Please select the class and section" }, Ui.Click(Ui.Get<Button>(form, "btnShow")));
+            form.Close();
+        }
     }
 }
