@@ -17,6 +17,12 @@ namespace E_MelneLor
             InitializeComponent();
         }
 
+        // Doubles single quotes so a value can sit inside a single-quoted Crystal string literal.
+        static string FormulaText(string value)
+        {
+            return value == null ? "" : value.Replace("'", "''");
+        }
+
         private void frmReportForm_Load(object sender, EventArgs e)
         {
             // These coordinates take effect because the designer sets StartPosition to Manual.
@@ -53,13 +59,13 @@ namespace E_MelneLor
                         }
                         // Formula field text is a Crystal formula, so the single quotes make each
                         // school value a string literal.
-                        reportDo.DataDefinition.FormulaFields["SchName"].Text = "'" + Connection_Class.SchoolName + "'";
-                        reportDo.DataDefinition.FormulaFields["SchAdd"].Text = "'" + Connection_Class.SchoolAddress + "'";
-                        reportDo.DataDefinition.FormulaFields["SchMobile"].Text = "'" + Connection_Class.SchoolMobile + "'";
-                        reportDo.DataDefinition.FormulaFields["SchAffliationNo"].Text = "'" + Connection_Class.SchoolAffNo + "'";
-                        reportDo.DataDefinition.FormulaFields["SchEmail"].Text = "'" + Connection_Class.SchoolEmail + "'";
-                        reportDo.DataDefinition.FormulaFields["SchPhone"].Text = "'" + Connection_Class.SchoolPhone + "'";
-                        reportDo.DataDefinition.FormulaFields["SchWeb"].Text = "'" + Connection_Class.SchoolWeb + "'";
+                        reportDo.DataDefinition.FormulaFields["SchName"].Text = "'" + FormulaText(Connection_Class.SchoolName) + "'";
+                        reportDo.DataDefinition.FormulaFields["SchAdd"].Text = "'" + FormulaText(Connection_Class.SchoolAddress) + "'";
+                        reportDo.DataDefinition.FormulaFields["SchMobile"].Text = "'" + FormulaText(Connection_Class.SchoolMobile) + "'";
+                        reportDo.DataDefinition.FormulaFields["SchAffliationNo"].Text = "'" + FormulaText(Connection_Class.SchoolAffNo) + "'";
+                        reportDo.DataDefinition.FormulaFields["SchEmail"].Text = "'" + FormulaText(Connection_Class.SchoolEmail) + "'";
+                        reportDo.DataDefinition.FormulaFields["SchPhone"].Text = "'" + FormulaText(Connection_Class.SchoolPhone) + "'";
+                        reportDo.DataDefinition.FormulaFields["SchWeb"].Text = "'" + FormulaText(Connection_Class.SchoolWeb) + "'";
                         // The Student_Id value is added unquoted, so reportParameter must be a
                         // numeric literal. An empty value leaves the formula ending in "=", and
                         // Crystal rejects that when the report loads.
@@ -119,11 +125,11 @@ namespace E_MelneLor
                             tableLogOnInfo.ConnectionInfo = cninfo;
                             rpTable.ApplyLogOnInfo(tableLogOnInfo);
                         }
-                        reportDocument.DataDefinition.FormulaFields["SchName"].Text = "'" + Connection_Class.SchoolName + "'";
-                        reportDocument.DataDefinition.FormulaFields["SchAdd"].Text = "'" + Connection_Class.SchoolAddress + "'";
-                        reportDocument.DataDefinition.FormulaFields["SchEmail"].Text = "'" + Connection_Class.SchoolEmail + "'";
-                        reportDocument.DataDefinition.FormulaFields["SchPhone"].Text = "'" + Connection_Class.SchoolPhone + "'";
-                        reportDocument.DataDefinition.FormulaFields["SchMobile"].Text = "'" + Connection_Class.SchoolMobile + "'";
+                        reportDocument.DataDefinition.FormulaFields["SchName"].Text = "'" + FormulaText(Connection_Class.SchoolName) + "'";
+                        reportDocument.DataDefinition.FormulaFields["SchAdd"].Text = "'" + FormulaText(Connection_Class.SchoolAddress) + "'";
+                        reportDocument.DataDefinition.FormulaFields["SchEmail"].Text = "'" + FormulaText(Connection_Class.SchoolEmail) + "'";
+                        reportDocument.DataDefinition.FormulaFields["SchPhone"].Text = "'" + FormulaText(Connection_Class.SchoolPhone) + "'";
+                        reportDocument.DataDefinition.FormulaFields["SchMobile"].Text = "'" + FormulaText(Connection_Class.SchoolMobile) + "'";
 
                         
                         // TranId is compared as a quoted string, so reportParameter is wrapped in
@@ -142,12 +148,12 @@ namespace E_MelneLor
                             tableLogOnInfo.ConnectionInfo = cninfo;
                             rpTable.ApplyLogOnInfo(tableLogOnInfo);
                         }
-                        reportDocument.DataDefinition.FormulaFields["SchName"].Text = "'" + Connection_Class.SchoolName + "'";
-                        reportDocument.DataDefinition.FormulaFields["SchAdd"].Text = "'" + Connection_Class.SchoolAddress + "'";
-                        reportDocument.DataDefinition.FormulaFields["SchEmail"].Text = "'" + Connection_Class.SchoolEmail + "'";
-                        reportDocument.DataDefinition.FormulaFields["SchPhone"].Text = "'" + Connection_Class.SchoolPhone + "'";
-                        reportDocument.DataDefinition.FormulaFields["SchMobile"].Text = "'" + Connection_Class.SchoolMobile + "'";
-                        reportDocument.DataDefinition.FormulaFields["SchAffNo"].Text = "'" + Connection_Class.SchoolAffNo + "'";
+                        reportDocument.DataDefinition.FormulaFields["SchName"].Text = "'" + FormulaText(Connection_Class.SchoolName) + "'";
+                        reportDocument.DataDefinition.FormulaFields["SchAdd"].Text = "'" + FormulaText(Connection_Class.SchoolAddress) + "'";
+                        reportDocument.DataDefinition.FormulaFields["SchEmail"].Text = "'" + FormulaText(Connection_Class.SchoolEmail) + "'";
+                        reportDocument.DataDefinition.FormulaFields["SchPhone"].Text = "'" + FormulaText(Connection_Class.SchoolPhone) + "'";
+                        reportDocument.DataDefinition.FormulaFields["SchMobile"].Text = "'" + FormulaText(Connection_Class.SchoolMobile) + "'";
+                        reportDocument.DataDefinition.FormulaFields["SchAffNo"].Text = "'" + FormulaText(Connection_Class.SchoolAffNo) + "'";
                         
                         crystalReportViewer1.SelectionFormula = "{V_StudentMaster.Student_Id}=" + Connection_Class.reportParameter + " ";
                         crystalReportViewer1.ReportSource = reportDocument;
@@ -162,12 +168,12 @@ namespace E_MelneLor
                             tableLogOnInfo.ConnectionInfo = cninfo;
                             rpTable.ApplyLogOnInfo(tableLogOnInfo);
                         }
-                        reportDocument.DataDefinition.FormulaFields["SchName"].Text = "'" + Connection_Class.SchoolName + "'";
-                        reportDocument.DataDefinition.FormulaFields["SchAdd"].Text = "'" + Connection_Class.SchoolAddress + "'";
-                        reportDocument.DataDefinition.FormulaFields["SchEmail"].Text = "'" + Connection_Class.SchoolEmail + "'";
-                        reportDocument.DataDefinition.FormulaFields["SchPhone"].Text = "'" + Connection_Class.SchoolPhone + "'";
-                        reportDocument.DataDefinition.FormulaFields["SchMobile"].Text = "'" + Connection_Class.SchoolMobile + "'";
-                        reportDocument.DataDefinition.FormulaFields["SchAffNo"].Text = "'" + Connection_Class.SchoolAffNo + "'";
+                        reportDocument.DataDefinition.FormulaFields["SchName"].Text = "'" + FormulaText(Connection_Class.SchoolName) + "'";
+                        reportDocument.DataDefinition.FormulaFields["SchAdd"].Text = "'" + FormulaText(Connection_Class.SchoolAddress) + "'";
+                        reportDocument.DataDefinition.FormulaFields["SchEmail"].Text = "'" + FormulaText(Connection_Class.SchoolEmail) + "'";
+                        reportDocument.DataDefinition.FormulaFields["SchPhone"].Text = "'" + FormulaText(Connection_Class.SchoolPhone) + "'";
+                        reportDocument.DataDefinition.FormulaFields["SchMobile"].Text = "'" + FormulaText(Connection_Class.SchoolMobile) + "'";
+                        reportDocument.DataDefinition.FormulaFields["SchAffNo"].Text = "'" + FormulaText(Connection_Class.SchoolAffNo) + "'";
                         
                         crystalReportViewer1.SelectionFormula = "{V_StudentMaster.Student_Id}=" + Connection_Class.reportParameter + " ";
                         crystalReportViewer1.ReportSource = reportDocument;
@@ -183,9 +189,9 @@ namespace E_MelneLor
                             tableLogOnInfo.ConnectionInfo = cninfo;
                             rpTable.ApplyLogOnInfo(tableLogOnInfo);
                         }
-                        reportDocument.DataDefinition.FormulaFields["SchName"].Text = "'" + Connection_Class.SchoolName + "'";
-                        reportDocument.DataDefinition.FormulaFields["SchAdd"].Text = "'" + Connection_Class.SchoolAddress + "'";
-                        reportDocument.DataDefinition.FormulaFields["SchMobile"].Text = "'" + Connection_Class.SchoolMobile + "'";
+                        reportDocument.DataDefinition.FormulaFields["SchName"].Text = "'" + FormulaText(Connection_Class.SchoolName) + "'";
+                        reportDocument.DataDefinition.FormulaFields["SchAdd"].Text = "'" + FormulaText(Connection_Class.SchoolAddress) + "'";
+                        reportDocument.DataDefinition.FormulaFields["SchMobile"].Text = "'" + FormulaText(Connection_Class.SchoolMobile) + "'";
                         crystalReportViewer1.SelectionFormula = "{V_TransportFeeReceipt.TranId}='" + Connection_Class.reportParameter + "'";
                         crystalReportViewer1.ReportSource = reportDocument;
                     }
@@ -193,10 +199,12 @@ namespace E_MelneLor
                 case "FeePaymentDayBoarding":
                     {
                         var reportDocument = new rptFeePaymentDayBoardingReceipt();
-                        // This report sets only a user and password through SetDatabaseLogon. The
-                        // server and database stay as saved in the report file, unlike the reports
-                        // that get cninfo.
-                        reportDocument.SetDatabaseLogon("sa", "DB_PASSWORD");
+                        foreach (CrystalDecisions.CrystalReports.Engine.Table rpTable in reportDocument.Database.Tables)
+                        {
+                            TableLogOnInfo tableLogOnInfo = rpTable.LogOnInfo;
+                            tableLogOnInfo.ConnectionInfo = cninfo;
+                            rpTable.ApplyLogOnInfo(tableLogOnInfo);
+                        }
                         crystalReportViewer1.SelectionFormula = "{V_DayBoardingFeeReceipt.TranId}='" + Connection_Class.reportParameter + "' ";
                         crystalReportViewer1.ReportSource = reportDocument;
                     }
@@ -207,7 +215,12 @@ namespace E_MelneLor
                 case "FeeConsolidated":
                     {
                         var reportDocument = new rptFeeConsolidated();
-                        reportDocument.SetDatabaseLogon("sa", "DB_PASSWORD");
+                        foreach (CrystalDecisions.CrystalReports.Engine.Table rpTable in reportDocument.Database.Tables)
+                        {
+                            TableLogOnInfo tableLogOnInfo = rpTable.LogOnInfo;
+                            tableLogOnInfo.ConnectionInfo = cninfo;
+                            rpTable.ApplyLogOnInfo(tableLogOnInfo);
+                        }
                         // These formula fields only print the range in the report heading.
                         // ToShortDateString follows the current culture, so the text shown can
                         // differ from the Date() values used in the filter.
@@ -217,19 +230,24 @@ namespace E_MelneLor
                         // reads the same under any regional setting. Both ends are inclusive.
                         // Class and section are both required; an empty Parameter1 or Parameter2
                         // matches only rows whose value is an empty string.
-                        crystalReportViewer1.SelectionFormula = "{VConsolidatedreportview.FeePayDate} >=Date(" + Connection_Class.FromDate.Year + ","  + Connection_Class.FromDate.Month + "," + Connection_Class.FromDate.Day + ") and {VConsolidatedreportview.FeePayDate} <= Date(" + Connection_Class.ToDate.Year + "," + Connection_Class.ToDate.Month+ "," + Connection_Class.ToDate.Day + ") and {VConsolidatedreportview.Class}='" + Connection_Class.Parameter1 + "' and {VConsolidatedreportview.Section}='" + Connection_Class.Parameter2 + "'";
+                        crystalReportViewer1.SelectionFormula = "{VConsolidatedreportview.FeePayDate} >=Date(" + Connection_Class.FromDate.Year + ","  + Connection_Class.FromDate.Month + "," + Connection_Class.FromDate.Day + ") and {VConsolidatedreportview.FeePayDate} <= Date(" + Connection_Class.ToDate.Year + "," + Connection_Class.ToDate.Month+ "," + Connection_Class.ToDate.Day + ") and {VConsolidatedreportview.Class}='" + FormulaText(Connection_Class.Parameter1) + "' and {VConsolidatedreportview.Section}='" + FormulaText(Connection_Class.Parameter2) + "'";
                         crystalReportViewer1.ReportSource = reportDocument;
                     }
                     break;
                 case "FeeDetailForIndividual":
                     {
                         var reportDocument = new rptFeeDetailForIndividualStudent();
-                        reportDocument.SetDatabaseLogon("sa", "DB_PASSWORD");
-                        reportDocument.DataDefinition.FormulaFields["SchName"].Text = "'" + Connection_Class.SchoolName + "'";
-                        reportDocument.DataDefinition.FormulaFields["SchAdd"].Text = "'" + Connection_Class.SchoolAddress + "'";
-                        reportDocument.DataDefinition.FormulaFields["SchEmail"].Text = "'" + Connection_Class.SchoolEmail + "'";
-                        reportDocument.DataDefinition.FormulaFields["SchPhone"].Text = "'" + Connection_Class.SchoolPhone + "'";
-                        reportDocument.DataDefinition.FormulaFields["SchMobile"].Text = "'" + Connection_Class.SchoolMobile + "'";
+                        foreach (CrystalDecisions.CrystalReports.Engine.Table rpTable in reportDocument.Database.Tables)
+                        {
+                            TableLogOnInfo tableLogOnInfo = rpTable.LogOnInfo;
+                            tableLogOnInfo.ConnectionInfo = cninfo;
+                            rpTable.ApplyLogOnInfo(tableLogOnInfo);
+                        }
+                        reportDocument.DataDefinition.FormulaFields["SchName"].Text = "'" + FormulaText(Connection_Class.SchoolName) + "'";
+                        reportDocument.DataDefinition.FormulaFields["SchAdd"].Text = "'" + FormulaText(Connection_Class.SchoolAddress) + "'";
+                        reportDocument.DataDefinition.FormulaFields["SchEmail"].Text = "'" + FormulaText(Connection_Class.SchoolEmail) + "'";
+                        reportDocument.DataDefinition.FormulaFields["SchPhone"].Text = "'" + FormulaText(Connection_Class.SchoolPhone) + "'";
+                        reportDocument.DataDefinition.FormulaFields["SchMobile"].Text = "'" + FormulaText(Connection_Class.SchoolMobile) + "'";
                         // Parameter1 carries the student id here, not reportParameter, and it is
                         // compared unquoted, so it must be numeric. AppSession limits the result
                         // to Connection_Class.Session.
@@ -240,18 +258,23 @@ namespace E_MelneLor
                 case "Enquiry Pending":
                     {
                         var reportDocument = new rptStudentEnquiryPending();
-                        reportDocument.SetDatabaseLogon("sa", "DB_PASSWORD");
+                        foreach (CrystalDecisions.CrystalReports.Engine.Table rpTable in reportDocument.Database.Tables)
+                        {
+                            TableLogOnInfo tableLogOnInfo = rpTable.LogOnInfo;
+                            tableLogOnInfo.ConnectionInfo = cninfo;
+                            rpTable.ApplyLogOnInfo(tableLogOnInfo);
+                        }
                         reportDocument.DataDefinition.FormulaFields["from_date"].Text = "'" + Connection_Class.FromDate.ToShortDateString() + "'";
                         reportDocument.DataDefinition.FormulaFields["To_Date"].Text = "'" + Connection_Class.ToDate.ToShortDateString() + "'";
-                        reportDocument.DataDefinition.FormulaFields["ClassName"].Text = "'" + Connection_Class.Parameter1 + "'";
+                        reportDocument.DataDefinition.FormulaFields["ClassName"].Text = "'" + FormulaText(Connection_Class.Parameter1) + "'";
                         // The pending list keeps enquiry rows whose Student_Id is below 1. The
                         // class filter is added only when Parameter1 has text; otherwise every
-                        // class in the date range appears. Here the dates are passed as DateTime
-                        // text to Crystal's Date(), so the result depends on the current culture's
-                        // date format.
+                        // class in the date range appears. The dates are built from their parts
+                        // with Date(y,m,d), as for the executed list, so the filter reads the same
+                        // under any regional setting.
                         if (!string.IsNullOrEmpty(Connection_Class.Parameter1))
-                            crystalReportViewer1.SelectionFormula = "Date({VEnquiryReports.EnqDate}) >= Date('" + Connection_Class.FromDate + "') and Date({VEnquiryReports.EnqDate}) <= Date('" + Connection_Class.ToDate + "') and {VEnquiryReports.ClassName}='" + Connection_Class.Parameter1 + "' and {VEnquiryReports.Student_Id}<" + 1;
-                        else crystalReportViewer1.SelectionFormula = "Date({VEnquiryReports.EnqDate}) >= Date('" + Connection_Class.FromDate + "') and Date({VEnquiryReports.EnqDate}) <= Date('" + Connection_Class.ToDate + "') and {VEnquiryReports.Student_Id}<" + 1;
+                            crystalReportViewer1.SelectionFormula = "Date({VEnquiryReports.EnqDate}) >=Date(" + Connection_Class.FromDate.Year + "," + Connection_Class.FromDate.Month + "," + Connection_Class.FromDate.Day + ") and Date({VEnquiryReports.EnqDate}) <= Date(" + Connection_Class.ToDate.Year + "," + Connection_Class.ToDate.Month + "," + Connection_Class.ToDate.Day + ") and {VEnquiryReports.ClassName}='" + FormulaText(Connection_Class.Parameter1) + "' and {VEnquiryReports.Student_Id}<" + 1;
+                        else crystalReportViewer1.SelectionFormula = "Date({VEnquiryReports.EnqDate}) >=Date(" + Connection_Class.FromDate.Year + "," + Connection_Class.FromDate.Month + "," + Connection_Class.FromDate.Day + ") and Date({VEnquiryReports.EnqDate}) <= Date(" + Connection_Class.ToDate.Year + "," + Connection_Class.ToDate.Month + "," + Connection_Class.ToDate.Day + ") and {VEnquiryReports.Student_Id}<" + 1;
 
                         crystalReportViewer1.ReportSource = reportDocument;
                     }
@@ -259,18 +282,23 @@ namespace E_MelneLor
                 case "Enquiry Executed":
                     {
                         var reportDocument = new rptStudentEnquiryExecuted();
-                        reportDocument.SetDatabaseLogon("sa", "DB_PASSWORD");
+                        foreach (CrystalDecisions.CrystalReports.Engine.Table rpTable in reportDocument.Database.Tables)
+                        {
+                            TableLogOnInfo tableLogOnInfo = rpTable.LogOnInfo;
+                            tableLogOnInfo.ConnectionInfo = cninfo;
+                            rpTable.ApplyLogOnInfo(tableLogOnInfo);
+                        }
                         reportDocument.DataDefinition.FormulaFields["from_date"].Text = "'" + Connection_Class.FromDate.ToShortDateString() + "'";
                         reportDocument.DataDefinition.FormulaFields["To_Date"].Text = "'" + Connection_Class.ToDate.ToShortDateString() + "'";
-                        reportDocument.DataDefinition.FormulaFields["ClassName"].Text = "'" + Connection_Class.Parameter1 + "'";
+                        reportDocument.DataDefinition.FormulaFields["ClassName"].Text = "'" + FormulaText(Connection_Class.Parameter1) + "'";
 
-                        // The executed list keeps rows whose Student_Id is greater than 1. The
+                        // The executed list keeps rows whose Student_Id is 1 or more. The
                         // dates are built from their parts with Date(y,m,d), so the filter does
                         // not depend on the culture's date format. For example, 5 March 2024
                         // becomes Date(2024,3,5).
                         if (!string.IsNullOrEmpty(Connection_Class.Parameter1))
-                            crystalReportViewer1.SelectionFormula = "Date({VEnquiryReports.EnqDate}) >=Date(" + Connection_Class.FromDate.Year + "," + Connection_Class.FromDate.Month + "," + Connection_Class.FromDate.Day + ") and Date({VEnquiryReports.EnqDate}) <= Date(" + Connection_Class.ToDate.Year + "," + Connection_Class.ToDate.Month + "," + Connection_Class.ToDate.Day + ") and {VEnquiryReports.ClassName}='" + Connection_Class.Parameter1 + "' and {VEnquiryReports.Student_Id}>" + 1;
-                        else crystalReportViewer1.SelectionFormula = "Date({VEnquiryReports.EnqDate}) >=Date(" + Connection_Class.FromDate.Year + "," + Connection_Class.FromDate.Month + "," + Connection_Class.FromDate.Day + ") and Date({VEnquiryReports.EnqDate}) <= Date(" + Connection_Class.ToDate.Year + "," + Connection_Class.ToDate.Month + "," + Connection_Class.ToDate.Day + ") and {VEnquiryReports.Student_Id}>" + 1;
+                            crystalReportViewer1.SelectionFormula = "Date({VEnquiryReports.EnqDate}) >=Date(" + Connection_Class.FromDate.Year + "," + Connection_Class.FromDate.Month + "," + Connection_Class.FromDate.Day + ") and Date({VEnquiryReports.EnqDate}) <= Date(" + Connection_Class.ToDate.Year + "," + Connection_Class.ToDate.Month + "," + Connection_Class.ToDate.Day + ") and {VEnquiryReports.ClassName}='" + FormulaText(Connection_Class.Parameter1) + "' and {VEnquiryReports.Student_Id}>=" + 1;
+                        else crystalReportViewer1.SelectionFormula = "Date({VEnquiryReports.EnqDate}) >=Date(" + Connection_Class.FromDate.Year + "," + Connection_Class.FromDate.Month + "," + Connection_Class.FromDate.Day + ") and Date({VEnquiryReports.EnqDate}) <= Date(" + Connection_Class.ToDate.Year + "," + Connection_Class.ToDate.Month + "," + Connection_Class.ToDate.Day + ") and {VEnquiryReports.Student_Id}>=" + 1;
                         crystalReportViewer1.ReportSource = reportDocument;
                     }
                     break;
@@ -283,8 +311,8 @@ namespace E_MelneLor
                             tableLogOnInfo.ConnectionInfo = cninfo;
                             rpTable.ApplyLogOnInfo(tableLogOnInfo);
                         }
-                        reportDocument.DataDefinition.FormulaFields["SchName"].Text = "'" + Connection_Class.SchoolName + "'";
-                        reportDocument.DataDefinition.FormulaFields["SchAdd"].Text = "'" + Connection_Class.SchoolAddress + "'";
+                        reportDocument.DataDefinition.FormulaFields["SchName"].Text = "'" + FormulaText(Connection_Class.SchoolName) + "'";
+                        reportDocument.DataDefinition.FormulaFields["SchAdd"].Text = "'" + FormulaText(Connection_Class.SchoolAddress) + "'";
                      
                         // No SelectionFormula is set, so the rows come from whatever record
                         // selection is saved in the report itself.
@@ -300,8 +328,8 @@ namespace E_MelneLor
                             tableLogOnInfo.ConnectionInfo = cninfo;
                             rpTable.ApplyLogOnInfo(tableLogOnInfo);
                         }
-                        reportDocument.DataDefinition.FormulaFields["SchName"].Text = "'" + Connection_Class.SchoolName + "'";
-                        reportDocument.DataDefinition.FormulaFields["SchAdd"].Text = "'" + Connection_Class.SchoolAddress + "'";
+                        reportDocument.DataDefinition.FormulaFields["SchName"].Text = "'" + FormulaText(Connection_Class.SchoolName) + "'";
+                        reportDocument.DataDefinition.FormulaFields["SchAdd"].Text = "'" + FormulaText(Connection_Class.SchoolAddress) + "'";
 
                         crystalReportViewer1.ReportSource = reportDocument;
                     }
@@ -315,8 +343,8 @@ namespace E_MelneLor
                             tableLogOnInfo.ConnectionInfo = cninfo;
                             rpTable.ApplyLogOnInfo(tableLogOnInfo);
                         }
-                        reportDocument.DataDefinition.FormulaFields["SchName"].Text = "'" + Connection_Class.SchoolName + "'";
-                        reportDocument.DataDefinition.FormulaFields["SchAdd"].Text = "'" + Connection_Class.SchoolAddress + "'";
+                        reportDocument.DataDefinition.FormulaFields["SchName"].Text = "'" + FormulaText(Connection_Class.SchoolName) + "'";
+                        reportDocument.DataDefinition.FormulaFields["SchAdd"].Text = "'" + FormulaText(Connection_Class.SchoolAddress) + "'";
 
                         crystalReportViewer1.ReportSource = reportDocument;
                     }
@@ -324,7 +352,12 @@ namespace E_MelneLor
                 case "ID Card":
                     {
                         var reportDocument = new rptIdCard();
-                        reportDocument.SetDatabaseLogon("sa", "DB_PASSWORD");
+                        foreach (CrystalDecisions.CrystalReports.Engine.Table rpTable in reportDocument.Database.Tables)
+                        {
+                            TableLogOnInfo tableLogOnInfo = rpTable.LogOnInfo;
+                            tableLogOnInfo.ConnectionInfo = cninfo;
+                            rpTable.ApplyLogOnInfo(tableLogOnInfo);
+                        }
                         // reportParameter holds a mode number here, not an id. Convert.ToInt32
                         // throws FormatException on text that is not a number, and it turns null
                         // into 0. A value other than 0, 1 or 2 leaves SelectionFormula unset, so
@@ -347,7 +380,12 @@ namespace E_MelneLor
                 case "AdmissionForm":
                     {
                         var reportDocument = new rptAdmissionform();
-                        reportDocument.SetDatabaseLogon("sa", "DB_PASSWORD");
+                        foreach (CrystalDecisions.CrystalReports.Engine.Table rpTable in reportDocument.Database.Tables)
+                        {
+                            TableLogOnInfo tableLogOnInfo = rpTable.LogOnInfo;
+                            tableLogOnInfo.ConnectionInfo = cninfo;
+                            rpTable.ApplyLogOnInfo(tableLogOnInfo);
+                        }
                         // Student_Id is quoted in this view's filter, while StudentDetail below
                         // uses the same report with a bare number against Master_Student. Keep
                         // each quoting style matched to the field type in that table.
@@ -368,7 +406,12 @@ namespace E_MelneLor
                 case "StudentList":
                     {
                         var reportDocument = new rptStudentList();
-                        reportDocument.SetDatabaseLogon("sa", "DB_PASSWORD");
+                        foreach (CrystalDecisions.CrystalReports.Engine.Table rpTable in reportDocument.Database.Tables)
+                        {
+                            TableLogOnInfo tableLogOnInfo = rpTable.LogOnInfo;
+                            tableLogOnInfo.ConnectionInfo = cninfo;
+                            rpTable.ApplyLogOnInfo(tableLogOnInfo);
+                        }
                         // In this case reportParameter is a complete Crystal selection formula,
                         // not a value, and it is passed through unchanged. Trim throws if the
                         // field is null. A blank or whitespace-only value leaves the filter unset,
@@ -382,7 +425,12 @@ namespace E_MelneLor
                         // This reuses the admission form layout but filters on Master_Student
                         // instead of VAdmissionForm.
                         var reportDocument = new rptAdmissionform();
-                        reportDocument.SetDatabaseLogon("sa", "DB_PASSWORD");
+                        foreach (CrystalDecisions.CrystalReports.Engine.Table rpTable in reportDocument.Database.Tables)
+                        {
+                            TableLogOnInfo tableLogOnInfo = rpTable.LogOnInfo;
+                            tableLogOnInfo.ConnectionInfo = cninfo;
+                            rpTable.ApplyLogOnInfo(tableLogOnInfo);
+                        }
                         crystalReportViewer1.SelectionFormula = "{Master_Student.Student_Id} = " + Connection_Class.reportParameter;
                         crystalReportViewer1.ReportSource = reportDocument;
                     }
@@ -396,7 +444,7 @@ namespace E_MelneLor
                             tableLogOnInfo.ConnectionInfo = cninfo;
                             rpTable.ApplyLogOnInfo(tableLogOnInfo);
                         }
-                        reportDocument.DataDefinition.FormulaFields["SchName"].Text = "'" + Connection_Class.SchoolName + "'";
+                        reportDocument.DataDefinition.FormulaFields["SchName"].Text = "'" + FormulaText(Connection_Class.SchoolName) + "'";
                         // Only the school name is injected; the rows come from the report's own
                         // saved selection.
                         crystalReportViewer1.ReportSource = reportDocument;
@@ -411,7 +459,7 @@ namespace E_MelneLor
                             tableLogOnInfo.ConnectionInfo = cninfo;
                             rpTable.ApplyLogOnInfo(tableLogOnInfo);
                         }
-                        reportDocument.DataDefinition.FormulaFields["SchName"].Text = "'" + Connection_Class.SchoolName + "'";
+                        reportDocument.DataDefinition.FormulaFields["SchName"].Text = "'" + FormulaText(Connection_Class.SchoolName) + "'";
                         // frmCashLedger hands the date-wise grid's rows on here.
                         reportDocument.SetDataSource(Connection_Class.ds);
                         crystalReportViewer1.ReportSource = reportDocument;
@@ -459,10 +507,15 @@ namespace E_MelneLor
                 case "FormA":
                     {
                         var reportDocument = new rptFormA();
-                        reportDocument.SetDatabaseLogon("sa", "DB_PASSWORD");
-                         reportDocument.DataDefinition.FormulaFields["SchName"].Text = "'" + Connection_Class.SchoolName + "'";
-                        reportDocument.DataDefinition.FormulaFields["SchAdd"].Text = "'" + Connection_Class.SchoolAddress + "'";
-                        reportDocument.DataDefinition.FormulaFields["SchMobile"].Text = "'" + Connection_Class.SchoolMobile + "'";
+                        foreach (CrystalDecisions.CrystalReports.Engine.Table rpTable in reportDocument.Database.Tables)
+                        {
+                            TableLogOnInfo tableLogOnInfo = rpTable.LogOnInfo;
+                            tableLogOnInfo.ConnectionInfo = cninfo;
+                            rpTable.ApplyLogOnInfo(tableLogOnInfo);
+                        }
+                         reportDocument.DataDefinition.FormulaFields["SchName"].Text = "'" + FormulaText(Connection_Class.SchoolName) + "'";
+                        reportDocument.DataDefinition.FormulaFields["SchAdd"].Text = "'" + FormulaText(Connection_Class.SchoolAddress) + "'";
+                        reportDocument.DataDefinition.FormulaFields["SchMobile"].Text = "'" + FormulaText(Connection_Class.SchoolMobile) + "'";
                         // Student_Id is unquoted, so reportParameter must be a number for this
                         // form and for FormB.
                         crystalReportViewer1.SelectionFormula = "{V_StudentMaster.Student_Id}=" + Connection_Class.reportParameter;
@@ -472,10 +525,15 @@ namespace E_MelneLor
                 case "FormB":
                     {
                         var reportDocument = new rptFormB();
-                        reportDocument.SetDatabaseLogon("sa", "DB_PASSWORD");
-                        reportDocument.DataDefinition.FormulaFields["SchName"].Text = "'" + Connection_Class.SchoolName + "'";
-                        reportDocument.DataDefinition.FormulaFields["SchAdd"].Text = "'" + Connection_Class.SchoolAddress + "'";
-                        reportDocument.DataDefinition.FormulaFields["SchMobile"].Text = "'" + Connection_Class.SchoolMobile + "'";
+                        foreach (CrystalDecisions.CrystalReports.Engine.Table rpTable in reportDocument.Database.Tables)
+                        {
+                            TableLogOnInfo tableLogOnInfo = rpTable.LogOnInfo;
+                            tableLogOnInfo.ConnectionInfo = cninfo;
+                            rpTable.ApplyLogOnInfo(tableLogOnInfo);
+                        }
+                        reportDocument.DataDefinition.FormulaFields["SchName"].Text = "'" + FormulaText(Connection_Class.SchoolName) + "'";
+                        reportDocument.DataDefinition.FormulaFields["SchAdd"].Text = "'" + FormulaText(Connection_Class.SchoolAddress) + "'";
+                        reportDocument.DataDefinition.FormulaFields["SchMobile"].Text = "'" + FormulaText(Connection_Class.SchoolMobile) + "'";
                         crystalReportViewer1.SelectionFormula = "{V_StudentMaster.Student_Id}=" + Connection_Class.reportParameter;
                         crystalReportViewer1.ReportSource = reportDocument;
                     }

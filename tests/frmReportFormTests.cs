@@ -1,5 +1,8 @@
+using System;
 using System.Data;
+using System.Globalization;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Windows.Forms;
@@ -32,6 +35,30 @@ namespace E_MelneLor.Tests
             Assert.Same(Connection_Class.ds, report.DataSource);
 
             Assert.Null(Shown("Defaulter list"));
+        }
+
+        [Fact]
+        public void A_school_name_with_an_apostrophe_stays_one_string_in_its_formula()
+        {
+            Connection_Class.SchoolName = "St. Mary's School";
+            Assert.Equal("'St. Mary''s School'", Shown("Defaulter List").DataDefinition.FormulaFields["SchName"].Text);
+        }
+
+        [Fact]
+        public void The_pending_enquiry_range_is_read_the_same_under_a_day_first_date_format()
+        {
+            var culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-GB");
+            try
+            {
+                Connection_Class.FromDate = new DateTime(2026, 3, 5);
+                Connection_Class.ToDate = new DateTime(2026, 4, 12);
+                Connection_Class.Parameter1 = "";
+                Connection_Class.reportNAme = "Enquiry Pending";
+                using (var form = Ui.Show(new frmReportForm()))
+                    Assert.StartsWith("Date({VEnquiryReports.EnqDate}) >=Date(2026,3,5) and Date({VEnquiryReports.EnqDate}) <= Date(2026,4,12)", Screen.Viewer(form).SelectionFormula);
+            }
+            finally { Thread.CurrentThread.CurrentCulture = culture; }
         }
 
         static ReportDocument Shown(string name)
