@@ -97,9 +97,17 @@ namespace E_MelneLor
                     //path of rpt file stored in Application startup path.
                     string rptPath = Application.StartupPath + "\\DefaulterAll.rpt";
                     //Load Report file
-                    Report.Load("DefaulterAll.rpt");
-                    //Assign username and password for login to database
-                    Report.SetDatabaseLogon("sa", "YOUR_DB_PASSWORD");
+                    Report.Load(rptPath);
+                    //Assign the configured server, database, user and password for login to database
+                    foreach (CrystalDecisions.CrystalReports.Engine.Table rpTable in Report.Database.Tables)
+                    {
+                        CrystalDecisions.Shared.TableLogOnInfo tableLogOnInfo = rpTable.LogOnInfo;
+                        tableLogOnInfo.ConnectionInfo.ServerName = Connection_Class.ServerName;
+                        tableLogOnInfo.ConnectionInfo.DatabaseName = Connection_Class.DataBaseName;
+                        tableLogOnInfo.ConnectionInfo.UserID = Connection_Class.DataBaseUser;
+                        tableLogOnInfo.ConnectionInfo.Password = Connection_Class.DataBasePwd;
+                        rpTable.ApplyLogOnInfo(tableLogOnInfo);
+                    }
 
                     // Formula text is wrapped in single quotes so Crystal reads it as a string
                     // literal.
@@ -112,6 +120,7 @@ namespace E_MelneLor
                     Report.PrintOptions.PrinterName = prtName;
                     //Printing Alll pages - starting page number, Ending page number
                     Report.PrintToPrinter(1, true, 0, 0);
+                    Report.Dispose();
 
                 }
             }

@@ -32,9 +32,11 @@ namespace E_MelneLor
             }
             rptStudentEnquiryPending report1 = new rptStudentEnquiryPending();
             // The data is bound to the first subreport only, and this new report replaces the one
-            // the designer set.
+            // the designer set, which is released; the new one is released with the form.
             report1.Subreports[0].SetDataSource(dt);
             crystalReportViewer1.ReportSource = report1;
+            rptStudentEnquiryPending1.Dispose();
+            this.Disposed += (s, e) => report1.Dispose();
         }
 
         private void frmReports_Load(object sender, EventArgs e)
