@@ -48,6 +48,7 @@ namespace E_MelneLor
             for (int i = 0; i < st.Rows.Count; i++)
             {
                 dgvSalaryprocess.Rows.Add();
+                dgvSalaryprocess.Rows[i].Tag = st.Rows[i];
                 dgvSalaryprocess.Rows[i].Cells[0].Value = st.Rows[i][0].ToString();
                 // The first and last name columns are joined into one cell with a space.
                 dgvSalaryprocess.Rows[i].Cells[1].Value = st.Rows[i][2].ToString() + " " + st.Rows[i][3].ToString();
@@ -86,8 +87,8 @@ namespace E_MelneLor
             // A double-click on the header row gives index -1, which has no data row.
             if (e.RowIndex < 0)
                 return;
-            // Grid rows follow st rows one to one, so the row index picks the matching EmpId.
-            Connection_Class.id = st.Rows[e.RowIndex][1].ToString();
+            // Each grid row keeps its st row, which holds the EmpId, also after the grid is sorted.
+            Connection_Class.id = ((DataRow)dgvSalaryprocess.Rows[e.RowIndex].Tag)[1].ToString();
             StartEventClickButton();
             sp.MdiParent = this.MdiParent;
             sp.Show();

@@ -310,6 +310,7 @@ namespace E_MelneLor
                     cmbempid.Items.Add(reader.GetValue(0).ToString());
                 }
             }
+            reader.Close();
         }
         private void frmempdocupload_Load(object sender, EventArgs e)
         {
@@ -404,6 +405,7 @@ namespace E_MelneLor
                 {
                     empEdu = reader.GetValue(0).ToString();
                 }
+            reader.Close();
             EnableControls(empEdu);
             fillDetails();
         }

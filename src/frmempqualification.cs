@@ -14,12 +14,12 @@ namespace E_MelneLor
         bool flag = false;
         /// <summary>
         /// True once any command has run; the button handlers commit and reset only when it is set,
-        /// and reset clears it.
+        /// and reset or a rollback clears it.
         /// </summary>
         bool Tflag = false;
         /// <summary>
         /// One transaction shared by delete() and insertion(), so an update's delete and inserts
-        /// commit or roll back together; reset sets it back to null.
+        /// commit or roll back together; reset or a rollback sets it back to null.
         /// </summary>
         OleDbTransaction t1;
         AutoCompleteStringCollection namesCollection;
@@ -75,12 +75,21 @@ namespace E_MelneLor
                         Tflag = true;
                     }
                 }
+                // Nothing was inserted or deleted: the transaction is rolled back so that none stays
+                // open on the connection.
+                if (Tflag == false)
+                {
+                    t1.Rollback();
+                    t1 = null;
+                }
             }
             catch (Exception ex)
             {
                 // Undoes everything in the transaction, including the delete already run during an
-                // Update.
+                // Update, so nothing is committed and the next save begins a new one.
                 t1.Rollback();
+                t1 = null;
+                Tflag = false;
                 MessageBox.Show(ex.Message);
             }
         }
@@ -230,6 +239,7 @@ namespace E_MelneLor
             catch (Exception ex)
             {
                 t1.Rollback();
+                t1 = null;
                 MessageBox.Show(ex.Message);
             }
 
@@ -289,9 +299,11 @@ namespace E_MelneLor
             else if (btnsave.Text.CompareTo("&Update") == 0)
             {
                 // An update replaces all of the employee's rows: delete every row, then insert the
-                // grid rows, in one transaction.
+                // grid rows, in one transaction. A delete that failed leaves t1 null, and nothing is
+                // inserted.
                 delete();
-                insertion();
+                if (t1 != null)
+                    insertion();
                 if (Tflag == true)
                 {
                     t1.Commit();
@@ -408,9 +420,9 @@ namespace E_MelneLor
         private void btndelete_Click(object sender, EventArgs e)
         {
             delete();
-            t1.Commit();
             if (Tflag == true)
             {
+                t1.Commit();
                 MessageBox.Show("Deleted successfully");
                 reset();
             }

@@ -23,7 +23,7 @@ namespace E_MelneLor
             try
             {
                 // Reuse a transaction that delete() may already have begun. Begin a new one only
-                // when none is open, which holds after reset() sets t1 to null.
+                // when none is open, which holds after reset() or a rollback sets t1 to null.
                 if (t1 == null)
                     t1 = Connection_Class.con.BeginTransaction();
                 for (int i = 0; i < dgvemorefrences.Rows.Count; i++)
@@ -59,10 +59,19 @@ namespace E_MelneLor
                         Tflag = true;
                     }
                 }
+                // Nothing was inserted or deleted: the transaction is rolled back so that none stays
+                // open on the connection.
+                if (!Tflag)
+                {
+                    t1.Rollback();
+                    t1 = null;
+                }
             }
             catch (Exception e)
             {
                 t1.Rollback();
+                t1 = null;
+                Tflag = false;
                 MessageBox.Show(e.Message);
             }
         }
@@ -212,8 +221,8 @@ namespace E_MelneLor
                 dgvemorefrences.Rows[j].Cells[0].Value = (j + 1) + ".";
         }
         /// <summary>
-        /// Runs only for a non-blank employee id. On failure it rolls back t1 and shows the error,
-        /// leaving Tflag false so the caller does not commit.
+        /// Runs only for a non-blank employee id. On failure it rolls back t1, sets it to null and
+        /// shows the error, leaving Tflag false so the caller does not commit.
         /// </summary>
         private void delete()
         {
@@ -236,6 +245,7 @@ namespace E_MelneLor
             catch (Exception e)
             {
                 t1.Rollback();
+                t1 = null;
                 MessageBox.Show(e.Message);
             }
         }
@@ -281,9 +291,11 @@ namespace E_MelneLor
             {
                 // Update runs delete() and then insertion() in one transaction: delete() begins
                 // t1, and insertion() reuses it because t1 is no longer null, so the single Commit
-                // below covers both the removal and the re-insert.
+                // below covers both the removal and the re-insert. A delete that failed leaves t1
+                // null, and nothing is inserted.
                 delete();
-                insertion();
+                if (t1 != null)
+                    insertion();
                 if (Tflag == true)
                 {
                     t1.Commit();
@@ -418,7 +430,16 @@ namespace E_MelneLor
             {
                 if ((string)dgvemorefrences.Rows[dgvemorefrences.CurrentRow.Index].Cells[9].Value == "+")
                 {
-                    validation();
+                    try
+                    {
+                        validation();
+                    }
+                    catch (Exception exp)
+                    {
+                        // As on a click, a blank field is named and no row is added.
+                        MessageBox.Show(exp.Message);
+                        return;
+                    }
                     dgvemorefrences.Rows.Add();
                     dgvemorefrences.Rows[dgvemorefrences.CurrentRow.Index].Cells[9].Value = "-";
                     dgvemorefrences.Rows[dgvemorefrences.CurrentRow.Index + 1].Cells[9].Value = "+";

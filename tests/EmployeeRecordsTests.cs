@@ -1,4 +1,5 @@
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -77,6 +78,65 @@ namespace E_MelneLor.Tests
         }
 
         [Fact]
+        public void A_qualification_that_fails_to_save_is_saved_once_corrected()
+        {
+            Db.Clear("EmpQualification", "EmpPersonalInfo");
+            AddEmployee("E3", "Graduate");
+            var form = Ui.Show(new frmempqualification());
+            try
+            {
+                var grid = Ui.Get<DataGridView>(form, "dgvempqualification");
+                Ui.Get<ComboBox>(form, "cmbempID").SelectedIndex = 0;
+                object[] row = { "B.Sc", "2015", "Delhi University", "600", "45O", "First" };
+                for (int i = 0; i < 6; i++) grid.Rows[0].Cells[i + 1].Value = row[i];
+                Assert.Equal(new[] { "Input string was not in a correct format." }, Ui.Click(Ui.Get<Button>(form, "btnsave")));
+                grid.Rows[0].Cells[5].Value = "450";
+                Assert.Equal(new[] { "Employee Qulification saved successfully" }, Ui.Click(Ui.Get<Button>(form, "btnsave")));
+                Assert.Equal(450, Db.Scalar("Select EmpQualiObtainedMarks from EmpQualification where EmpId='E3'"));
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void A_qualification_update_that_fails_keeps_the_stored_rows()
+        {
+            Db.Clear("EmpQualification", "EmpPersonalInfo");
+            AddEmployee("E3", "Graduate");
+            Connection_Class.InsUpDeleCall("Insert into EmpQualification values ('E3', 'B.Sc', 2015, 'Delhi University', 600, 450, 'First')");
+            var form = Ui.Show(new frmempqualification());
+            try
+            {
+                var grid = Ui.Get<DataGridView>(form, "dgvempqualification");
+                Ui.Get<ComboBox>(form, "cmbempID").SelectedIndex = 0;
+                grid.Rows[0].Cells[5].Value = "48O";
+                Assert.Equal(new[] { "Input string was not in a correct format." }, Ui.Click(Ui.Get<Button>(form, "btnsave")));
+                Assert.Equal(450, Db.Scalar("Select EmpQualiObtainedMarks from EmpQualification where EmpId='E3'"));
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void A_qualification_save_with_no_complete_row_leaves_the_employee_open_to_pick_again()
+        {
+            Db.Clear("EmpQualification", "EmpPersonalInfo");
+            AddEmployee("E3", "Graduate");
+            var form = Ui.Show(new frmempqualification());
+            try
+            {
+                var employee = Ui.Get<ComboBox>(form, "cmbempID");
+                var grid = Ui.Get<DataGridView>(form, "dgvempqualification");
+                employee.SelectedIndex = 0;
+                grid.Rows[0].Cells[1].Value = "B.Sc";
+                Assert.Empty(Ui.Click(Ui.Get<Button>(form, "btnsave")));
+                employee.SelectedIndex = -1;
+                employee.SelectedIndex = 0;
+                Assert.Single(grid.Rows);
+                Assert.Null(grid.Rows[0].Cells[1].Value);
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
         public void References_are_saved_once_every_field_is_filled()
         {
             Db.Clear("EmpReference", "EmpPersonalInfo");
@@ -95,6 +155,45 @@ namespace E_MelneLor.Tests
                 var saved = Connection_Class.SelectionFunction("Select EmpRefName, EmpRefMobileNo, EmpRefEmailId from EmpReference where EmpId='E4'");
                 Assert.Single(saved.Rows);
                 Assert.Equal(new object[] { "K. Nair", "9876543210", "k@acme.in" }, saved.Rows[0].ItemArray);
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void A_reference_save_with_no_complete_row_leaves_the_employee_open_to_pick_again()
+        {
+            Db.Clear("EmpReference", "EmpPersonalInfo");
+            AddEmployee("E4", "Graduate");
+            var form = Ui.Show(new frmemprefrence());
+            try
+            {
+                var employee = Ui.Get<ComboBox>(form, "cmbempid");
+                var grid = Ui.Get<DataGridView>(form, "dgvemorefrences");
+                employee.SelectedIndex = 0;
+                grid.Rows[0].Cells[1].Value = "K. Nair";
+                Assert.Empty(Ui.Click(Ui.Get<Button>(form, "btnsave")));
+                employee.SelectedIndex = -1;
+                employee.SelectedIndex = 0;
+                Assert.Single(grid.Rows);
+                Assert.Null(grid.Rows[0].Cells[1].Value);
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void Enter_on_plus_with_a_blank_reference_field_names_it_and_adds_no_row()
+        {
+            Db.Clear("EmpReference", "EmpPersonalInfo");
+            AddEmployee("E4", "Graduate");
+            var form = Ui.Show(new frmemprefrence());
+            try
+            {
+                var grid = Ui.Get<DataGridView>(form, "dgvemorefrences");
+                Ui.Get<ComboBox>(form, "cmbempid").SelectedIndex = 0;
+                grid.CurrentCell = grid.Rows[0].Cells[9];
+                var enter = typeof(Control).GetMethod("OnPreviewKeyDown", BindingFlags.NonPublic | BindingFlags.Instance);
+                Assert.Equal(new[] { "Mandetory fields can not be left blank" }, Ui.Answer(() => enter.Invoke(grid, new object[] { new PreviewKeyDownEventArgs(Keys.Enter) })));
+                Assert.Single(grid.Rows);
             }
             finally { form.Close(); }
         }

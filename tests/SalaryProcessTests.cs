@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -50,6 +51,28 @@ namespace E_MelneLor.Tests
                 Assert.Single(grid.Rows);
                 Assert.Equal("2.00", grid.Rows[0].Cells[3].Value);
                 Assert.Equal("23.50", grid.Rows[0].Cells[7].Value);
+                detail.Close();
+            }
+            finally { list.Close(); }
+        }
+
+        [Fact]
+        public void A_double_click_on_the_sorted_list_edits_the_employee_of_that_row()
+        {
+            Db.Clear("EmpSalaryProcess", "EmpPersonalInfo");
+            Connection_Class.InsUpDeleCall("Insert into EmpPersonalInfo (EmpId, EmpFirstName, EmpLastName) values ('E1', 'Ravi', 'Kumar'), ('E2', 'Sita', 'Devi')");
+            Connection_Class.InsUpDeleCall("Insert into EmpSalaryProcess (EmpId, MonthId, EmpMonthName, AppSession, WorkingDays) values ('E1', 1, 'Apr', '2024-2025', 26), ('E2', 1, 'Apr', '2024-2025', 25)");
+            Connection_Class.Session = "2024-2025";
+            var list = Ui.Show(new frmEmpSalaryProcessList());
+            try
+            {
+                var grid = Ui.Get<DataGridView>(list, "dgvSalaryprocess");
+                grid.Sort(grid.Columns[1], ListSortDirection.Descending);
+                Assert.Equal("Sita Devi", grid.Rows[0].Cells[1].Value);
+                Ui.DoubleClick(grid, 0, 1);
+                var detail = Ui.Get<frmEmpSalaryProcess>(list, "sp");
+                Assert.Equal("Sita Devi", Ui.Get<ComboBox>(detail, "cmbEmployee").Text);
+                Assert.Equal("25.00", Ui.Get<TextBox>(detail, "txtWorkingDays").Text);
                 detail.Close();
             }
             finally { list.Close(); }
