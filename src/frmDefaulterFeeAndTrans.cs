@@ -98,16 +98,8 @@ namespace E_MelneLor
                     string rptPath = Application.StartupPath + "\\DefaulterAll.rpt";
                     //Load Report file
                     Report.Load(rptPath);
-                    //Assign the configured server, database, user and password for login to database
-                    foreach (CrystalDecisions.CrystalReports.Engine.Table rpTable in Report.Database.Tables)
-                    {
-                        CrystalDecisions.Shared.TableLogOnInfo tableLogOnInfo = rpTable.LogOnInfo;
-                        tableLogOnInfo.ConnectionInfo.ServerName = Connection_Class.ServerName;
-                        tableLogOnInfo.ConnectionInfo.DatabaseName = Connection_Class.DataBaseName;
-                        tableLogOnInfo.ConnectionInfo.UserID = Connection_Class.DataBaseUser;
-                        tableLogOnInfo.ConnectionInfo.Password = Connection_Class.DataBasePwd;
-                        rpTable.ApplyLogOnInfo(tableLogOnInfo);
-                    }
+                    //Assign the configured user, password, server and database for login to database
+                    Report.SetDatabaseLogon(Connection_Class.DataBaseUser, Connection_Class.DataBasePwd, Connection_Class.ServerName, Connection_Class.DataBaseName);
 
                     // Formula text is wrapped in single quotes so Crystal reads it as a string
                     // literal.

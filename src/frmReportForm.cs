@@ -199,12 +199,7 @@ namespace E_MelneLor
                 case "FeePaymentDayBoarding":
                     {
                         var reportDocument = new rptFeePaymentDayBoardingReceipt();
-                        foreach (CrystalDecisions.CrystalReports.Engine.Table rpTable in reportDocument.Database.Tables)
-                        {
-                            TableLogOnInfo tableLogOnInfo = rpTable.LogOnInfo;
-                            tableLogOnInfo.ConnectionInfo = cninfo;
-                            rpTable.ApplyLogOnInfo(tableLogOnInfo);
-                        }
+                        reportDocument.SetDatabaseLogon(Connection_Class.DataBaseUser, Connection_Class.DataBasePwd, Connection_Class.ServerName, Connection_Class.DataBaseName);
                         crystalReportViewer1.SelectionFormula = "{V_DayBoardingFeeReceipt.TranId}='" + Connection_Class.reportParameter + "' ";
                         crystalReportViewer1.ReportSource = reportDocument;
                     }
@@ -215,12 +210,7 @@ namespace E_MelneLor
                 case "FeeConsolidated":
                     {
                         var reportDocument = new rptFeeConsolidated();
-                        foreach (CrystalDecisions.CrystalReports.Engine.Table rpTable in reportDocument.Database.Tables)
-                        {
-                            TableLogOnInfo tableLogOnInfo = rpTable.LogOnInfo;
-                            tableLogOnInfo.ConnectionInfo = cninfo;
-                            rpTable.ApplyLogOnInfo(tableLogOnInfo);
-                        }
+                        reportDocument.SetDatabaseLogon(Connection_Class.DataBaseUser, Connection_Class.DataBasePwd, Connection_Class.ServerName, Connection_Class.DataBaseName);
                         // These formula fields only print the range in the report heading.
                         // ToShortDateString follows the current culture, so the text shown can
                         // differ from the Date() values used in the filter.
@@ -237,12 +227,7 @@ namespace E_MelneLor
                 case "FeeDetailForIndividual":
                     {
                         var reportDocument = new rptFeeDetailForIndividualStudent();
-                        foreach (CrystalDecisions.CrystalReports.Engine.Table rpTable in reportDocument.Database.Tables)
-                        {
-                            TableLogOnInfo tableLogOnInfo = rpTable.LogOnInfo;
-                            tableLogOnInfo.ConnectionInfo = cninfo;
-                            rpTable.ApplyLogOnInfo(tableLogOnInfo);
-                        }
+                        reportDocument.SetDatabaseLogon(Connection_Class.DataBaseUser, Connection_Class.DataBasePwd, Connection_Class.ServerName, Connection_Class.DataBaseName);
                         reportDocument.DataDefinition.FormulaFields["SchName"].Text = "'" + FormulaText(Connection_Class.SchoolName) + "'";
                         reportDocument.DataDefinition.FormulaFields["SchAdd"].Text = "'" + FormulaText(Connection_Class.SchoolAddress) + "'";
                         reportDocument.DataDefinition.FormulaFields["SchEmail"].Text = "'" + FormulaText(Connection_Class.SchoolEmail) + "'";
@@ -258,12 +243,7 @@ namespace E_MelneLor
                 case "Enquiry Pending":
                     {
                         var reportDocument = new rptStudentEnquiryPending();
-                        foreach (CrystalDecisions.CrystalReports.Engine.Table rpTable in reportDocument.Database.Tables)
-                        {
-                            TableLogOnInfo tableLogOnInfo = rpTable.LogOnInfo;
-                            tableLogOnInfo.ConnectionInfo = cninfo;
-                            rpTable.ApplyLogOnInfo(tableLogOnInfo);
-                        }
+                        reportDocument.SetDatabaseLogon(Connection_Class.DataBaseUser, Connection_Class.DataBasePwd, Connection_Class.ServerName, Connection_Class.DataBaseName);
                         reportDocument.DataDefinition.FormulaFields["from_date"].Text = "'" + Connection_Class.FromDate.ToShortDateString() + "'";
                         reportDocument.DataDefinition.FormulaFields["To_Date"].Text = "'" + Connection_Class.ToDate.ToShortDateString() + "'";
                         reportDocument.DataDefinition.FormulaFields["ClassName"].Text = "'" + FormulaText(Connection_Class.Parameter1) + "'";
@@ -282,12 +262,7 @@ namespace E_MelneLor
                 case "Enquiry Executed":
                     {
                         var reportDocument = new rptStudentEnquiryExecuted();
-                        foreach (CrystalDecisions.CrystalReports.Engine.Table rpTable in reportDocument.Database.Tables)
-                        {
-                            TableLogOnInfo tableLogOnInfo = rpTable.LogOnInfo;
-                            tableLogOnInfo.ConnectionInfo = cninfo;
-                            rpTable.ApplyLogOnInfo(tableLogOnInfo);
-                        }
+                        reportDocument.SetDatabaseLogon(Connection_Class.DataBaseUser, Connection_Class.DataBasePwd, Connection_Class.ServerName, Connection_Class.DataBaseName);
                         reportDocument.DataDefinition.FormulaFields["from_date"].Text = "'" + Connection_Class.FromDate.ToShortDateString() + "'";
                         reportDocument.DataDefinition.FormulaFields["To_Date"].Text = "'" + Connection_Class.ToDate.ToShortDateString() + "'";
                         reportDocument.DataDefinition.FormulaFields["ClassName"].Text = "'" + FormulaText(Connection_Class.Parameter1) + "'";
@@ -352,12 +327,7 @@ namespace E_MelneLor
                 case "ID Card":
                     {
                         var reportDocument = new rptIdCard();
-                        foreach (CrystalDecisions.CrystalReports.Engine.Table rpTable in reportDocument.Database.Tables)
-                        {
-                            TableLogOnInfo tableLogOnInfo = rpTable.LogOnInfo;
-                            tableLogOnInfo.ConnectionInfo = cninfo;
-                            rpTable.ApplyLogOnInfo(tableLogOnInfo);
-                        }
+                        reportDocument.SetDatabaseLogon(Connection_Class.DataBaseUser, Connection_Class.DataBasePwd, Connection_Class.ServerName, Connection_Class.DataBaseName);
                         // reportParameter holds a mode number here, not an id. Convert.ToInt32
                         // throws FormatException on text that is not a number, and it turns null
                         // into 0. A value other than 0, 1 or 2 leaves SelectionFormula unset, so
@@ -380,12 +350,7 @@ namespace E_MelneLor
                 case "AdmissionForm":
                     {
                         var reportDocument = new rptAdmissionform();
-                        foreach (CrystalDecisions.CrystalReports.Engine.Table rpTable in reportDocument.Database.Tables)
-                        {
-                            TableLogOnInfo tableLogOnInfo = rpTable.LogOnInfo;
-                            tableLogOnInfo.ConnectionInfo = cninfo;
-                            rpTable.ApplyLogOnInfo(tableLogOnInfo);
-                        }
+                        reportDocument.SetDatabaseLogon(Connection_Class.DataBaseUser, Connection_Class.DataBasePwd, Connection_Class.ServerName, Connection_Class.DataBaseName);
                         // Student_Id is quoted in this view's filter, while StudentDetail below
                         // uses the same report with a bare number against Master_Student. Keep
                         // each quoting style matched to the field type in that table.
@@ -406,12 +371,7 @@ namespace E_MelneLor
                 case "StudentList":
                     {
                         var reportDocument = new rptStudentList();
-                        foreach (CrystalDecisions.CrystalReports.Engine.Table rpTable in reportDocument.Database.Tables)
-                        {
-                            TableLogOnInfo tableLogOnInfo = rpTable.LogOnInfo;
-                            tableLogOnInfo.ConnectionInfo = cninfo;
-                            rpTable.ApplyLogOnInfo(tableLogOnInfo);
-                        }
+                        reportDocument.SetDatabaseLogon(Connection_Class.DataBaseUser, Connection_Class.DataBasePwd, Connection_Class.ServerName, Connection_Class.DataBaseName);
                         // In this case reportParameter is a complete Crystal selection formula,
                         // not a value, and it is passed through unchanged. Trim throws if the
                         // field is null. A blank or whitespace-only value leaves the filter unset,
@@ -425,12 +385,7 @@ namespace E_MelneLor
                         // This reuses the admission form layout but filters on Master_Student
                         // instead of VAdmissionForm.
                         var reportDocument = new rptAdmissionform();
-                        foreach (CrystalDecisions.CrystalReports.Engine.Table rpTable in reportDocument.Database.Tables)
-                        {
-                            TableLogOnInfo tableLogOnInfo = rpTable.LogOnInfo;
-                            tableLogOnInfo.ConnectionInfo = cninfo;
-                            rpTable.ApplyLogOnInfo(tableLogOnInfo);
-                        }
+                        reportDocument.SetDatabaseLogon(Connection_Class.DataBaseUser, Connection_Class.DataBasePwd, Connection_Class.ServerName, Connection_Class.DataBaseName);
                         crystalReportViewer1.SelectionFormula = "{Master_Student.Student_Id} = " + Connection_Class.reportParameter;
                         crystalReportViewer1.ReportSource = reportDocument;
                     }
@@ -507,12 +462,7 @@ namespace E_MelneLor
                 case "FormA":
                     {
                         var reportDocument = new rptFormA();
-                        foreach (CrystalDecisions.CrystalReports.Engine.Table rpTable in reportDocument.Database.Tables)
-                        {
-                            TableLogOnInfo tableLogOnInfo = rpTable.LogOnInfo;
-                            tableLogOnInfo.ConnectionInfo = cninfo;
-                            rpTable.ApplyLogOnInfo(tableLogOnInfo);
-                        }
+                        reportDocument.SetDatabaseLogon(Connection_Class.DataBaseUser, Connection_Class.DataBasePwd, Connection_Class.ServerName, Connection_Class.DataBaseName);
                          reportDocument.DataDefinition.FormulaFields["SchName"].Text = "'" + FormulaText(Connection_Class.SchoolName) + "'";
                         reportDocument.DataDefinition.FormulaFields["SchAdd"].Text = "'" + FormulaText(Connection_Class.SchoolAddress) + "'";
                         reportDocument.DataDefinition.FormulaFields["SchMobile"].Text = "'" + FormulaText(Connection_Class.SchoolMobile) + "'";
@@ -525,12 +475,7 @@ namespace E_MelneLor
                 case "FormB":
                     {
                         var reportDocument = new rptFormB();
-                        foreach (CrystalDecisions.CrystalReports.Engine.Table rpTable in reportDocument.Database.Tables)
-                        {
-                            TableLogOnInfo tableLogOnInfo = rpTable.LogOnInfo;
-                            tableLogOnInfo.ConnectionInfo = cninfo;
-                            rpTable.ApplyLogOnInfo(tableLogOnInfo);
-                        }
+                        reportDocument.SetDatabaseLogon(Connection_Class.DataBaseUser, Connection_Class.DataBasePwd, Connection_Class.ServerName, Connection_Class.DataBaseName);
                         reportDocument.DataDefinition.FormulaFields["SchName"].Text = "'" + FormulaText(Connection_Class.SchoolName) + "'";
                         reportDocument.DataDefinition.FormulaFields["SchAdd"].Text = "'" + FormulaText(Connection_Class.SchoolAddress) + "'";
                         reportDocument.DataDefinition.FormulaFields["SchMobile"].Text = "'" + FormulaText(Connection_Class.SchoolMobile) + "'";

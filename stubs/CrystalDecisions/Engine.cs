@@ -25,7 +25,7 @@ namespace CrystalDecisions.CrystalReports.Engine
 
         public void Load(string fileName) => FileName = fileName;
         /// <summary>Nothing to log on to: a report here reads no database of its own.</summary>
-        public void SetDatabaseLogon(string user, string password) { }
+        public void SetDatabaseLogon(string user, string password, string server, string database) { }
         public void SetDataSource(object dataSet) => DataSource = dataSet;
         /// <summary>Nothing is printed: there is no layout to render and no printer to send it to.</summary>
         public void PrintToPrinter(int copies, bool collated, int startPage, int endPage) { }
