@@ -41,10 +41,9 @@ namespace E_MelneLor
                     cmbfeeMode.Enabled = true;
                     // Bind Father Name
                     dynamic StudentDetails = null;
-                    // A search by student id (search mode 0) with text typed uses that id. A
-                    // non-numeric entry makes Convert.ToInt64 throw, and the outer catch then ends
-                    // the refresh with no message.
-                    if (txtstudentparameter.Text != null && cmbsearchbystudent.SelectedIndex == 0 && txtstudentparameter.Text.Trim() != "")
+                    // A search by student id (search mode 0) uses the id typed when it is the id of
+                    // the student chosen; otherwise the student chosen in the list is used.
+                    if (txtstudentparameter.Text != null && cmbsearchbystudent.SelectedIndex == 0 && txtstudentparameter.Text.Trim() == dtStudentDetails.Rows[cmbstudent.SelectedIndex][2].ToString())
                     {
                        
                         StudentDetails = (from r in dtStudentDetails.AsEnumerable() where r.Field<long>("Student_Id") == Convert.ToInt64(txtstudentparameter.Text) select new { fatherName = r.Field<string>("Father_Name"), mobileNo = r.Field<string>("Mobile_No"), session = r.Field<string>("AppSession"), studentID = r.Field<long>("Student_Id"), Add = r.Field<string>("Address"), AdmTy = r.Field<string>("AdmTypeName") });
@@ -60,8 +59,7 @@ namespace E_MelneLor
 
                     // Binding Father Name End.
                     string strQuery = string.Empty;                    
-                    // The query matches on a single id, so this normally runs once. With no match,
-                    // the labels keep the previous student's values.
+                    // The query matches on a single id, so this runs once.
                     foreach (var item in StudentDetails)
                     {
                         lblfathername.Visible = true;
@@ -251,8 +249,9 @@ namespace E_MelneLor
 
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
 
 

@@ -366,8 +366,8 @@ namespace E_MelneLor
                 foreach (DataGridViewRow row in dgvfeeamount.Rows)
                 {
                     // The fee name is the text before the first comma in column 1. Columns 0, 2,
-                    // 4, 5, 6 and 8 supply mode, details, discount, remark, amount and monthly
-                    // description.
+                    // 4, 5, 6, 7 and 8 supply mode, details, discount, remark, amount, Fee_Id and
+                    // monthly description.
                     var feename = row.Cells[1].Value.ToString().Split(',').First();
 
                     //For Advance
@@ -394,7 +394,7 @@ namespace E_MelneLor
                     }
                     else
                     {
-                        var FeeId = dtFeeId.AsEnumerable().Where(rp => rp["Fee_Name"].ToString().ToUpper().Trim().CompareTo(feename.ToUpper().Trim()) == 0).Select(rp => rp["Fee_Id"].ToString()).FirstOrDefault();
+                        var FeeId = row.Cells[7].Value.ToString();
 
                         // Only the last "Annual Activity Charges" row is kept for the GRHL insert.
                         // Its amount comes from column 3, not column 6.
@@ -405,7 +405,7 @@ namespace E_MelneLor
                             FeeTotAmt = Convert.ToSingle(row.Cells[3].Value);
                         }
 
-                        // When the cached fee table has no ID for this name, the table is reloaded
+                        // When the line carries no Fee_Id, the fee table is reloaded
                         // for the current session. The lookup is then narrowed by class, because
                         // the same fee name can exist in several classes.
                         if (String.IsNullOrEmpty(FeeId) && row.Cells[1].Value.ToString().ToUpper().Trim().CompareTo("OPENING") != 0)
@@ -502,10 +502,12 @@ namespace E_MelneLor
             catch(Exception ex)
             {
                 // The flag stops Rollback from being called on a transaction that has already
-                // committed. Errors after the commit only show the message, and the form is not
-                // reset.
+                // committed. Errors after the commit show the message on a reset form, as the
+                // receipt is saved and must not be saved again.
                 if (!isCommitted)
                     cmdTran.Rollback();
+                else
+                    Completeresetform();
                 MessageBox.Show(ex.Message);
             }
        
@@ -532,9 +534,9 @@ namespace E_MelneLor
                 // spaces, commas or & in them go out exactly as written.
                 url = url + lblmobileno.Text + "&msg=" + text + "&priority=1&schtm=" + String.Format("{0:yyyy-M-dd HH:mm:ss}", DateTime.Now);
 
-                // The stream returned by OpenRead is not read. An exception from the request goes
-                // to the caller's catch block, after the commit.
-                web.OpenRead(url);                
+                // The stream returned by OpenRead is closed unread. An exception from the request
+                // goes to the caller's catch block, after the commit.
+                web.OpenRead(url).Close();                
             }
             else
             {
@@ -548,7 +550,7 @@ namespace E_MelneLor
 
                 url = url + lblmobileno.Text + "&msg=" + text + "&priority=1&schtm=" + String.Format("{0:yyyy-M-dd HH:mm:ss}", DateTime.Now);
 
-                web.OpenRead(url);                
+                web.OpenRead(url).Close();                
             }            
         }
 

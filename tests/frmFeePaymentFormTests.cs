@@ -155,6 +155,64 @@ namespace E_MelneLor.Tests
         }
 
         [Fact]
+        public void A_fee_line_is_saved_against_the_fee_of_the_students_class_when_classes_share_the_fee_name()
+        {
+            var form = Shown("Insert into Master_Class values ('C2', 'II', 2)",
+                "Insert into Master_Student (Student_Id, First_Name, Class_Id, Section_Id, AppSession) values (2, 'Bina', 'C2', 'S1', '2026-2027')",
+                "Insert into Master_Fee (Fee_Id, Fee_Name) values ('F5', 'Tuition')",
+                "Insert into FeeDetails (Fee_ID, FeeMode, Class_Id, Section_Id, FeeAmt, AppSession, MonthsApplicable) values ('F5', 'MONTHLY', 'C2', 'S1', 200, '2026-2027', 'Apr,')");
+            Ui.Get<ComboBox>(form, "cmbclass").SelectedIndex = 1;
+            Ui.Get<ComboBox>(form, "cmbstudent").SelectedIndex = 0;
+            Month(form, "Apr").Checked = true;
+
+            Assert.Empty(Ui.Click(Ui.Get<Button>(form, "btnSave")));
+            Assert.Equal("F5 200.00", string.Join(" ", Connection_Class.SelectionFunction("Select Fee_Id, FeeAmt from FeeRecieptDetails where TranID='REC1'").Rows.Cast<DataRow>().Single().ItemArray));
+            form.Close();
+        }
+
+        [Fact]
+        public void A_student_picked_after_an_id_search_that_found_no_one_is_the_one_shown()
+        {
+            var form = Shown("Insert into Master_Student (Student_Id, First_Name, Last_Name, Father_Name, Class_Id, Section_Id, AppSession) values (2, 'Bina', 'M', 'Mohan', 'C1', 'S1', '2026-2027')");
+            PickAsha(form, DialogResult.No);
+            Ui.Get<TextBox>(form, "txtstudentparameter").Text = "7";
+            Assert.Equal(new[] { "No student found" }, Ui.Answer(() => typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(Ui.Get<TextBox>(form, "txtstudentparameter"), new object[] { new KeyEventArgs(Keys.Enter) })));
+
+            Assert.Empty(Ui.Answer(() => Ui.Get<ComboBox>(form, "cmbstudent").SelectedIndex = 1, DialogResult.No));
+            Assert.Equal("2", Ui.Get<Label>(form, "lblstudentid").Text);
+            Assert.Equal("Mohan", Ui.Get<Label>(form, "lblfathername").Text);
+            form.Close();
+        }
+
+        [Fact]
+        public void A_receipt_whose_SMS_cannot_be_sent_is_saved_once_and_the_screen_is_cleared()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            try
+            {
+                var form = Shown();
+                Connection_Class.SMSafterReceiptReqrd = "True";
+                Connection_Class.SmsWebsite = "http://127.0.0.1:" + port + "/sendsms?";
+                PickAsha(form, DialogResult.No);
+                Month(form, "Jun").Checked = true;
+
+                Assert.Single(Ui.Click(Ui.Get<Button>(form, "btnSave")));
+                Assert.Equal("", Ui.Get<Label>(form, "lblstudentid").Text);
+                Assert.Equal(new[] { "Please select the student" }, Ui.Click(Ui.Get<Button>(form, "btnSave")));
+                Assert.Equal(1L, Count("Select count(*) from FeeReciept"));
+                form.Close();
+            }
+            finally
+            {
+                Connection_Class.SMSafterReceiptReqrd = "False";
+            }
+        }
+
+        [Fact]
         public void With_SMS_after_receipt_the_gateway_gets_one_request_for_the_students_mobile()
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
