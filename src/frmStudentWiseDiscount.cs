@@ -208,10 +208,10 @@ namespace E_MelneLor
                     lstStu.Add(l.SibStuId.ToString());
                     txtFee.Text = l.FeeAmt.ToString();
                     // StopName is null for a student with no matching stop, because of the left
-                    // join, so ToString throws here and the label keeps its old text.
+                    // join, and the label is then left empty.
                     try
                     {
-                        lblStop.Text = l.StopName.ToString();
+                        lblStop.Text = Convert.ToString(l.StopName);
                     }
                     catch (Exception ex) { ;}
                 }
