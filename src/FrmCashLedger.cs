@@ -30,7 +30,7 @@ namespace E_MelneLor
                 // with any other mode are left out of every total, and a mode with no rows shows 0.
                 dgvdaybook.Rows[i].Cells[2].Value = (from d in dt.AsEnumerable()
                                                      where string.Equals(d["FeeMode"].ToString(), rw, StringComparison.OrdinalIgnoreCase)
-                                                     select Convert.ToSingle(d["FeeAmt"])).Sum();
+                                                     select Convert.ToDecimal(d["FeeAmt"])).Sum();
 
                 dgvdaybook.Rows[i].Cells[3].Value = "0";
                 i++;

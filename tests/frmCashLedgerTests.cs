@@ -45,9 +45,9 @@ namespace E_MelneLor.Tests
             Ui.Click(Ui.Get<Button>(form, "btnShow"));   // a second Show starts each view again
 
             var dayBook = Ui.Get<DataGridView>(form, "dgvdaybook");
-            Assert.Equal(new object[] { "1.", "Cash", 900f, "0" }, Row(dayBook, 0));
-            Assert.Equal(new object[] { "2.", "Cheque", 700f, "0" }, Row(dayBook, 1));
-            Assert.Equal(new object[] { 0f, 0f }, new[] { 2, 3 }.Select(r => dayBook.Rows[r].Cells[2].Value));
+            Assert.Equal(new object[] { "1.", "Cash", 900m, "0" }, Row(dayBook, 0));
+            Assert.Equal(new object[] { "2.", "Cheque", 700m, "0" }, Row(dayBook, 1));
+            Assert.Equal(new object[] { 0m, 0m }, new[] { 2, 3 }.Select(r => dayBook.Rows[r].Cells[2].Value));
             Assert.Equal(4, dayBook.Rows.Count);
 
             var dateWise = Ui.Get<DataGridView>(form, "dgvDateWiseFeeRecp");
@@ -69,8 +69,8 @@ namespace E_MelneLor.Tests
             var tabs = Ui.Get<TabControl>(form, "tabControl1");
             Assert.Empty(Ui.Click(Ui.Get<Button>(form, "btnPrintDayBook")));
             CrystalDecisions.CrystalReports.Engine.ReportDocument report = Assert.IsType<rptDayBook>(Screen.PrintedReport());
-            Assert.Equal("'1600'", report.DataDefinition.FormulaFields["PFLs"].Text);
-            Assert.Equal(900f, ((DataSet)report.DataSource).Tables[0].Rows[0]["Receipt"]);
+            Assert.Equal("'1600.00'", report.DataDefinition.FormulaFields["PFLs"].Text);
+            Assert.Equal(900m, ((DataSet)report.DataSource).Tables[0].Rows[0]["Receipt"]);
 
             tabs.SelectedIndex = 1;
             Ui.Click(Ui.Get<Button>(form, "btnPrintDateWise"));
