@@ -143,6 +143,9 @@ namespace E_MelneLor
 
                     var dts = new DataTable();
                     dts = Selectionfunction(sqlSel, classId, sectionId, dtpattendencedate.Value.ToString("yyyy-MM-dd"), Connection_Class.Session);
+                    // d is set afresh for each section chosen, so only a day reloaded here is
+                    // deleted by Proceed.
+                    d = 0;
                     if (dts.Rows.Count > 0)
                     {
                         // Accepting replaces the grid with the saved absentees. d is then left
