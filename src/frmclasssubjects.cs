@@ -310,11 +310,11 @@ namespace E_MelneLor
                     }
                     
                     
+                    MessageBox.Show("Successfull Done : " + sat_ + "\n Failure : " + sfl_, "Information",
+                        MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    form_reset();
+                    ButtonWasClicked();
                 }
-                MessageBox.Show("Successfull Done : " + sat_ + "\n Failure : " + sfl_, "Information",
-                    MessageBoxButtons.OK, MessageBoxIcon.Information);
-                form_reset();
-                ButtonWasClicked();
                 
             }
             catch (Exception ex)
@@ -340,6 +340,7 @@ namespace E_MelneLor
                 else
                     sqlSub = "CSD" + drsub.GetValue(0);
             }
+            drsub.Close();
 
             return sqlSub;
         }

@@ -25,6 +25,8 @@ namespace E_MelneLor.Tests
             Ui.Get<CheckedListBox>(form, "chklbsection").SetItemChecked(0, true);
             Ui.Get<CheckedListBox>(form, "chklbsection").SelectedIndex = 0;
             Ui.Click(Ui.Get<Button>(form, "btncopyall"));
+            // Answering No saves nothing, says nothing more and keeps the choices.
+            Assert.Equal(new[] { "Do you really want add these subjects with the class." }, Ui.Click(Ui.Get<Button>(form, "btnadd"), DialogResult.No));
             Assert.Equal(new[] { "Do you really want add these subjects with the class.", "Successfull Done :  I A II A\n Failure : " },
                 Ui.Click(Ui.Get<Button>(form, "btnadd"), DialogResult.Yes));
             Assert.Equal("CSD1 C1 I S1 SUB1 2026-2027,CSD1 C1 I S1 SUB2 2026-2027,CSD3 C2 II S1 SUB1 2026-2027,CSD3 C2 II S1 SUB2 2026-2027", Db.Scalar(
