@@ -57,6 +57,7 @@ namespace E_MelneLor
                     txtSrNo.Text = dre.GetValue(0).ToString();
                 }
             }
+            dre.Close();
         }
         /// <summary>
         /// Reads columns by position: 0 is the serial, 2 the exam type and 3 the name. Changing the
@@ -83,6 +84,7 @@ namespace E_MelneLor
                     cmbExamType.Text =dre.GetValue(2).ToString();
                 }
             }
+            dre.Close();
         }
         /// <summary>
         /// Every TextBox in groupBox1 is checked, including the read-only serial and code boxes.
@@ -192,7 +194,9 @@ namespace E_MelneLor
 
         private void btnDelete_Click(object sender, EventArgs e)
         {
-            string query = "Delete from MMExamMaster where ExamId=?";
+            try
+            {
+                string query = "Delete from MMExamMaster where ExamId=?";
                 OleDbCommand cmd = new OleDbCommand(query, Connection_Class.con);
                 cmd.CommandType = CommandType.Text;
                 cmd.Parameters.Add("@ExamId", OleDbType.VarChar).Value = Connection_Class.id ?? "";
@@ -202,6 +206,11 @@ namespace E_MelneLor
                 Connection_Class.id = null;
                 ManageControls();
                 ButtonWasClicked();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void frmExamDetails_Load(object sender, EventArgs e)

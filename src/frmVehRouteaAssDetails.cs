@@ -50,6 +50,7 @@ namespace E_MelneLor
             OleDbDataReader read = cmd.ExecuteReader();
             while (read.Read())
                 if (read.GetValue(0) is DBNull) str = "ASM1"; else str = "ASM" + read.GetValue(0);
+            read.Close();
             return str;
         }
 
@@ -294,7 +295,7 @@ namespace E_MelneLor
                     && r["ShiftCode"].ToString()== dtShiftDetails.AsEnumerable().Where(shift=>shift["ShiftName"]
                     .ToString()==cmbShift.SelectedItem.ToString()).Select(shiftName=>shiftName["ShiftCode"]).First().ToString()
                     ).Select(veh => veh["VehicleId"].ToString()).ToList();
-                if (usedVehList.Contains(dtVehDetails.Rows[cmbVehNo.Items.IndexOf(cmbVehNo.Text)][1].ToString()))
+                if (usedVehList.Contains(dtVehDetails.Rows[cmbVehNo.Items.IndexOf(cmbVehNo.Text)][0].ToString()))
                     throw new Exception("Vehicle already running on this route at this shift time");
                 // Defaults to Yes so that a route and shift with no vehicles is added without a
                 // prompt.
