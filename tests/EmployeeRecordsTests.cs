@@ -12,6 +12,25 @@ namespace E_MelneLor.Tests
         static void AddEmployee(string id, string education) =>
             Connection_Class.InsUpDeleCall("Insert into EmpPersonalInfo (EmpId, EmpFirstName, EmpLastName, EmpEduQualification) values ('" + id + "', 'Asha', 'Rao', '" + education + "')");
 
+        /// <summary>Saves the form with only the first field of its row filled: nothing is said, and picking the
+        /// employee again shows the one blank row (the connection is free for the query that fills it).</summary>
+        static void SaveWithNoCompleteRow(Form form, string employeeCombo, string gridName, string firstField)
+        {
+            try
+            {
+                var employee = Ui.Get<ComboBox>(form, employeeCombo);
+                var grid = Ui.Get<DataGridView>(form, gridName);
+                employee.SelectedIndex = 0;
+                grid.Rows[0].Cells[1].Value = firstField;
+                Assert.Empty(Ui.Click(Ui.Get<Button>(form, "btnsave")));
+                employee.SelectedIndex = -1;
+                employee.SelectedIndex = 0;
+                Assert.Single(grid.Rows);
+                Assert.Null(grid.Rows[0].Cells[1].Value);
+            }
+            finally { form.Close(); }
+        }
+
         [Fact]
         public void Upload_copies_the_documents_the_education_needs_into_Documents_and_saves_their_paths()
         {
@@ -120,20 +139,7 @@ namespace E_MelneLor.Tests
         {
             Db.Clear("EmpQualification", "EmpPersonalInfo");
             AddEmployee("E3", "Graduate");
-            var form = Ui.Show(new frmempqualification());
-            try
-            {
-                var employee = Ui.Get<ComboBox>(form, "cmbempID");
-                var grid = Ui.Get<DataGridView>(form, "dgvempqualification");
-                employee.SelectedIndex = 0;
-                grid.Rows[0].Cells[1].Value = "B.Sc";
-                Assert.Empty(Ui.Click(Ui.Get<Button>(form, "btnsave")));
-                employee.SelectedIndex = -1;
-                employee.SelectedIndex = 0;
-                Assert.Single(grid.Rows);
-                Assert.Null(grid.Rows[0].Cells[1].Value);
-            }
-            finally { form.Close(); }
+            SaveWithNoCompleteRow(Ui.Show(new frmempqualification()), "cmbempID", "dgvempqualification", "B.Sc");
         }
 
         [Fact]
@@ -164,20 +170,7 @@ namespace E_MelneLor.Tests
         {
             Db.Clear("EmpReference", "EmpPersonalInfo");
             AddEmployee("E4", "Graduate");
-            var form = Ui.Show(new frmemprefrence());
-            try
-            {
-                var employee = Ui.Get<ComboBox>(form, "cmbempid");
-                var grid = Ui.Get<DataGridView>(form, "dgvemorefrences");
-                employee.SelectedIndex = 0;
-                grid.Rows[0].Cells[1].Value = "K. Nair";
-                Assert.Empty(Ui.Click(Ui.Get<Button>(form, "btnsave")));
-                employee.SelectedIndex = -1;
-                employee.SelectedIndex = 0;
-                Assert.Single(grid.Rows);
-                Assert.Null(grid.Rows[0].Cells[1].Value);
-            }
-            finally { form.Close(); }
+            SaveWithNoCompleteRow(Ui.Show(new frmemprefrence()), "cmbempid", "dgvemorefrences", "K. Nair");
         }
 
         [Fact]

@@ -8,8 +8,8 @@ namespace E_MelneLor.Tests
 {
     public class frmattendencestudentTests
     {
-        [Fact]
-        public void Proceed_saves_the_listed_pupils_absent_and_the_rest_present_and_the_date_reopens_with_its_absentees_to_remove()
+        /// <summary>Classes I and II, section A, three pupils in I-A and one in II-A; the screen opened by a user who may proceed.</summary>
+        static frmattendencestudent Open()
         {
             Db.Clear("Master_Class", "Master_Section", "Master_Class_Subjects", "Master_Student", "Attendence_Student");
             Connection_Class.InsUpDeleCall("Insert into Master_Class values ('C1', 'I', 1), ('C2', 'II', 2)");
@@ -19,7 +19,13 @@ namespace E_MelneLor.Tests
                 "(1, 11, 'Asha', 'Rao', 'Mohan', 'C1', 'S1'), (2, 12, 'Ravi', 'Kumar', 'Suresh', 'C1', 'S1'), (3, 13, 'Mina', 'Das', 'Ajay', 'C1', 'S1'), (4, 14, 'Om', 'Sen', 'Raj', 'C2', 'S1')");
             Connection_Class.Session = "2026-2027";
             LoggedInWith("frmattendencestudent", "btnproceed", "", "");
-            var form = Ui.Show(new frmattendencestudent());
+            return Ui.Show(new frmattendencestudent());
+        }
+
+        [Fact]
+        public void Proceed_saves_the_listed_pupils_absent_and_the_rest_present_and_the_date_reopens_with_its_absentees_to_remove()
+        {
+            var form = Open();
             var grid = Ui.Get<DataGridView>(form, "dgvdailyattendencestudent");
             Ui.Get<DateTimePicker>(form, "dtpattendencedate").Value = new DateTime(2026, 12, 13);
             Ui.Get<ComboBox>(form, "cmbclass").SelectedItem = "I";
@@ -48,15 +54,7 @@ namespace E_MelneLor.Tests
         [Fact]
         public void A_day_saved_again_without_choosing_to_update_after_another_day_was_updated_keeps_its_saved_absentee()
         {
-            Db.Clear("Master_Class", "Master_Section", "Master_Class_Subjects", "Master_Student", "Attendence_Student");
-            Connection_Class.InsUpDeleCall("Insert into Master_Class values ('C1', 'I', 1), ('C2', 'II', 2)");
-            Connection_Class.InsUpDeleCall("Insert into Master_Section values ('S1', 'A')");
-            Connection_Class.InsUpDeleCall("Insert into Master_Class_Subjects (Process_Id, Class_Id, ClassName, Section_Id, Subject_Id) values ('CSD1', 'C1', 'I', 'S1', 'SUB1')");
-            Connection_Class.InsUpDeleCall("Insert into Master_Student (Student_Id, Student_Number, First_Name, Last_Name, Father_Name, Class_Id, Section_Id) values " +
-                "(1, 11, 'Asha', 'Rao', 'Mohan', 'C1', 'S1'), (2, 12, 'Ravi', 'Kumar', 'Suresh', 'C1', 'S1'), (3, 13, 'Mina', 'Das', 'Ajay', 'C1', 'S1')");
-            Connection_Class.Session = "2026-2027";
-            LoggedInWith("frmattendencestudent", "btnproceed", "", "");
-            var form = Ui.Show(new frmattendencestudent());
+            var form = Open();
             // Picks the day, class I and section A (answering the update question), then lists the roll absent and proceeds.
             void Save(int day, DialogResult answer, long? roll)
             {
