@@ -185,13 +185,20 @@ namespace E_MelneLor.Tests
             form.Close();
         }
 
-        [Fact]
-        public void A_receipt_whose_SMS_cannot_be_sent_is_saved_once_and_the_screen_is_cleared()
+        /// <summary>A port of this machine that nothing listens on.</summary>
+        static int FreePort()
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
             int port = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
+            return port;
+        }
+
+        [Fact]
+        public void A_receipt_whose_SMS_cannot_be_sent_is_saved_once_and_the_screen_is_cleared()
+        {
+            int port = FreePort();
             try
             {
                 var form = Shown();
@@ -215,10 +222,7 @@ namespace E_MelneLor.Tests
         [Fact]
         public void With_SMS_after_receipt_the_gateway_gets_one_request_for_the_students_mobile()
         {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
+            int port = FreePort();
             string log = Path.GetTempFileName();
             var gateway = Process.Start(new ProcessStartInfo("mono", "SmsGateway.exe " + port + " " + log)
             { UseShellExecute = false, RedirectStandardOutput = true, WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory });
