@@ -42,7 +42,6 @@ namespace E_MelneLor
             OleDbDataAdapter dAd = new OleDbDataAdapter(cmd);
             DataSet ds = new DataSet();
             dAd.Fill(ds);
-            st = new DataTable();
             // The adapter names its unmapped result table "table".
             st = ds.Tables["table"];
             for (int i = 0; i < st.Rows.Count; i++)

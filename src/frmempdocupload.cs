@@ -337,8 +337,7 @@ namespace E_MelneLor
             ad.TableMappings.Add("table", "EmpCirtificate");
             DataSet ds = new DataSet();
             ad.Fill(ds);
-            DataTable dt = new DataTable();
-            dt = ds.Tables["table"];
+            DataTable dt = ds.Tables["table"];
             // No saved record means every box stays empty and enabled for new picks.
             if (dt.Rows.Count > 0)
             {

@@ -101,7 +101,6 @@ namespace E_MelneLor
             da.TableMappings.Add("table", "EmpPersonalInfo");
             DataSet ds = new DataSet();
             da.Fill(ds);
-            dt = new DataTable();
             dt = ds.Tables["table"];
             int i = 0;
             cmbempID.Items.Clear();
@@ -171,8 +170,7 @@ namespace E_MelneLor
             da.TableMappings.Add("table", "EmpQualification");
             DataSet ds = new DataSet();
             da.Fill(ds);
-            DataTable dt = new DataTable();
-            dt = ds.Tables["table"];
+            DataTable dt = ds.Tables["table"];
             int i = 0;
             if (dt.Rows.Count > 0)
             {

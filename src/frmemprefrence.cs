@@ -141,7 +141,6 @@ namespace E_MelneLor
             adp.TableMappings.Add("table", "EmpPersonalInfo");
             DataSet ds = new DataSet();
             adp.Fill(ds);
-            dt = new DataTable();
             dt = ds.Tables["table"];
             int count = 0;
             cmbempid.Items.Clear();
@@ -168,9 +167,7 @@ namespace E_MelneLor
             adp.TableMappings.Add("table", "EmpReference");
             DataSet ds = new DataSet();
             adp.Fill(ds);
-            DataTable dt;
-            dt = new DataTable();
-            dt = ds.Tables["table"];
+            DataTable dt = ds.Tables["table"];
             int i = 0;
             if (dt.Rows.Count > 0)
             {
