@@ -152,11 +152,9 @@ namespace E_MelneLor
         }
         private void fillRef()
         {
-            int count;
-            count = dgvemorefrences.RowCount - 1;
             // Remove from the last row down so the remaining indices stay valid while rows are
             // deleted.
-            for (; count >= 0; count--)
+            for (int count = dgvemorefrences.RowCount - 1; count >= 0; count--)
             {
                 dgvemorefrences.Rows.RemoveAt(count);
             }
