@@ -141,7 +141,6 @@ namespace E_MelneLor
             adp.TableMappings.Add("table", "EmpPersonalInfo");
             DataSet ds = new DataSet();
             adp.Fill(ds);
-            dt = new DataTable();
             dt = ds.Tables["table"];
             int count = 0;
             cmbempid.Items.Clear();
@@ -153,11 +152,9 @@ namespace E_MelneLor
         }
         private void fillRef()
         {
-            int count;
-            count = dgvemorefrences.RowCount - 1;
             // Remove from the last row down so the remaining indices stay valid while rows are
             // deleted.
-            for (; count >= 0; count--)
+            for (int count = dgvemorefrences.RowCount - 1; count >= 0; count--)
             {
                 dgvemorefrences.Rows.RemoveAt(count);
             }
@@ -168,9 +165,7 @@ namespace E_MelneLor
             adp.TableMappings.Add("table", "EmpReference");
             DataSet ds = new DataSet();
             adp.Fill(ds);
-            DataTable dt;
-            dt = new DataTable();
-            dt = ds.Tables["table"];
+            DataTable dt = ds.Tables["table"];
             int i = 0;
             if (dt.Rows.Count > 0)
             {
