@@ -98,7 +98,7 @@ namespace E_MelneLor.Tests
             cmd.Parameters.Add("@TotalAmt", OleDbType.Single).Value = "12.50";
             cmd.Parameters.Add("@AppSession", OleDbType.VarChar).Value = "2024-2025";
             cmd.ExecuteNonQuery();
-            // FrmFeePaymentForm.2.cs' balance query: CONVERT(varchar, x, 107) is "Mon dd, yyyy".
+            // frmFeePaymentForm.StudentDetails.cs' balance query: CONVERT(varchar, x, 107) is "Mon dd, yyyy".
             DataTable dt = Connection_Class.SelectionFunction(" Select TranID,  CONVERT(varchar, FeePayDate,107) as FeePayDate, TotalAmt from FeeReciept Where " +
                 "Student_Id='7' and AppSession ='2024-2025'");
             Assert.Equal("Jan 05, 2024", dt.Rows[0]["FeePayDate"]);
