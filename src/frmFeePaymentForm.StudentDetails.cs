@@ -85,29 +85,28 @@ namespace E_MelneLor
                     try
                     {
                         // FINAL DT WHICH TO SHOW IN DATAGRID
-                        var _with1 = this;
                         // Both tables are rebuilt on every selection. The grids below set
                         // alignment and read-only by column position, so the order of these
                         // columns must not change.
-                        _with1.FinalToShow = new DataTable();
-                        _with1.FinalToShow.Columns.Add("Tran. Id", typeof(string));
-                        _with1.FinalToShow.Columns.Add("Fee Date", typeof(string));
-                        _with1.FinalToShow.Columns.Add("Net Amt", typeof(float));
-                        _with1.FinalToShow.Columns.Add("Total Dis.", typeof(float));
-                        _with1.FinalToShow.Columns.Add("Payble Amt", typeof(float));
-                        _with1.FinalToShow.Columns.Add("Paid Amt", typeof(float));
-                        _with1.FinalToShow.Columns.Add("Balance", typeof(float));
+                        FinalToShow = new DataTable();
+                        FinalToShow.Columns.Add("Tran. Id", typeof(string));
+                        FinalToShow.Columns.Add("Fee Date", typeof(string));
+                        FinalToShow.Columns.Add("Net Amt", typeof(float));
+                        FinalToShow.Columns.Add("Total Dis.", typeof(float));
+                        FinalToShow.Columns.Add("Payble Amt", typeof(float));
+                        FinalToShow.Columns.Add("Paid Amt", typeof(float));
+                        FinalToShow.Columns.Add("Balance", typeof(float));
                         // BALANCE CLEARNCE DATATABLE
-                        _with1.BalClearnce = new DataTable();
-                        _with1.BalClearnce.Columns.Add("Tran. Id", typeof(string));
-                        _with1.BalClearnce.Columns.Add("Fee Name", typeof(string));
-                        _with1.BalClearnce.Columns.Add("Fee Details", typeof(string));
-                        _with1.BalClearnce.Columns.Add("Net Amt", typeof(float));
-                        _with1.BalClearnce.Columns.Add("Discount Amt", typeof(float));
-                        _with1.BalClearnce.Columns.Add("Net Payble Amt", typeof(float));
-                        _with1.BalClearnce.Columns.Add("Paid Amt", typeof(float));
-                        _with1.BalClearnce.Columns.Add("Balance Amt", typeof(float));
-                        _with1.BalClearnce.Columns.Add("Clearence Amt", typeof(float));
+                        BalClearnce = new DataTable();
+                        BalClearnce.Columns.Add("Tran. Id", typeof(string));
+                        BalClearnce.Columns.Add("Fee Name", typeof(string));
+                        BalClearnce.Columns.Add("Fee Details", typeof(string));
+                        BalClearnce.Columns.Add("Net Amt", typeof(float));
+                        BalClearnce.Columns.Add("Discount Amt", typeof(float));
+                        BalClearnce.Columns.Add("Net Payble Amt", typeof(float));
+                        BalClearnce.Columns.Add("Paid Amt", typeof(float));
+                        BalClearnce.Columns.Add("Balance Amt", typeof(float));
+                        BalClearnce.Columns.Add("Clearence Amt", typeof(float));
                         // FIND BALANCE
                         strQuery = " Select TranID,  CONVERT(varchar, FeePayDate,107) as FeePayDate, DiscPerOnFee, FeeDescription, TotalAmt, PaidAmt, FeePayMode from FeeReciept Where " +
                                    "Student_Id='" + lblstudentid.Text.Replace("'", "''") + "' and AppSession ='" + (Connection_Class.Session + "").Replace("'", "''") + "'";
@@ -116,7 +115,7 @@ namespace E_MelneLor
                         // The receipts found here drive both the detail lookups below and the rows
                         // AddRow builds.
                         var TransID = dtTrans.AsEnumerable().Select(r => r["TranID"].ToString()).ToList();
-                        _with1.TotalDetails = new DataTable();
+                        TotalDetails = new DataTable();
                         foreach (string item in TransID)
                         {
                             strQuery = " Select TranID, FEE_Id, FeeDetails, FeeAmt, Discount, Remark from FeeRecieptDetails " +
@@ -125,12 +124,12 @@ namespace E_MelneLor
                             dtDetails = SelectionFunction(strQuery);
                             // Merge appends each receipt's detail rows into one table. With no
                             // receipts, TotalDetails stays an empty table with no columns.
-                            _with1.TotalDetails.Merge(dtDetails);
+                            TotalDetails.Merge(dtDetails);
                         }
                         string Paid_Fee = string.Empty;
                         List<string> Fee_Names = new List<string>(Month_name1);
                         List<string> PEnding_Months = new List<string>();
-                        _with1.FeeNamesApply = new List<string>();
+                        FeeNamesApply = new List<string>();
                         // Months from the start of Month_name1 up to the current month count as
                         // due. The abbreviation comes from the current culture, so it must match
                         // the spelling in Month_name1 or IndexOf returns -1 and no month is added.
@@ -141,12 +140,12 @@ namespace E_MelneLor
                         for (int i = 0; i <= matchMonth; i++)
                         {
                             PEnding_Months.Add(Fee_Names[i]);
-                            _with1.FeeNamesApply.Add(Fee_Names[i]);
+                            FeeNamesApply.Add(Fee_Names[i]);
                         }
 
                         // This runs after FeeNamesApply is filled, so AddRow sees this student's
                         // due months.
-                        Array.ForEach(dtTrans.Rows.Cast<DataRow>().ToArray(), _with1.AddRow);
+                        Array.ForEach(dtTrans.Rows.Cast<DataRow>().ToArray(), AddRow);
 
                         // Opening Balance 8/10/2014
                         SQL = " Select OplDate, OpenPending, OpLCode, Opeining from Openings Where ActId='" + lblstudentid.Text.Replace("'", "''") + "' and OpenPending > 1 ";
@@ -154,7 +153,7 @@ namespace E_MelneLor
                         float OpBalAmt = 0;
                         if (dtOpeningBal.Rows.Count > 0)
                         {
-                            DataRow newRow = _with1.BalClearnce.NewRow();
+                            DataRow newRow = BalClearnce.NewRow();
                             newRow[0] = dtOpeningBal.Rows[0]["OpLCode"].ToString();
                             newRow["Fee Name"] = "Opening";
                             newRow["Fee Details"] = "Opening";
@@ -167,12 +166,12 @@ namespace E_MelneLor
                             newRow["Balance Amt"] = dtOpeningBal.Rows[0]["OpenPending"];
                             OpBalAmt = OpBalAmt + Convert.ToSingle(dtOpeningBal.Rows[0]["OpenPending"]);
                             newRow["Clearence Amt"] = 0d;
-                            _with1.BalClearnce.Rows.Add(newRow);
+                            BalClearnce.Rows.Add(newRow);
                         }
 
                         // The grid indexes below follow FinalToShow's column order: 2 Net, 3
                         // Discount, 4 Payable, 5 Paid, 6 Balance.
-                        dgvPreviousPayments.DataSource = _with1.FinalToShow;
+                        dgvPreviousPayments.DataSource = FinalToShow;
                         dgvPreviousPayments.Columns[0].HeaderText = "Fee Name";
                         dgvPreviousPayments.Columns[0].Visible = false;
                         dgvPreviousPayments.Columns[2].DefaultCellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
@@ -216,7 +215,7 @@ namespace E_MelneLor
                                     dgvStudentDetails.Location = new System.Drawing.Point(21, 187);
                                     dgvStudentDetails.Size = new System.Drawing.Size(816, 135);
                                     dgvStudentDetails.Visible = true;
-                                    dgvStudentDetails.DataSource = _with1.BalClearnce;
+                                    dgvStudentDetails.DataSource = BalClearnce;
                                     for (int i = 3; i <= 8; i++)
                                     {
                                         dgvStudentDetails.Columns[i].DefaultCellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
