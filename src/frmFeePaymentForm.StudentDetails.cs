@@ -27,7 +27,7 @@ namespace E_MelneLor
                     {
                         // Clears and re-enables every month box so ticks and locks left by the
                         // previous student do not carry over to this one.
-                        Array.ForEach(grpmonths.Controls.OfType<CheckBox>().Cast<CheckBox>().ToArray(), chk =>
+                        Array.ForEach(grpmonths.Controls.OfType<CheckBox>().ToArray(), chk =>
                         {
                             chk.Checked = false;
                             chk.Enabled = true;
@@ -77,7 +77,7 @@ namespace E_MelneLor
                         // still show the previous student's type.
                         if (item.AdmTy != null)
                         {
-                            lblAdmType.Text = item.AdmTy.ToString();
+                            lblAdmType.Text = item.AdmTy;
                         }
                     }
 
@@ -110,8 +110,7 @@ namespace E_MelneLor
                         // FIND BALANCE
                         strQuery = " Select TranID,  CONVERT(varchar, FeePayDate,107) as FeePayDate, DiscPerOnFee, FeeDescription, TotalAmt, PaidAmt, FeePayMode from FeeReciept Where " +
                                    "Student_Id='" + lblstudentid.Text.Replace("'", "''") + "' and AppSession ='" + (Connection_Class.Session + "").Replace("'", "''") + "'";
-                        var dtTrans = new DataTable();
-                        dtTrans = SelectionFunction(strQuery);
+                        var dtTrans = SelectionFunction(strQuery);
                         // The receipts found here drive both the detail lookups below and the rows
                         // AddRow builds.
                         var TransID = dtTrans.AsEnumerable().Select(r => r["TranID"].ToString()).ToList();
@@ -120,15 +119,12 @@ namespace E_MelneLor
                         {
                             strQuery = " Select TranID, FEE_Id, FeeDetails, FeeAmt, Discount, Remark from FeeRecieptDetails " +
                                       "Where TranID ='" + item.Replace("'", "''") + "' ";
-                            DataTable dtDetails = new DataTable();
-                            dtDetails = SelectionFunction(strQuery);
+                            DataTable dtDetails = SelectionFunction(strQuery);
                             // Merge appends each receipt's detail rows into one table. With no
                             // receipts, TotalDetails stays an empty table with no columns.
                             TotalDetails.Merge(dtDetails);
                         }
-                        string Paid_Fee = string.Empty;
                         List<string> Fee_Names = new List<string>(Month_name1);
-                        List<string> PEnding_Months = new List<string>();
                         FeeNamesApply = new List<string>();
                         // Months from the start of Month_name1 up to the current month count as
                         // due. The abbreviation comes from the current culture, so it must match
@@ -139,7 +135,6 @@ namespace E_MelneLor
                         var matchMonth = Fee_Names.IndexOf(Mon);
                         for (int i = 0; i <= matchMonth; i++)
                         {
-                            PEnding_Months.Add(Fee_Names[i]);
                             FeeNamesApply.Add(Fee_Names[i]);
                         }
 

@@ -266,11 +266,11 @@ namespace E_MelneLor
             string FeeDesMont = "";
             // Builds a comma-separated list of the checked month boxes in control order, keeping
             // the trailing comma, for example "Apr,May,". It is used only in the SMS text.
-            Array.ForEach(grpmonths.Controls.OfType<CheckBox>().Cast<CheckBox>().ToArray(), delegate(CheckBox cb)
+            Array.ForEach(grpmonths.Controls.OfType<CheckBox>().ToArray(), delegate(CheckBox cb)
             {
                 if (cb.Checked)
                 {
-                    FeeDesMont = FeeDesMont + cb.Text.ToString() + ",";
+                    FeeDesMont = FeeDesMont + cb.Text + ",";
                 }
 
 
@@ -382,7 +382,7 @@ namespace E_MelneLor
                         // Advance and overdue lines take their Fee_Id from a separate table,
                         // matched on both fee name and class. First() throws if there is no match,
                         // which rolls back the whole payment.
-                        cmd.Parameters.Add("@Fee_Id", OleDbType.VarChar).Value = dtFeeIdForAdvRecOverDue.AsEnumerable().Where(r => r["Fee_Name"].ToString().ToUpper().Trim().CompareTo(feename.ToUpper().Trim()) == 0 && r["ClassName"].ToString().ToUpper().Trim().CompareTo(cmbclass.Text.ToString().ToUpper().Trim()) == 0).Select(d => d["Fee_Id"].ToString()).First();
+                        cmd.Parameters.Add("@Fee_Id", OleDbType.VarChar).Value = dtFeeIdForAdvRecOverDue.AsEnumerable().Where(r => r["Fee_Name"].ToString().ToUpper().Trim().CompareTo(feename.ToUpper().Trim()) == 0 && r["ClassName"].ToString().ToUpper().Trim().CompareTo(cmbclass.Text.ToUpper().Trim()) == 0).Select(d => d["Fee_Id"].ToString()).First();
                         cmd.Parameters.Add("@FeeDetails", OleDbType.VarChar).Value = row.Cells[2].Value.ToString();
                         cmd.Parameters.Add("@FeeAmt", OleDbType.Single).Value = row.Cells[6].Value.ToString();
                         cmd.Parameters.Add("@Discount", OleDbType.Single).Value = row.Cells[4].Value.ToString();
@@ -414,7 +414,7 @@ namespace E_MelneLor
                             dtFeeId = new DataTable();
                             dtFeeId = SelectionFunction(query);
                               FeeId = dtFeeId.AsEnumerable().Where(rp =>   rp["Fee_Name"].ToString().ToUpper().Trim().CompareTo(feename.ToUpper().Trim()) == 0
-                                   && rp["Section_Id"].ToString().ToUpper().Trim().CompareTo(cmbclass.Text.ToString().ToUpper().Trim()) == 0).Select(rp => rp["Fee_Id"].ToString()).FirstOrDefault();
+                                   && rp["Section_Id"].ToString().ToUpper().Trim().CompareTo(cmbclass.Text.ToUpper().Trim()) == 0).Select(rp => rp["Fee_Id"].ToString()).FirstOrDefault();
 
                         }
 
@@ -450,7 +450,6 @@ namespace E_MelneLor
 
                             cmd = new OleDbCommand(up1, Connection_Class.con);
                             cmd.Transaction = cmdTran;
-                            cmd.CommandText = up1;
                             // If the cell is null, DBNull is sent, and the arithmetic then gives
                             // NULL for OpenPending.
                             cmd.Parameters.AddWithValue("@OpenPending", row.Cells[6].Value ?? DBNull.Value);
@@ -470,8 +469,7 @@ namespace E_MelneLor
                 cmdTran.Commit();
                 isCommitted = true;
 
-                String sqlquery1;
-                sqlquery1 = " Insert Into rFeeReceiptDetailGRHL Values(?,?,?,?) ";
+                string sqlquery1 = " Insert Into rFeeReceiptDetailGRHL Values(?,?,?,?) ";
                 // This insert runs without the transaction, after the commit. It always runs, even
                 // with an empty name and ID and an amount of 0 when no annual activity row was
                 // present.
