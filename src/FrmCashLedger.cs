@@ -25,7 +25,7 @@ namespace E_MelneLor
             {
                 dgvdaybook.Rows.Add();
                 dgvdaybook.Rows[i].Cells[0].Value = (i + 1) + ".";
-                dgvdaybook.Rows[i].Cells[1].Value = rw.ToString();
+                dgvdaybook.Rows[i].Cells[1].Value = rw;
                 // FeeMode matches whatever its case: the fee receipt stores CASH and CHEQUE. Rows
                 // with any other mode are left out of every total, and a mode with no rows shows 0.
                 dgvdaybook.Rows[i].Cells[2].Value = (from d in dt.AsEnumerable()
@@ -60,16 +60,16 @@ namespace E_MelneLor
                 // bad date, leaves only that head at 0 for the day, and the day total then omits
                 // it. Names must match the stored Fee_Name text exactly. Dates are compared with
                 // the time part included.
-                try { vAAC = Convert.ToDecimal((from d in dt.AsEnumerable() where d["Fee_Name"].ToString() == "Annual Activity Charges" && Convert.ToDateTime(d["FeePayDate"]) == dttss select Convert.ToDecimal(d["FeeAmount"])).Sum()); } catch (Exception) { }
-                try { vTF = Convert.ToDecimal((from d in dt.AsEnumerable() where d["Fee_Name"].ToString() == "Tution Fee" && Convert.ToDateTime(d["FeePayDate"]) == dttss select Convert.ToDecimal(d["FeeAmount"])).Sum()); } catch (Exception) { }
-                try { vSC = Convert.ToDecimal((from d in dt.AsEnumerable() where d["Fee_Name"].ToString() == "Smart Classes" && Convert.ToDateTime(d["FeePayDate"]) == dttss select Convert.ToDecimal(d["FeeAmount"])).Sum()); } catch (Exception) { }
-                try { vCmptr = Convert.ToDecimal((from d in dt.AsEnumerable() where d["Fee_Name"].ToString() == "Computer" && Convert.ToDateTime(d["FeePayDate"]) == dttss select Convert.ToDecimal(d["FeeAmount"])).Sum()); } catch (Exception) { }
-                try { vScLab = Convert.ToDecimal((from d in dt.AsEnumerable() where d["Fee_Name"].ToString() == "Science lab" && Convert.ToDateTime(d["FeePayDate"]) == dttss select Convert.ToDecimal(d["FeeAmount"])).Sum()); } catch (Exception) { }
-                try { vLbr = Convert.ToDecimal((from d in dt.AsEnumerable() where d["Fee_Name"].ToString() == "Library" && Convert.ToDateTime(d["FeePayDate"]) == dttss select Convert.ToDecimal(d["FeeAmount"])).Sum()); } catch (Exception) { }
-                try { vSPF = Convert.ToDecimal((from d in dt.AsEnumerable() where d["Fee_Name"].ToString() == "Science Project fee" && Convert.ToDateTime(d["FeePayDate"]) == dttss select Convert.ToDecimal(d["FeeAmount"])).Sum()); } catch (Exception) { }
-                try { vDIDC = Convert.ToDecimal((from d in dt.AsEnumerable() where d["Fee_Name"].ToString() == "Diary ID Card" && Convert.ToDateTime(d["FeePayDate"]) == dttss select Convert.ToDecimal(d["FeeAmount"])).Sum()); } catch (Exception) { }
-                try { vEF = Convert.ToDecimal((from d in dt.AsEnumerable() where d["Fee_Name"].ToString() == "EXAM FEE" && Convert.ToDateTime(d["FeePayDate"]) == dttss select Convert.ToDecimal(d["FeeAmount"])).Sum()); } catch (Exception) { }
-                try { vTrn = Convert.ToDecimal((from d in dtTrans.AsEnumerable()  where Convert.ToDateTime(d["FeePayDate"]) == dttss  select Convert.ToDecimal(d["TranFee"])).Sum()); } catch (Exception) { }
+                try { vAAC = (from d in dt.AsEnumerable() where d["Fee_Name"].ToString() == "Annual Activity Charges" && Convert.ToDateTime(d["FeePayDate"]) == dttss select Convert.ToDecimal(d["FeeAmount"])).Sum(); } catch (Exception) { }
+                try { vTF = (from d in dt.AsEnumerable() where d["Fee_Name"].ToString() == "Tution Fee" && Convert.ToDateTime(d["FeePayDate"]) == dttss select Convert.ToDecimal(d["FeeAmount"])).Sum(); } catch (Exception) { }
+                try { vSC = (from d in dt.AsEnumerable() where d["Fee_Name"].ToString() == "Smart Classes" && Convert.ToDateTime(d["FeePayDate"]) == dttss select Convert.ToDecimal(d["FeeAmount"])).Sum(); } catch (Exception) { }
+                try { vCmptr = (from d in dt.AsEnumerable() where d["Fee_Name"].ToString() == "Computer" && Convert.ToDateTime(d["FeePayDate"]) == dttss select Convert.ToDecimal(d["FeeAmount"])).Sum(); } catch (Exception) { }
+                try { vScLab = (from d in dt.AsEnumerable() where d["Fee_Name"].ToString() == "Science lab" && Convert.ToDateTime(d["FeePayDate"]) == dttss select Convert.ToDecimal(d["FeeAmount"])).Sum(); } catch (Exception) { }
+                try { vLbr = (from d in dt.AsEnumerable() where d["Fee_Name"].ToString() == "Library" && Convert.ToDateTime(d["FeePayDate"]) == dttss select Convert.ToDecimal(d["FeeAmount"])).Sum(); } catch (Exception) { }
+                try { vSPF = (from d in dt.AsEnumerable() where d["Fee_Name"].ToString() == "Science Project fee" && Convert.ToDateTime(d["FeePayDate"]) == dttss select Convert.ToDecimal(d["FeeAmount"])).Sum(); } catch (Exception) { }
+                try { vDIDC = (from d in dt.AsEnumerable() where d["Fee_Name"].ToString() == "Diary ID Card" && Convert.ToDateTime(d["FeePayDate"]) == dttss select Convert.ToDecimal(d["FeeAmount"])).Sum(); } catch (Exception) { }
+                try { vEF = (from d in dt.AsEnumerable() where d["Fee_Name"].ToString() == "EXAM FEE" && Convert.ToDateTime(d["FeePayDate"]) == dttss select Convert.ToDecimal(d["FeeAmount"])).Sum(); } catch (Exception) { }
+                try { vTrn = (from d in dtTrans.AsEnumerable()  where Convert.ToDateTime(d["FeePayDate"]) == dttss  select Convert.ToDecimal(d["TranFee"])).Sum(); } catch (Exception) { }
 
                
                 dgvDateWiseFeeRecp.Rows.Add();
@@ -117,15 +117,14 @@ namespace E_MelneLor
                         // Fee_Id, are searched from index 2.
                         for (int j = 2; j < dt.Columns.Count; j++)
                         {
-                            if (FeeIds[i].ToString().Equals(dt.Columns[j].ToString()))
+                            if (FeeIds[i].Equals(dt.Columns[j].ToString()))
                             {
                                 K = j;
                                 break;
                             }
 
                         }
-                        decimal FeeAmt = 0;
-                        FeeAmt = (from d in dtFeeRecp.AsEnumerable() where d["ClsSec"].ToString() == RwClSc && d["Fee_Id"].ToString() == FeeIds[i].ToString() select Convert.ToDecimal(d["FeeAmt"])).Sum();
+                        decimal FeeAmt = (from d in dtFeeRecp.AsEnumerable() where d["ClsSec"].ToString() == RwClSc && d["Fee_Id"].ToString() == FeeIds[i] select Convert.ToDecimal(d["FeeAmt"])).Sum();
                         dt.Rows[RowNo][K] = FeeAmt;
                 }
 
