@@ -158,9 +158,7 @@ namespace E_MelneLor
             OleDbDataAdapter da = new OleDbDataAdapter(cmd);
             DataSet ds = new DataSet();
             da.Fill(ds);
-            DataTable dt = new DataTable();
-            dt = ds.Tables["table"];
-            return dt;
+            return ds.Tables["table"];
         }
 
         private void cmbClass_SelectedIndexChanged(object sender, EventArgs e)
@@ -266,9 +264,8 @@ namespace E_MelneLor
                 dtNew.Columns.Add("FeeName", typeof(string));
 
                 lstStu.ForEach(r => {
-                    string AdmNo = string.Empty;
                     DataRow dr;
-                    AdmNo = dtstu.AsEnumerable().Where(s => s["Student_Id"].ToString() == r).Select(n => n["Admission_Number"].ToString()).FirstOrDefault();
+                    string AdmNo = dtstu.AsEnumerable().Where(s => s["Student_Id"].ToString() == r).Select(n => n["Admission_Number"].ToString()).FirstOrDefault();
                     // IDs with no row in V_StudentMaster, such as a sibling ID that points to no
                     // student, get no Admission_Number and are left out of the grid.
                     if (AdmNo != null && AdmNo != "")

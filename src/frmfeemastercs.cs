@@ -58,8 +58,7 @@ namespace E_MelneLor
                 dAd.TableMappings.Add("table", "Master_Fee");
                 DataSet ds = new DataSet();
                 dAd.Fill(ds);
-                DataTable dt = new DataTable();
-                dt = ds.Tables["table"];
+                DataTable dt = ds.Tables["table"];
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
                     dgvfeemaster.Rows.Add();
