@@ -423,7 +423,7 @@ namespace E_MelneLor
         // What Show loads for the fills: dt is the table the fill that runs next reads, and
         // after Show the class-and-section table (empty until then, for a Print before Show).
         private System.Data.DataTable dt = new System.Data.DataTable("Accounts"), dtDate, dtTrans, dtFeeRecp, dtTranFee, dtFees;
-        private System.Collections.Generic.List<string> RwClScc;
+        private System.Collections.Generic.List<string> classSections;
         private int RowNo;
     }
 }

@@ -44,7 +44,7 @@ namespace E_MelneLor
             // Rows are written by index from 0, so dgvDateWiseFeeRecp must start empty.
             foreach (DataRow dr in dtDate.Rows)
             {
-                var dttss = Convert.ToDateTime(dr["FeePayDate"].ToString());
+                var payDate = Convert.ToDateTime(dr["FeePayDate"].ToString());
                 decimal vAAC = 0;
                 decimal vTF = 0;
                 decimal vSC = 0;
@@ -60,21 +60,21 @@ namespace E_MelneLor
                 // bad date, leaves only that head at 0 for the day, and the day total then omits
                 // it. Names must match the stored Fee_Name text exactly. Dates are compared with
                 // the time part included.
-                try { vAAC = (from d in dt.AsEnumerable() where d["Fee_Name"].ToString() == "Annual Activity Charges" && Convert.ToDateTime(d["FeePayDate"]) == dttss select Convert.ToDecimal(d["FeeAmount"])).Sum(); } catch (Exception) { }
-                try { vTF = (from d in dt.AsEnumerable() where d["Fee_Name"].ToString() == "Tution Fee" && Convert.ToDateTime(d["FeePayDate"]) == dttss select Convert.ToDecimal(d["FeeAmount"])).Sum(); } catch (Exception) { }
-                try { vSC = (from d in dt.AsEnumerable() where d["Fee_Name"].ToString() == "Smart Classes" && Convert.ToDateTime(d["FeePayDate"]) == dttss select Convert.ToDecimal(d["FeeAmount"])).Sum(); } catch (Exception) { }
-                try { vCmptr = (from d in dt.AsEnumerable() where d["Fee_Name"].ToString() == "Computer" && Convert.ToDateTime(d["FeePayDate"]) == dttss select Convert.ToDecimal(d["FeeAmount"])).Sum(); } catch (Exception) { }
-                try { vScLab = (from d in dt.AsEnumerable() where d["Fee_Name"].ToString() == "Science lab" && Convert.ToDateTime(d["FeePayDate"]) == dttss select Convert.ToDecimal(d["FeeAmount"])).Sum(); } catch (Exception) { }
-                try { vLbr = (from d in dt.AsEnumerable() where d["Fee_Name"].ToString() == "Library" && Convert.ToDateTime(d["FeePayDate"]) == dttss select Convert.ToDecimal(d["FeeAmount"])).Sum(); } catch (Exception) { }
-                try { vSPF = (from d in dt.AsEnumerable() where d["Fee_Name"].ToString() == "Science Project fee" && Convert.ToDateTime(d["FeePayDate"]) == dttss select Convert.ToDecimal(d["FeeAmount"])).Sum(); } catch (Exception) { }
-                try { vDIDC = (from d in dt.AsEnumerable() where d["Fee_Name"].ToString() == "Diary ID Card" && Convert.ToDateTime(d["FeePayDate"]) == dttss select Convert.ToDecimal(d["FeeAmount"])).Sum(); } catch (Exception) { }
-                try { vEF = (from d in dt.AsEnumerable() where d["Fee_Name"].ToString() == "EXAM FEE" && Convert.ToDateTime(d["FeePayDate"]) == dttss select Convert.ToDecimal(d["FeeAmount"])).Sum(); } catch (Exception) { }
-                try { vTrn = (from d in dtTrans.AsEnumerable()  where Convert.ToDateTime(d["FeePayDate"]) == dttss  select Convert.ToDecimal(d["TranFee"])).Sum(); } catch (Exception) { }
+                try { vAAC = (from d in dt.AsEnumerable() where d["Fee_Name"].ToString() == "Annual Activity Charges" && Convert.ToDateTime(d["FeePayDate"]) == payDate select Convert.ToDecimal(d["FeeAmount"])).Sum(); } catch (Exception) { }
+                try { vTF = (from d in dt.AsEnumerable() where d["Fee_Name"].ToString() == "Tution Fee" && Convert.ToDateTime(d["FeePayDate"]) == payDate select Convert.ToDecimal(d["FeeAmount"])).Sum(); } catch (Exception) { }
+                try { vSC = (from d in dt.AsEnumerable() where d["Fee_Name"].ToString() == "Smart Classes" && Convert.ToDateTime(d["FeePayDate"]) == payDate select Convert.ToDecimal(d["FeeAmount"])).Sum(); } catch (Exception) { }
+                try { vCmptr = (from d in dt.AsEnumerable() where d["Fee_Name"].ToString() == "Computer" && Convert.ToDateTime(d["FeePayDate"]) == payDate select Convert.ToDecimal(d["FeeAmount"])).Sum(); } catch (Exception) { }
+                try { vScLab = (from d in dt.AsEnumerable() where d["Fee_Name"].ToString() == "Science lab" && Convert.ToDateTime(d["FeePayDate"]) == payDate select Convert.ToDecimal(d["FeeAmount"])).Sum(); } catch (Exception) { }
+                try { vLbr = (from d in dt.AsEnumerable() where d["Fee_Name"].ToString() == "Library" && Convert.ToDateTime(d["FeePayDate"]) == payDate select Convert.ToDecimal(d["FeeAmount"])).Sum(); } catch (Exception) { }
+                try { vSPF = (from d in dt.AsEnumerable() where d["Fee_Name"].ToString() == "Science Project fee" && Convert.ToDateTime(d["FeePayDate"]) == payDate select Convert.ToDecimal(d["FeeAmount"])).Sum(); } catch (Exception) { }
+                try { vDIDC = (from d in dt.AsEnumerable() where d["Fee_Name"].ToString() == "Diary ID Card" && Convert.ToDateTime(d["FeePayDate"]) == payDate select Convert.ToDecimal(d["FeeAmount"])).Sum(); } catch (Exception) { }
+                try { vEF = (from d in dt.AsEnumerable() where d["Fee_Name"].ToString() == "EXAM FEE" && Convert.ToDateTime(d["FeePayDate"]) == payDate select Convert.ToDecimal(d["FeeAmount"])).Sum(); } catch (Exception) { }
+                try { vTrn = (from d in dtTrans.AsEnumerable()  where Convert.ToDateTime(d["FeePayDate"]) == payDate  select Convert.ToDecimal(d["TranFee"])).Sum(); } catch (Exception) { }
 
                
                 dgvDateWiseFeeRecp.Rows.Add();
                 dgvDateWiseFeeRecp.Rows[i].Cells[0].Value = (i + 1);
-                dgvDateWiseFeeRecp.Rows[i].Cells[1].Value = dttss.ToString("dd/MM/yyyy");
+                dgvDateWiseFeeRecp.Rows[i].Cells[1].Value = payDate.ToString("dd/MM/yyyy");
                 dgvDateWiseFeeRecp.Rows[i].Cells[2].Value = vAAC;
                 dgvDateWiseFeeRecp.Rows[i].Cells[3].Value = vTF;
                 dgvDateWiseFeeRecp.Rows[i].Cells[4].Value = vSC;
@@ -99,13 +99,13 @@ namespace E_MelneLor
             int i = 0;
             // RowNo is a field and is not reset here, so dt must already hold exactly RowNo rows
             // before this runs.
-            foreach (var RwClSc in RwClScc)
+            foreach (var classSection in classSections)
             {
                 dt.Rows.Add(dt.NewRow());
                 dt.Rows[RowNo]["Sr"] = RowNo + 1;
-                dt.Rows[RowNo]["ClassSec"] = RwClSc;
+                dt.Rows[RowNo]["ClassSec"] = classSection;
                 var FeeIds = (from d in dtFeeRecp.AsEnumerable()
-                              where d["ClsSec"].ToString() == RwClSc
+                              where d["ClsSec"].ToString() == classSection
                               select d["Fee_Id"].ToString()).Distinct().ToList();
 
                 // FeeIds is distinct, so each fee column of a row is written once, with the sum of
@@ -124,14 +124,14 @@ namespace E_MelneLor
                             }
 
                         }
-                        decimal FeeAmt = (from d in dtFeeRecp.AsEnumerable() where d["ClsSec"].ToString() == RwClSc && d["Fee_Id"].ToString() == FeeIds[i] select Convert.ToDecimal(d["FeeAmt"])).Sum();
+                        decimal FeeAmt = (from d in dtFeeRecp.AsEnumerable() where d["ClsSec"].ToString() == classSection && d["Fee_Id"].ToString() == FeeIds[i] select Convert.ToDecimal(d["FeeAmt"])).Sum();
                         dt.Rows[RowNo][K] = FeeAmt;
                 }
 
                 // If any PaidAmt fails to convert, Transport is left unset for this row.
                 try
                 {
-                    decimal TranFee = (from d in dtTranFee.AsEnumerable() where d["ClsSec"].ToString() == RwClSc select Convert.ToDecimal(d["PaidAmt"])).Sum();
+                    decimal TranFee = (from d in dtTranFee.AsEnumerable() where d["ClsSec"].ToString() == classSection select Convert.ToDecimal(d["PaidAmt"])).Sum();
                     dt.Rows[RowNo]["Transport"] = TranFee;
                 }
                 catch (Exception) { }
@@ -175,7 +175,7 @@ namespace E_MelneLor
                 dt = dtFeeRecp.Copy();
                 dt.Merge(dtTrans, false, MissingSchemaAction.Ignore);
                 dtDate = new DataView(dt, "", "FeePayDate", DataViewRowState.CurrentRows).ToTable(true, "FeePayDate");
-                RwClScc = dt.AsEnumerable().OrderBy(r => Convert.ToInt64(r["OrderNo"])).ThenBy(r => r["ClsSec"].ToString())
+                classSections = dt.AsEnumerable().OrderBy(r => Convert.ToInt64(r["OrderNo"])).ThenBy(r => r["ClsSec"].ToString())
                     .Select(r => r["ClsSec"].ToString()).Distinct().ToList();
                 dgvDateWiseFeeRecp.Rows.Clear();
                 FillDateWiseFeeRecp();
