@@ -313,7 +313,7 @@ namespace E_MelneLor
                 cmd.Parameters.Add("@FeePayMode", OleDbType.VarChar).Value = cmbpaymenttype.Text;
 
                 // The panel's visibility decides whether bank details are taken from the form.
-                // When the panel is hidden, the placeholders at line 95 are sent instead.
+                // When the panel is hidden, the placeholders in the else branch are sent instead.
                 if (pnlBankDetails.Visible == true)
                 {
 
@@ -445,10 +445,10 @@ namespace E_MelneLor
                             // The opening balance still owed is reduced by the amount paid on this
                             // line. The ? placeholders are filled in the order the parameters are
                             // added, and ActId takes the student ID.
-                            string up1 = " Update Openings Set OpenPending=OpenPending-? Where ActId=? ";
+                            string updateOpening = " Update Openings Set OpenPending=OpenPending-? Where ActId=? ";
 
 
-                            cmd = new OleDbCommand(up1, Connection_Class.con);
+                            cmd = new OleDbCommand(updateOpening, Connection_Class.con);
                             cmd.Transaction = cmdTran;
                             // If the cell is null, DBNull is sent, and the arithmetic then gives
                             // NULL for OpenPending.
@@ -469,17 +469,17 @@ namespace E_MelneLor
                 cmdTran.Commit();
                 isCommitted = true;
 
-                string sqlquery1 = " Insert Into rFeeReceiptDetailGRHL Values(?,?,?,?) ";
+                string sqlGRHL = " Insert Into rFeeReceiptDetailGRHL Values(?,?,?,?) ";
                 // This insert runs without the transaction, after the commit. It always runs, even
                 // with an empty name and ID and an amount of 0 when no annual activity row was
                 // present.
-                OleDbCommand cmd11 = new OleDbCommand(sqlquery1, Connection_Class.con);
-                cmd11.CommandType = CommandType.Text;
-                cmd11.Parameters.AddWithValue("@TranID", (object)TranID ?? DBNull.Value);
-                cmd11.Parameters.AddWithValue("@FeeName", (object)FeeNameForItems ?? DBNull.Value);
-                cmd11.Parameters.AddWithValue("@FeeId", (object)FeeIdForItems ?? DBNull.Value);
-                cmd11.Parameters.AddWithValue("@FeeTotAmt", FeeTotAmt);
-                cmd11.ExecuteNonQuery();
+                OleDbCommand cmdGRHL = new OleDbCommand(sqlGRHL, Connection_Class.con);
+                cmdGRHL.CommandType = CommandType.Text;
+                cmdGRHL.Parameters.AddWithValue("@TranID", (object)TranID ?? DBNull.Value);
+                cmdGRHL.Parameters.AddWithValue("@FeeName", (object)FeeNameForItems ?? DBNull.Value);
+                cmdGRHL.Parameters.AddWithValue("@FeeId", (object)FeeIdForItems ?? DBNull.Value);
+                cmdGRHL.Parameters.AddWithValue("@FeeTotAmt", FeeTotAmt);
+                cmdGRHL.ExecuteNonQuery();
 
                 FineInsert();
 
