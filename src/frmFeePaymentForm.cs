@@ -266,11 +266,11 @@ namespace E_MelneLor
             string FeeDesMont = "";
             // Builds a comma-separated list of the checked month boxes in control order, keeping
             // the trailing comma, for example "Apr,May,". It is used only in the SMS text.
-            Array.ForEach(grpmonths.Controls.OfType<CheckBox>().Cast<CheckBox>().ToArray(), delegate(CheckBox cb)
+            Array.ForEach(grpmonths.Controls.OfType<CheckBox>().ToArray(), delegate(CheckBox cb)
             {
                 if (cb.Checked)
                 {
-                    FeeDesMont = FeeDesMont + cb.Text.ToString() + ",";
+                    FeeDesMont = FeeDesMont + cb.Text + ",";
                 }
 
 
@@ -313,7 +313,7 @@ namespace E_MelneLor
                 cmd.Parameters.Add("@FeePayMode", OleDbType.VarChar).Value = cmbpaymenttype.Text;
 
                 // The panel's visibility decides whether bank details are taken from the form.
-                // When the panel is hidden, the placeholders at line 95 are sent instead.
+                // When the panel is hidden, the placeholders in the else branch are sent instead.
                 if (pnlBankDetails.Visible == true)
                 {
 
@@ -382,7 +382,7 @@ namespace E_MelneLor
                         // Advance and overdue lines take their Fee_Id from a separate table,
                         // matched on both fee name and class. First() throws if there is no match,
                         // which rolls back the whole payment.
-                        cmd.Parameters.Add("@Fee_Id", OleDbType.VarChar).Value = dtFeeIdForAdvRecOverDue.AsEnumerable().Where(r => r["Fee_Name"].ToString().ToUpper().Trim().CompareTo(feename.ToUpper().Trim()) == 0 && r["ClassName"].ToString().ToUpper().Trim().CompareTo(cmbclass.Text.ToString().ToUpper().Trim()) == 0).Select(d => d["Fee_Id"].ToString()).First();
+                        cmd.Parameters.Add("@Fee_Id", OleDbType.VarChar).Value = dtFeeIdForAdvRecOverDue.AsEnumerable().Where(r => r["Fee_Name"].ToString().ToUpper().Trim().CompareTo(feename.ToUpper().Trim()) == 0 && r["ClassName"].ToString().ToUpper().Trim().CompareTo(cmbclass.Text.ToUpper().Trim()) == 0).Select(d => d["Fee_Id"].ToString()).First();
                         cmd.Parameters.Add("@FeeDetails", OleDbType.VarChar).Value = row.Cells[2].Value.ToString();
                         cmd.Parameters.Add("@FeeAmt", OleDbType.Single).Value = row.Cells[6].Value.ToString();
                         cmd.Parameters.Add("@Discount", OleDbType.Single).Value = row.Cells[4].Value.ToString();
@@ -414,7 +414,7 @@ namespace E_MelneLor
                             dtFeeId = new DataTable();
                             dtFeeId = SelectionFunction(query);
                               FeeId = dtFeeId.AsEnumerable().Where(rp =>   rp["Fee_Name"].ToString().ToUpper().Trim().CompareTo(feename.ToUpper().Trim()) == 0
-                                   && rp["Section_Id"].ToString().ToUpper().Trim().CompareTo(cmbclass.Text.ToString().ToUpper().Trim()) == 0).Select(rp => rp["Fee_Id"].ToString()).FirstOrDefault();
+                                   && rp["Section_Id"].ToString().ToUpper().Trim().CompareTo(cmbclass.Text.ToUpper().Trim()) == 0).Select(rp => rp["Fee_Id"].ToString()).FirstOrDefault();
 
                         }
 
@@ -445,12 +445,11 @@ namespace E_MelneLor
                             // The opening balance still owed is reduced by the amount paid on this
                             // line. The ? placeholders are filled in the order the parameters are
                             // added, and ActId takes the student ID.
-                            string up1 = " Update Openings Set OpenPending=OpenPending-? Where ActId=? ";
+                            string updateOpening = " Update Openings Set OpenPending=OpenPending-? Where ActId=? ";
 
 
-                            cmd = new OleDbCommand(up1, Connection_Class.con);
+                            cmd = new OleDbCommand(updateOpening, Connection_Class.con);
                             cmd.Transaction = cmdTran;
-                            cmd.CommandText = up1;
                             // If the cell is null, DBNull is sent, and the arithmetic then gives
                             // NULL for OpenPending.
                             cmd.Parameters.AddWithValue("@OpenPending", row.Cells[6].Value ?? DBNull.Value);
@@ -470,18 +469,17 @@ namespace E_MelneLor
                 cmdTran.Commit();
                 isCommitted = true;
 
-                String sqlquery1;
-                sqlquery1 = " Insert Into rFeeReceiptDetailGRHL Values(?,?,?,?) ";
+                string sqlGRHL = " Insert Into rFeeReceiptDetailGRHL Values(?,?,?,?) ";
                 // This insert runs without the transaction, after the commit. It always runs, even
                 // with an empty name and ID and an amount of 0 when no annual activity row was
                 // present.
-                OleDbCommand cmd11 = new OleDbCommand(sqlquery1, Connection_Class.con);
-                cmd11.CommandType = CommandType.Text;
-                cmd11.Parameters.AddWithValue("@TranID", (object)TranID ?? DBNull.Value);
-                cmd11.Parameters.AddWithValue("@FeeName", (object)FeeNameForItems ?? DBNull.Value);
-                cmd11.Parameters.AddWithValue("@FeeId", (object)FeeIdForItems ?? DBNull.Value);
-                cmd11.Parameters.AddWithValue("@FeeTotAmt", FeeTotAmt);
-                cmd11.ExecuteNonQuery();
+                OleDbCommand cmdGRHL = new OleDbCommand(sqlGRHL, Connection_Class.con);
+                cmdGRHL.CommandType = CommandType.Text;
+                cmdGRHL.Parameters.AddWithValue("@TranID", (object)TranID ?? DBNull.Value);
+                cmdGRHL.Parameters.AddWithValue("@FeeName", (object)FeeNameForItems ?? DBNull.Value);
+                cmdGRHL.Parameters.AddWithValue("@FeeId", (object)FeeIdForItems ?? DBNull.Value);
+                cmdGRHL.Parameters.AddWithValue("@FeeTotAmt", FeeTotAmt);
+                cmdGRHL.ExecuteNonQuery();
 
                 FineInsert();
 
