@@ -160,12 +160,10 @@ namespace E_MelneLor
             // The shared connection is opened once here. Adapters that find it open leave it open,
             // so it stays open until FormClosing closes it.
             if (Connection_Class.con.State == ConnectionState.Closed) Connection_Class.con.Open();
-            WindowsVistaRenderer rend = new WindowsVistaRenderer();
-            menuStrip.Renderer = rend;
+            menuStrip.Renderer = new WindowsVistaRenderer();
             // Keeps label1 55 px above the bottom of the outer window. SizeChanged repeats this so
             // the label follows maximise and resize.
-            Point pt = new Point(3, this.Size.Height - 55);
-            label1.Location = pt;
+            label1.Location = new Point(3, this.Size.Height - 55);
 
             string MyComm = "Select (First_Name+' '+Last_Name) as Name from Master_Student where Date_Of_Birth='" + DateTime.Now.ToString("yyyy-MM-dd") + "'";
             OleDbCommand comd = new OleDbCommand(MyComm, Connection_Class.con);
@@ -192,7 +190,7 @@ namespace E_MelneLor
                 {
                     // First throws when no mapping row exists for the form name. The empty catch
                     // leaves fnm as initialised and the loop moves on.
-                    fnm = Connection_Class.dtFormAndMenuStrpCL.AsEnumerable().Where(r => r["FrmNameOrg"].ToString() == Connection_Class.FormNamesCL[i].ToString()).Select(d => d["MenuStripName"]).First().ToString();
+                    fnm = Connection_Class.dtFormAndMenuStrpCL.AsEnumerable().Where(r => r["FrmNameOrg"].ToString() == Connection_Class.FormNamesCL[i]).Select(d => d["MenuStripName"]).First().ToString();
                 }
                 catch (Exception)
                 {
@@ -206,7 +204,7 @@ namespace E_MelneLor
                         // case-sensitive. Captions must match the mapping table exactly, including
                         // trailing spaces such as "Student " and "Enquiry Form ". Renaming a
                         // caption in the designer unlinks that item from its rights.
-                        if (item.Text.ToString().CompareTo(fnm) == 0)
+                        if (item.Text.CompareTo(fnm) == 0)
                         {
                             // Single throws when a caption has no rights row or has duplicate
                             // rows. The catch then skips the remaining items for this form name
@@ -599,8 +597,7 @@ namespace E_MelneLor
 
         private void frmdashboard_SizeChanged(object sender, EventArgs e)
         {
-            Point pt = new Point(3, this.Size.Height - 55);
-            label1.Location = pt;
+            label1.Location = new Point(3, this.Size.Height - 55);
         }
 
         private void backupToolStripMenuItem_Click(object sender, EventArgs e)
