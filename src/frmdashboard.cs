@@ -18,7 +18,7 @@ namespace E_MelneLor
         /// <summary>
         /// Scroll direction for label1 in timer1_Tick: false moves it right, true moves it left.
         /// </summary>
-        private Boolean flg = false;
+        private Boolean movingLeft = false;
         /// <summary>
         /// Set to true wherever the trial or licence check ends the session.
         /// </summary>
@@ -125,27 +125,27 @@ namespace E_MelneLor
         {
             timer1.Enabled = true;
             // Starting from Left = 3, the label climbs 13, 23, ... 993, 1003. At 1003 this test
-            // fails, flg flips, and the block below steps back to 993 in the same tick, so there
-            // is no pause at the right end.
-            if (label1.Left <= 1000 && !flg)
+            // fails, movingLeft flips, and the block below steps back to 993 in the same tick, so
+            // there is no pause at the right end.
+            if (label1.Left <= 1000 && !movingLeft)
             {
                 label1.Left = label1.Left + 10;
             }
             else
             {
-                flg = true;
+                movingLeft = true;
             }
 
-            // On the way back it stops at 3, because 3 is not above 10. That tick only clears flg,
-            // so the label rests for one tick before climbing again. A round trip is about 201
-            // ticks, roughly 100 seconds.
-            if (label1.Left > 10 && flg)
+            // On the way back it stops at 3, because 3 is not above 10. That tick only clears
+            // movingLeft, so the label rests for one tick before climbing again. A round trip is
+            // about 201 ticks, roughly 100 seconds.
+            if (label1.Left > 10 && movingLeft)
             {
                 label1.Left = label1.Left - 10;
             }
             else
             {
-                flg = false;
+                movingLeft = false;
             }
         }
 
