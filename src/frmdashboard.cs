@@ -1075,16 +1075,16 @@ namespace E_MelneLor
 
         private void toolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            frmbackupform frmlib = new frmbackupform();
-            frmlib.MdiParent = this;
-            frmlib.Show();
+            frmbackupform frmbackup = new frmbackupform();
+            frmbackup.MdiParent = this;
+            frmbackup.Show();
         }
 
         private void toolStripMenuItem2_Click(object sender, EventArgs e)
         {
-            frmRestoreDatabase frmlib = new frmRestoreDatabase();
-            frmlib.MdiParent = this;
-            frmlib.Show();
+            frmRestoreDatabase frmRestore = new frmRestoreDatabase();
+            frmRestore.MdiParent = this;
+            frmRestore.Show();
         }
 
         private void openingsToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1307,9 +1307,9 @@ namespace E_MelneLor
 
         private void transferedStudentsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            frmTransferedStudent frmTransform = new frmTransferedStudent();
-            frmTransform.MdiParent = this;
-            frmTransform.Show();
+            frmTransferedStudent frmTransfered = new frmTransferedStudent();
+            frmTransfered.MdiParent = this;
+            frmTransfered.Show();
         }
 
         private void studentWiseIssuedBooksToolStripMenuItem_Click(object sender, EventArgs e)
