@@ -85,7 +85,7 @@ namespace E_MelneLor
             dtFormAndMenuStrpCL.Columns.Clear();
             dtFormAndMenuStrpCL.Columns.Add("FrmNameOrg", typeof(string));
             dtFormAndMenuStrpCL.Columns.Add("MenuStripName", typeof(string));
-            DataRow row = dtFormAndMenuStrpCL.NewRow();
+            DataRow row;
 
             //Admin Menu
             row = dtFormAndMenuStrpCL.NewRow();
