@@ -67,7 +67,7 @@ namespace E_MelneLor
         public static DateTime ToDate;
 
         //Report call
-        public static string reportNAme = "";
+        public static string reportName = "";
         public static string reportParameter = "";
         public static string Parameter1 = "";
         public static string Parameter2 = "";

@@ -216,7 +216,7 @@ namespace E_MelneLor
             {
                 Connection_Class.ds = new DataSet();
                 Connection_Class.ds.Tables.Add(table);
-                Connection_Class.reportNAme = report;
+                Connection_Class.reportName = report;
                 frmReportForm frm = new frmReportForm();
                 frm.MdiParent = this.MdiParent;
                 frm.Show();

@@ -78,7 +78,7 @@ namespace E_MelneLor
             if (dialogResult == DialogResult.Yes)
             {
                 // The report form picks the report to show from this name.
-                Connection_Class.reportNAme = "Defaulter List";
+                Connection_Class.reportName = "Defaulter List";
                 rf = new frmReportForm();
                 rf.MdiParent = this.MdiParent;
                 rf.Show();

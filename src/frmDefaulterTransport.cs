@@ -472,9 +472,9 @@ namespace E_MelneLor
 
             if (diagg == DialogResult.Yes)
             {
-                // reportNAme must be set before the report form is shown, since that form is
+                // reportName must be set before the report form is shown, since that form is
                 // created after it.
-                Connection_Class.reportNAme = "Defaulter List Trans";
+                Connection_Class.reportName = "Defaulter List Trans";
                 // A new report form is made on every print, replacing the one created with this
                 // form.
                 rf = new frmReportForm();

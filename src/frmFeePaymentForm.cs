@@ -249,7 +249,7 @@ namespace E_MelneLor
         private void btnPrint_Click(object sender, EventArgs e)
         {
             // The last receipt saved on this screen.
-            Connection_Class.reportNAme = "FeePayment";
+            Connection_Class.reportName = "FeePayment";
             Connection_Class.reportParameter = TranNoForPrint;
             frmReportForm rf = new frmReportForm();
             rf.MdiParent = this.MdiParent;

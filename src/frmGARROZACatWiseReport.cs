@@ -343,7 +343,7 @@ namespace E_MelneLor
                 // fields. They must therefore be set before the form is created. A second print
                 // overwrites them.
                 Connection_Class.ds = templateData;
-                Connection_Class.reportNAme = "GARROZA";
+                Connection_Class.reportName = "GARROZA";
                 // If no category is selected, SelectedItem is null and this line throws. The catch
                 // below reports that as a message.
                 Connection_Class.Parameter1 = cmbCategory.SelectedItem.ToString();

@@ -39,11 +39,11 @@ namespace E_MelneLor
                 cninfo.UserID = Connection_Class.DataBaseUser;
                 cninfo.Password = Connection_Class.DataBasePwd;
 
-            // Connection_Class.reportNAme picks the report, and only these exact case-sensitive
+            // Connection_Class.reportName picks the report, and only these exact case-sensitive
             // strings match, spaces included. Any other value leaves the viewer with no
             // ReportSource, so the window opens empty. Every other Connection_Class field read
             // below has to be set before this form is shown.
-            switch (Connection_Class.reportNAme)
+            switch (Connection_Class.reportName)
             {
                 case "FinalResultCCeFaSa":
                     {

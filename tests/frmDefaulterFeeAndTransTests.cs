@@ -66,7 +66,7 @@ namespace E_MelneLor.Tests
             Assert.Equal(150m * n, Db.Scalar("Select Balance from DefaulterList where Student_Id=2"));
 
             Ui.Click(Ui.Get<Button>(form, "btnPrint"), DialogResult.Yes);
-            Assert.Equal("Defaulter List", Connection_Class.reportNAme);
+            Assert.Equal("Defaulter List", Connection_Class.reportName);
             Assert.IsType<rptDefaulter>(Screen.PrintedReport());
             form.Close();
         }

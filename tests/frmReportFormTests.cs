@@ -10,7 +10,7 @@ using Xunit;
 
 namespace E_MelneLor.Tests
 {
-    /// <summary>frmReportForm picks the report for Connection_Class.reportNAme and hands it to its viewer.</summary>
+    /// <summary>frmReportForm picks the report for Connection_Class.reportName and hands it to its viewer.</summary>
     public class frmReportFormTests
     {
         [Fact]
@@ -54,7 +54,7 @@ namespace E_MelneLor.Tests
                 Connection_Class.FromDate = new DateTime(2026, 3, 5);
                 Connection_Class.ToDate = new DateTime(2026, 4, 12);
                 Connection_Class.Parameter1 = "";
-                Connection_Class.reportNAme = "Enquiry Pending";
+                Connection_Class.reportName = "Enquiry Pending";
                 using (var form = Ui.Show(new frmReportForm()))
                     Assert.StartsWith("Date({VEnquiryReports.EnqDate}) >=Date(2026,3,5) and Date({VEnquiryReports.EnqDate}) <= Date(2026,4,12)", Screen.Viewer(form).SelectionFormula);
             }
@@ -63,7 +63,7 @@ namespace E_MelneLor.Tests
 
         static ReportDocument Shown(string name)
         {
-            Connection_Class.reportNAme = name;
+            Connection_Class.reportName = name;
             using (var form = Ui.Show(new frmReportForm()))
                 return (ReportDocument)Screen.Viewer(form).ReportSource;
         }
