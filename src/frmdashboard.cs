@@ -930,9 +930,7 @@ namespace E_MelneLor
 
         private void logoutToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            // Compares the text forms of the DialogResult values, so only Yes passes.
-            string result = Convert.ToString(MessageBox.Show("Do you really want Logout..? ", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question));
-            if (result == Convert.ToString(DialogResult.Yes))
+            if (MessageBox.Show("Do you really want Logout..? ", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 // Environment.Exit ends the process without raising FormClosing, so no second
                 // confirmation is asked.
