@@ -67,7 +67,7 @@ namespace E_MelneLor
         public static DateTime ToDate;
 
         //Report call
-        public static string reportNAme = "";
+        public static string reportName = "";
         public static string reportParameter = "";
         public static string Parameter1 = "";
         public static string Parameter2 = "";
@@ -85,7 +85,7 @@ namespace E_MelneLor
             dtFormAndMenuStrpCL.Columns.Clear();
             dtFormAndMenuStrpCL.Columns.Add("FrmNameOrg", typeof(string));
             dtFormAndMenuStrpCL.Columns.Add("MenuStripName", typeof(string));
-            DataRow row = dtFormAndMenuStrpCL.NewRow();
+            DataRow row;
 
             //Admin Menu
             row = dtFormAndMenuStrpCL.NewRow();

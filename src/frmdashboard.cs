@@ -18,7 +18,7 @@ namespace E_MelneLor
         /// <summary>
         /// Scroll direction for label1 in timer1_Tick: false moves it right, true moves it left.
         /// </summary>
-        private Boolean flg = false;
+        private Boolean movingLeft = false;
         /// <summary>
         /// Set to true wherever the trial or licence check ends the session.
         /// </summary>
@@ -125,27 +125,27 @@ namespace E_MelneLor
         {
             timer1.Enabled = true;
             // Starting from Left = 3, the label climbs 13, 23, ... 993, 1003. At 1003 this test
-            // fails, flg flips, and the block below steps back to 993 in the same tick, so there
-            // is no pause at the right end.
-            if (label1.Left <= 1000 && !flg)
+            // fails, movingLeft flips, and the block below steps back to 993 in the same tick, so
+            // there is no pause at the right end.
+            if (label1.Left <= 1000 && !movingLeft)
             {
                 label1.Left = label1.Left + 10;
             }
             else
             {
-                flg = true;
+                movingLeft = true;
             }
 
-            // On the way back it stops at 3, because 3 is not above 10. That tick only clears flg,
-            // so the label rests for one tick before climbing again. A round trip is about 201
-            // ticks, roughly 100 seconds.
-            if (label1.Left > 10 && flg)
+            // On the way back it stops at 3, because 3 is not above 10. That tick only clears
+            // movingLeft, so the label rests for one tick before climbing again. A round trip is
+            // about 201 ticks, roughly 100 seconds.
+            if (label1.Left > 10 && movingLeft)
             {
                 label1.Left = label1.Left - 10;
             }
             else
             {
-                flg = false;
+                movingLeft = false;
             }
         }
 
@@ -160,12 +160,10 @@ namespace E_MelneLor
             // The shared connection is opened once here. Adapters that find it open leave it open,
             // so it stays open until FormClosing closes it.
             if (Connection_Class.con.State == ConnectionState.Closed) Connection_Class.con.Open();
-            WindowsVistaRenderer rend = new WindowsVistaRenderer();
-            menuStrip.Renderer = rend;
+            menuStrip.Renderer = new WindowsVistaRenderer();
             // Keeps label1 55 px above the bottom of the outer window. SizeChanged repeats this so
             // the label follows maximise and resize.
-            Point pt = new Point(3, this.Size.Height - 55);
-            label1.Location = pt;
+            label1.Location = new Point(3, this.Size.Height - 55);
 
             string MyComm = "Select (First_Name+' '+Last_Name) as Name from Master_Student where Date_Of_Birth='" + DateTime.Now.ToString("yyyy-MM-dd") + "'";
             OleDbCommand comd = new OleDbCommand(MyComm, Connection_Class.con);
@@ -192,7 +190,7 @@ namespace E_MelneLor
                 {
                     // First throws when no mapping row exists for the form name. The empty catch
                     // leaves fnm as initialised and the loop moves on.
-                    fnm = Connection_Class.dtFormAndMenuStrpCL.AsEnumerable().Where(r => r["FrmNameOrg"].ToString() == Connection_Class.FormNamesCL[i].ToString()).Select(d => d["MenuStripName"]).First().ToString();
+                    fnm = Connection_Class.dtFormAndMenuStrpCL.AsEnumerable().Where(r => r["FrmNameOrg"].ToString() == Connection_Class.FormNamesCL[i]).Select(d => d["MenuStripName"]).First().ToString();
                 }
                 catch (Exception)
                 {
@@ -206,7 +204,7 @@ namespace E_MelneLor
                         // case-sensitive. Captions must match the mapping table exactly, including
                         // trailing spaces such as "Student " and "Enquiry Form ". Renaming a
                         // caption in the designer unlinks that item from its rights.
-                        if (item.Text.ToString().CompareTo(fnm) == 0)
+                        if (item.Text.CompareTo(fnm) == 0)
                         {
                             // Single throws when a caption has no rights row or has duplicate
                             // rows. The catch then skips the remaining items for this form name
@@ -599,8 +597,7 @@ namespace E_MelneLor
 
         private void frmdashboard_SizeChanged(object sender, EventArgs e)
         {
-            Point pt = new Point(3, this.Size.Height - 55);
-            label1.Location = pt;
+            label1.Location = new Point(3, this.Size.Height - 55);
         }
 
         private void backupToolStripMenuItem_Click(object sender, EventArgs e)
@@ -933,9 +930,7 @@ namespace E_MelneLor
 
         private void logoutToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            // Compares the text forms of the DialogResult values, so only Yes passes.
-            string result = Convert.ToString(MessageBox.Show("Do you really want Logout..? ", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question));
-            if (result == Convert.ToString(DialogResult.Yes))
+            if (MessageBox.Show("Do you really want Logout..? ", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 // Environment.Exit ends the process without raising FormClosing, so no second
                 // confirmation is asked.
@@ -1078,16 +1073,16 @@ namespace E_MelneLor
 
         private void toolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            frmbackupform frmlib = new frmbackupform();
-            frmlib.MdiParent = this;
-            frmlib.Show();
+            frmbackupform frmbackup = new frmbackupform();
+            frmbackup.MdiParent = this;
+            frmbackup.Show();
         }
 
         private void toolStripMenuItem2_Click(object sender, EventArgs e)
         {
-            frmRestoreDatabase frmlib = new frmRestoreDatabase();
-            frmlib.MdiParent = this;
-            frmlib.Show();
+            frmRestoreDatabase frmRestore = new frmRestoreDatabase();
+            frmRestore.MdiParent = this;
+            frmRestore.Show();
         }
 
         private void openingsToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1310,9 +1305,9 @@ namespace E_MelneLor
 
         private void transferedStudentsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            frmTransferedStudent frmTransform = new frmTransferedStudent();
-            frmTransform.MdiParent = this;
-            frmTransform.Show();
+            frmTransferedStudent frmTransfered = new frmTransferedStudent();
+            frmTransfered.MdiParent = this;
+            frmTransfered.Show();
         }
 
         private void studentWiseIssuedBooksToolStripMenuItem_Click(object sender, EventArgs e)
