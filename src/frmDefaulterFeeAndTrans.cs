@@ -573,7 +573,7 @@ namespace E_MelneLor
         }
 
         //The Complete Form Reading
-        private void frmCallFeeDefaulterReport_Load(object sender, EventArgs e)
+        private void frmDefaulterFeeAndTrans_Load(object sender, EventArgs e)
         {
             try
             {
@@ -608,7 +608,7 @@ namespace E_MelneLor
             }
         }
 
-        private void cmbClass_SelectedIndexChanged(object sender, EventArgs e)
+        private void cbClass_SelectedIndexChanged(object sender, EventArgs e)
         {
             try
             {
@@ -630,7 +630,7 @@ namespace E_MelneLor
 
         }
 
-        private void CmbSection_SelectedIndexChanged(object sender, EventArgs e)
+        private void cbSection_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (cbClass.SelectedIndex >= 0)
             {
@@ -842,7 +842,7 @@ namespace E_MelneLor
             this.cbSection.Name = "cbSection";
             this.cbSection.Size = new System.Drawing.Size(166, 21);
             this.cbSection.TabIndex = 1;
-            this.cbSection.SelectedIndexChanged += new System.EventHandler(this.CmbSection_SelectedIndexChanged);
+            this.cbSection.SelectedIndexChanged += new System.EventHandler(this.cbSection_SelectedIndexChanged);
             // 
             // cbClass
             // 
@@ -855,7 +855,7 @@ namespace E_MelneLor
             this.cbClass.Name = "cbClass";
             this.cbClass.Size = new System.Drawing.Size(166, 21);
             this.cbClass.TabIndex = 0;
-            this.cbClass.SelectedIndexChanged += new System.EventHandler(this.cmbClass_SelectedIndexChanged);
+            this.cbClass.SelectedIndexChanged += new System.EventHandler(this.cbClass_SelectedIndexChanged);
             // 
             // label2
             // 
@@ -902,7 +902,7 @@ namespace E_MelneLor
             this.Name = "frmDefaulterFeeAndTrans";
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "Fee + Transport Defaulter";
-            this.Load += new System.EventHandler(this.frmCallFeeDefaulterReport_Load);
+            this.Load += new System.EventHandler(this.frmDefaulterFeeAndTrans_Load);
             this.panel1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dgvStudentList)).EndInit();
             this.groupBox1.ResumeLayout(false);

@@ -212,7 +212,7 @@ namespace E_MelneLor
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
             this.Name = "frmDefaulterTransport";
             this.Text = "Defaulter (Transport Fee)";
-            this.Load += new System.EventHandler(this.frmDefaulterTransFee_Load);
+            this.Load += new System.EventHandler(this.frmDefaulterTransport_Load);
             this.panel1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dgvStudentList)).EndInit();
             this.groupBox1.ResumeLayout(false);

@@ -29,7 +29,7 @@ namespace E_MelneLor
             return value == null ? null : value.Replace("'", "''");
         }
 
-        private void frmDefaulterTransFee_Load(object sender, EventArgs e)
+        private void frmDefaulterTransport_Load(object sender, EventArgs e)
         {
             // The form is pinned near the parent's top-left corner on load.
             this.Top = 5;
