@@ -53,14 +53,12 @@ namespace E_MelneLor
         System.Data.DataTable SelectionFunction(string sql)
         {
             OleDbCommand cmd = new OleDbCommand(sql, Connection_Class.con);
-            var taSdataAdapter = new OleDbDataAdapter(cmd);
+            var dataAdapter = new OleDbDataAdapter(cmd);
             var ds = new DataSet();
-            taSdataAdapter.Fill(ds);
-            var dtStudents = new DataTable();
+            dataAdapter.Fill(ds);
             // The adapter names its first table "Table". DataSet lookup ignores case when the name
             // is unique, so "table" finds it.
-            dtStudents = ds.Tables["table"];
-            return dtStudents;
+            return ds.Tables["table"];
         }
 
         // Doubles single quotes so a value can be placed inside a SQL string literal
@@ -585,7 +583,6 @@ namespace E_MelneLor
                 else btnSMS.Visible = false;
 
                 string sql = "Select FeeDay from UsrSettings";
-                dt = new DataTable();
                 dt = SelectionFunction(sql);
                 // The cast needs FeeDay to be stored as a 32-bit integer. An empty settings table
                 // throws and the error is shown.

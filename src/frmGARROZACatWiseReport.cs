@@ -19,19 +19,17 @@ namespace E_MelneLor
         /// placeholders. A null argument is sent as DBNull.Value, because OLE DB will not accept a
         /// plain null.
         /// </summary>
-        private DataTable SelectionFuntion(String str, params object[] parameters)
+        private DataTable SelectionFunction(String str, params object[] parameters)
         {
             OleDbCommand oleDbCommand = new OleDbCommand(str, Connection_Class.con);
             foreach (object value in parameters)
-                oleDbCommand.Parameters.AddWithValue("?", value ?? (object)DBNull.Value);
+                oleDbCommand.Parameters.AddWithValue("?", value ?? DBNull.Value);
             OleDbDataAdapter oleAdaptor = new OleDbDataAdapter(oleDbCommand);
             DataSet dataSet = new DataSet();
             oleAdaptor.Fill(dataSet);
-            DataTable tblPackageBrifcase = new DataTable();
             // The adapter names the first filled table "Table". DataSet table lookup is
             // case-insensitive when only one table matches, so "table" finds it.
-            tblPackageBrifcase = dataSet.Tables["table"];
-            return tblPackageBrifcase;
+            return dataSet.Tables["table"];
         }
         /// <summary>
         /// Loads the categories into the combo box. The combo's SelectedIndex must line up with the
@@ -42,7 +40,7 @@ namespace E_MelneLor
         {
             String str = "Select Category_Id, CategoryName from Master_Caste_Category";
 
-            Cat = SelectionFuntion(str);
+            Cat = SelectionFunction(str);
             // Rebinding the DataSource raises SelectedIndexChanged. The flag makes the handler
             // ignore those events until the list is fully rebuilt.
             IsFilling = true;
@@ -77,7 +75,7 @@ namespace E_MelneLor
                     string strClassData = "Select * from VKJACastWiseNewStudent where Category_Id=? And AppSession=?";
                     // Both values are sent as strings, in the same order as the placeholders: the
                     // category id comes first, then the session.
-                    DataTable classdatatable = SelectionFuntion(strClassData, Convert.ToString(Cat.Rows[cmbCategory.SelectedIndex][0]), Convert.ToString(Connection_Class.Session));
+                    DataTable classdatatable = SelectionFunction(strClassData, Convert.ToString(Cat.Rows[cmbCategory.SelectedIndex][0]), Connection_Class.Session);
 
                     // Distinct keeps class names in the order they first appear in the query
                     // result. That order decides which header label, and which Boy/Girl column

@@ -20,10 +20,9 @@ namespace E_MelneLor
             OleDbDataAdapter da = new OleDbDataAdapter(cmd);
             DataSet ds = new DataSet();
             da.Fill(ds);
-            DataTable dt = new DataTable();
             // Fill names its first table "Table"; the name lookup falls back to a case-insensitive
             // match when only one table matches, so "table" finds it.
-            dt = ds.Tables["table"];
+            DataTable dt = ds.Tables["table"];
             if (dt.Rows.Count > 0)
             {
                 // Only the first row is changed, copying column 12 into column 13 before binding;
