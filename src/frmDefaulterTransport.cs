@@ -136,13 +136,13 @@ namespace E_MelneLor
 
             var Stu_Ids = dtStu.AsEnumerable().Select(r => r["Student_Id"].ToString()).ToList();
 
-            Array.ForEach(Stu_Ids.ToArray(), rw =>
+            Array.ForEach(Stu_Ids.ToArray(), stuId =>
             {
-                decimal FeeValue = dtStu.AsEnumerable().Where(r => r["Student_Id"].ToString() == rw.ToString()).Select(d => Convert.ToDecimal(d["Fare"])).First();
+                decimal FeeValue = dtStu.AsEnumerable().Where(r => r["Student_Id"].ToString() == stuId).Select(d => Convert.ToDecimal(d["Fare"])).First();
 
                 decimal FeesTotal = 0;
 
-                DateTime Adm_Date = dtStu.AsEnumerable().Where(r => r["Student_Id"].ToString() == rw.ToString()).Select(d => Convert.ToDateTime(d["Admission_date"])).First();
+                DateTime Adm_Date = dtStu.AsEnumerable().Where(r => r["Student_Id"].ToString() == stuId).Select(d => Convert.ToDateTime(d["Admission_date"])).First();
 
                 // The time part is dropped, so the comparison with the session start is date-only.
                 Adm_Date = Adm_Date.Date;
@@ -185,7 +185,7 @@ namespace E_MelneLor
                     // First() throws when the student has no Transport discount row for this
                     // session. The empty catch then leaves the full, unrounded total in place.
                     decimal StuDiscPer = dtStuWiseDisc.AsEnumerable()
-                                .Where(r => r["Student_Id"].ToString() == rw.ToString())
+                                .Where(r => r["Student_Id"].ToString() == stuId)
                                 .Select(d => Convert.ToDecimal(d["DiscPer"])).First();
 
                     // The discount is a percentage, rounded to a whole amount. A 10 percent
@@ -200,7 +200,7 @@ namespace E_MelneLor
 
                 // Fetching Sum of paid amount of Fee For Student's from DataTable
                 decimal Stu_Paid_Total = dtFeeRcpt.AsEnumerable()
-                                                .Where(r => r["Student_Id"].ToString() == rw.ToString())
+                                                .Where(r => r["Student_Id"].ToString() == stuId)
                                                 .Select(d => Convert.ToDecimal(d["PaidAmt"])).Sum();
 
                 // Every receipt for the session counts toward what was paid. With 1350 due and 900
@@ -210,7 +210,7 @@ namespace E_MelneLor
                 if (BalAmt > 0)
                 {
                     var SplitDetail = dtFeeRcpt.AsEnumerable()
-                                                .Where(r => r["Student_Id"].ToString() == rw.ToString())
+                                                .Where(r => r["Student_Id"].ToString() == stuId)
                                                 .Select(p => p["FeeDescription"].ToString()).ToList();
 
                     // A receipt description naming several months is split into single names and
@@ -220,7 +220,7 @@ namespace E_MelneLor
                     {
                         if (SplitDetail[i].Contains(","))
                         {
-                            var SplitDetail1 = SplitDetail[i].ToString().Split(',').ToList();
+                            var SplitDetail1 = SplitDetail[i].Split(',').ToList();
                             SplitDetail.AddRange(SplitDetail1);
                         }
                     }
@@ -237,11 +237,11 @@ namespace E_MelneLor
 
                     DataRow dr = dt.NewRow();
                     dr["Sr"] = j;
-                    dr["Student_Id"] = rw.ToString();
+                    dr["Student_Id"] = stuId;
                     // Field<long> needs Student_Id to come back from the query as a 64-bit
                     // integer. Any other column type throws here.
                     var Stud_Details = dtStu.AsEnumerable()
-                                            .Where(r => r.Field<long>("Student_Id") == Convert.ToInt64(rw))
+                                            .Where(r => r.Field<long>("Student_Id") == Convert.ToInt64(stuId))
                                             .Select(r => new
                                             {
                                                 Fst_Name = r.Field<string>("First_Name"),
@@ -359,9 +359,9 @@ namespace E_MelneLor
 
             var Stu_Ids = dtStu.AsEnumerable().Select(r => r["Student_Id"].ToString()).ToList();
 
-            Array.ForEach(Stu_Ids.ToArray(), rw =>
+            Array.ForEach(Stu_Ids.ToArray(), stuId =>
             {
-                decimal FeeValue = dtStu.AsEnumerable().Where(r => r["Student_Id"].ToString() == rw.ToString()).Select(d => Convert.ToDecimal(d["Fare"])).First();
+                decimal FeeValue = dtStu.AsEnumerable().Where(r => r["Student_Id"].ToString() == stuId).Select(d => Convert.ToDecimal(d["Fare"])).First();
                 // Only the month count is charged here. Admission date does not shorten the period
                 // in this path.
                 decimal FeesTotal = FeeNamesApply.Count * FeeValue;
@@ -370,7 +370,7 @@ namespace E_MelneLor
                 try
                 {
                     decimal StuDiscPer = dtStuWiseDisc.AsEnumerable()
-                                .Where(r => r["Student_Id"].ToString() == rw.ToString())
+                                .Where(r => r["Student_Id"].ToString() == stuId)
                                 .Select(d => Convert.ToDecimal(d["DiscPer"])).First();
 
                     FeesTotal = FeesTotal - ((FeesTotal * StuDiscPer) / 100);
@@ -383,7 +383,7 @@ namespace E_MelneLor
 
                 // Fetching Sum of paid amount of Fee For Student's from DataTable
                 decimal Stu_Paid_Total = dtFeeRcpt.AsEnumerable()
-                                                .Where(r => r["Student_Id"].ToString() == rw.ToString())
+                                                .Where(r => r["Student_Id"].ToString() == stuId)
                                                 .Select(d => Convert.ToDecimal(d["PaidAmt"])).Sum();
 
                 decimal BalAmt = FeesTotal - Stu_Paid_Total;                         // Calculating Balance amount for each student
@@ -391,14 +391,14 @@ namespace E_MelneLor
                 if (BalAmt > 0)
                 {
                     var SplitDetail = dtFeeRcpt.AsEnumerable()
-                                                .Where(r => r["Student_Id"].ToString() == rw.ToString())
+                                                .Where(r => r["Student_Id"].ToString() == stuId)
                                                 .Select(p => p["FeeDescription"].ToString()).ToList();
 
                     for (int i = 0; i < SplitDetail.Count; i++)               // Splitting the , seperated Fee Names into scores
                     {
                         if (SplitDetail[i].Contains(","))
                         {
-                            var SplitDetail1 = SplitDetail[i].ToString().Split(',').ToList();
+                            var SplitDetail1 = SplitDetail[i].Split(',').ToList();
                             SplitDetail.AddRange(SplitDetail1);
                         }
                     }
@@ -413,9 +413,9 @@ namespace E_MelneLor
 
                     DataRow dr = dt.NewRow();
                     dr["Sr"] = j;
-                    dr["Student_Id"] = rw.ToString();
+                    dr["Student_Id"] = stuId;
                     var Stud_Details = dtStu.AsEnumerable()
-                                            .Where(r => r.Field<long>("Student_Id") == Convert.ToInt64(rw))
+                                            .Where(r => r.Field<long>("Student_Id") == Convert.ToInt64(stuId))
                                             .Select(r => new
                                             {
                                                 Fst_Name = r.Field<string>("First_Name"),
@@ -467,10 +467,10 @@ namespace E_MelneLor
 
         private void btnPrint_Click(object sender, EventArgs e)
         {
-            DialogResult diagg = MessageBox.Show("Are you sure to Print Defaulter List of '" + cbClass.Text + "' ", "Confirmation",
+            DialogResult dialogResult = MessageBox.Show("Are you sure to Print Defaulter List of '" + cbClass.Text + "' ", "Confirmation",
                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
-            if (diagg == DialogResult.Yes)
+            if (dialogResult == DialogResult.Yes)
             {
                 // reportNAme must be set before the report form is shown, since that form is
                 // created after it.
