@@ -208,169 +208,169 @@ namespace E_MelneLor
 
             SQL = " Select OplDate, OpenPending, OpLCode, Opeining, ActId as Student_Id from Openings Where OpenPending > 1 ";
             DataTable dtOpening = Connection_Class.SelectionFunction(SQL);
-               
-             foreach(DataRow row in dtFeeApply.AsEnumerable())
-             {
-                 if (row["FeeMode"].ToString().CompareTo("MONTHLY") == 0)
-                     feesOpening = feesOpening + Convert.ToSingle(row["FeeAmt"]);
 
-                 else if (row["FeeMode"].ToString().CompareTo("HALF YEARLY") == 0)
-                 {
-                     // A past session is charged both halves of a half-yearly fee. In the current
-                     // session the second half is added only once September has been reached. With
-                     // a FeeAmt of 500, June gives 500 and October gives 1000.
-                     if (sessAppl.CompareTo(Connection_Class.Session) != 0)
-                     {
-                         feesHalf = feesHalf + 2 * Convert.ToSingle(row["FeeAmt"]);
-                         FeeNamesApply.Add(row["Fee_Name"].ToString());
-                     }
-                     else
-                     {
-                         if (Mths.Contains("Sep"))
-                         {
-                             feesHalf = feesHalf + 2 * Convert.ToSingle(row["FeeAmt"]);
-                             FeeNamesApply.Add(row["Fee_Name"].ToString());
-                         }
-                         else
-                         {
-                             feesHalf = feesHalf + Convert.ToSingle(row["FeeAmt"]);
-                             FeeNamesApply.Add(row["Fee_Name"].ToString());
-                         }
-                     }
-                 }
+            foreach(DataRow row in dtFeeApply.AsEnumerable())
+            {
+                if (row["FeeMode"].ToString().CompareTo("MONTHLY") == 0)
+                    feesOpening = feesOpening + Convert.ToSingle(row["FeeAmt"]);
 
-                 else
-                 {
-                     if (row["FeeMode"].ToString().CompareTo("ANNUAL") == 0)
-                     {
-                         // Each fee is charged once per listed month that is also in
-                         // FeeNamesApply. Intersect yields distinct names, so a repeated month
-                         // counts once. Fee names added by earlier rows also join FeeNamesApply,
-                         // so row order can change the match. In June, "Apr,Oct" gives a count of
-                         // 1.
-                         List<string> ListApl = row["MonthsApplicable"].ToString().Split(',').ToList();
-                         List<string> Whole = ListApl.Intersect(FeeNamesApply).ToList();
+                else if (row["FeeMode"].ToString().CompareTo("HALF YEARLY") == 0)
+                {
+                    // A past session is charged both halves of a half-yearly fee. In the current
+                    // session the second half is added only once September has been reached. With
+                    // a FeeAmt of 500, June gives 500 and October gives 1000.
+                    if (sessAppl.CompareTo(Connection_Class.Session) != 0)
+                    {
+                        feesHalf = feesHalf + 2 * Convert.ToSingle(row["FeeAmt"]);
+                        FeeNamesApply.Add(row["Fee_Name"].ToString());
+                    }
+                    else
+                    {
+                        if (Mths.Contains("Sep"))
+                        {
+                            feesHalf = feesHalf + 2 * Convert.ToSingle(row["FeeAmt"]);
+                            FeeNamesApply.Add(row["Fee_Name"].ToString());
+                        }
+                        else
+                        {
+                            feesHalf = feesHalf + Convert.ToSingle(row["FeeAmt"]);
+                            FeeNamesApply.Add(row["Fee_Name"].ToString());
+                        }
+                    }
+                }
 
-                         feesAnn = feesAnn + Convert.ToSingle(row["FeeAmt"]) * Whole.Count;
-                         FeeNamesApply.Add(row["Fee_Name"].ToString());
-                     }
-                     else if (row["FeeMode"].ToString().CompareTo("ONE TIME") == 0)
-                     {
-                         List<string> ListApl = row["MonthsApplicable"].ToString().Split(',').ToList();
-                         List<string> Whole = ListApl.Intersect(FeeNamesApply).ToList();
+                else
+                {
+                    if (row["FeeMode"].ToString().CompareTo("ANNUAL") == 0)
+                    {
+                        // Each fee is charged once per listed month that is also in
+                        // FeeNamesApply. Intersect yields distinct names, so a repeated month
+                        // counts once. Fee names added by earlier rows also join FeeNamesApply,
+                        // so row order can change the match. In June, "Apr,Oct" gives a count of
+                        // 1.
+                        List<string> ListApl = row["MonthsApplicable"].ToString().Split(',').ToList();
+                        List<string> Whole = ListApl.Intersect(FeeNamesApply).ToList();
 
-                         feesOT = feesOT + Convert.ToSingle(row["FeeAmt"]) * Whole.Count;
-                         FeeNamesApply.Add(row["Fee_Name"].ToString());
-                         
-                     }
-                     else if (row["FeeMode"].ToString().CompareTo("TRIANNUAL") == 0)
-                     {
-                         List<string> ListApl = row["MonthsApplicable"].ToString().Split(',').ToList();
-                         List<string> Whole = ListApl.Intersect(FeeNamesApply).ToList();
+                        feesAnn = feesAnn + Convert.ToSingle(row["FeeAmt"]) * Whole.Count;
+                        FeeNamesApply.Add(row["Fee_Name"].ToString());
+                    }
+                    else if (row["FeeMode"].ToString().CompareTo("ONE TIME") == 0)
+                    {
+                        List<string> ListApl = row["MonthsApplicable"].ToString().Split(',').ToList();
+                        List<string> Whole = ListApl.Intersect(FeeNamesApply).ToList();
 
-                         feesTriAnn = feesTriAnn + Convert.ToSingle(row["FeeAmt"]) * Whole.Count;
-                         FeeNamesApply.Add(row["Fee_Name"].ToString());
-                     }
-                     else if (row["FeeMode"].ToString().CompareTo("QUATERLY") == 0)
-                     {
-                         List<string> ListApl = row["MonthsApplicable"].ToString().Split(',').ToList();
-                         List<string> Whole = ListApl.Intersect(FeeNamesApply).ToList();
+                        feesOT = feesOT + Convert.ToSingle(row["FeeAmt"]) * Whole.Count;
+                        FeeNamesApply.Add(row["Fee_Name"].ToString());
 
-                         feesQrly = feesQrly + Convert.ToSingle(row["FeeAmt"]) * Whole.Count;
-                         FeeNamesApply.Add(row["Fee_Name"].ToString());
+                    }
+                    else if (row["FeeMode"].ToString().CompareTo("TRIANNUAL") == 0)
+                    {
+                        List<string> ListApl = row["MonthsApplicable"].ToString().Split(',').ToList();
+                        List<string> Whole = ListApl.Intersect(FeeNamesApply).ToList();
 
-                     }
-                 }
-             }
+                        feesTriAnn = feesTriAnn + Convert.ToSingle(row["FeeAmt"]) * Whole.Count;
+                        FeeNamesApply.Add(row["Fee_Name"].ToString());
+                    }
+                    else if (row["FeeMode"].ToString().CompareTo("QUATERLY") == 0)
+                    {
+                        List<string> ListApl = row["MonthsApplicable"].ToString().Split(',').ToList();
+                        List<string> Whole = ListApl.Intersect(FeeNamesApply).ToList();
 
-             // A past session is charged all twelve months of the monthly fees.
-             if (sessAppl.CompareTo(Connection_Class.Session) != 0)
-                 s1 = 11;
-             // With a monthly total of 1000 in June this is 1000 * 3 = 3000, plus the periodic
-             // fees. The same amount is the base for every student in the section.
-             float TotFeeApp = feesOpening * (s1 + 1) + feesQrly + feesHalf + feesAnn + feesOT + feesTriAnn;
-                
-             SQL = " Select FeeReciept.TranID, Student_Id, FeePayDate, TotalAmt, PaidAmt, FeePayMode, FeeRecieptDetails.Fee_Id as Fee_Id, FeeDetails, FeeAmt, " +
+                        feesQrly = feesQrly + Convert.ToSingle(row["FeeAmt"]) * Whole.Count;
+                        FeeNamesApply.Add(row["Fee_Name"].ToString());
+
+                    }
+                }
+            }
+
+            // A past session is charged all twelve months of the monthly fees.
+            if (sessAppl.CompareTo(Connection_Class.Session) != 0)
+                s1 = 11;
+            // With a monthly total of 1000 in June this is 1000 * 3 = 3000, plus the periodic
+            // fees. The same amount is the base for every student in the section.
+            float TotFeeApp = feesOpening * (s1 + 1) + feesQrly + feesHalf + feesAnn + feesOT + feesTriAnn;
+
+            SQL = " Select FeeReciept.TranID, Student_Id, FeePayDate, TotalAmt, PaidAmt, FeePayMode, FeeRecieptDetails.Fee_Id as Fee_Id, FeeDetails, FeeAmt, " +
                 " Discount, Remark, Fee_Name  from FeeReciept " +
                 " Join FeeRecieptDetails on FeeReciept.TranID=FeeRecieptDetails.TranID " +
                 " Join Master_Fee on FeeRecieptDetails.Fee_Id=Master_Fee.Fee_Id " +
                 " Where FeeReciept.AppSession='" + SqlText(Connection_Class.Session) + "'  and FeePayDate <= '" + DateTime.Now.ToString("yyyy-MM-dd") + "' Order by TranID ";
             dtFeeRecpt = Connection_Class.SelectionFunction(SQL);
-    
-             List<string> DistId = (from r in dtStudents.AsEnumerable() select r["Student_Id"].ToString()).Distinct().ToList();
 
-             int j = 1;
-            
-             Array.ForEach(DistId.ToArray(), row =>
-             {
-                 float Strength = 0, TotFeeReceived = 0, TotDisc = 0;
-                 float FeeDue = TotFeeApp;
-                 try
-                 { Strength = dtOpening.AsEnumerable().Where(r => r["Student_Id"].ToString() == row).Select(d => Convert.ToSingle(d["OpenPending"])).First(); }
-                 catch (Exception) { }
-                 
-                 try
-                 {
-                     TotFeeReceived = dtFeeRecpt.AsEnumerable().Where(r => r["Student_Id"].ToString() == row).Select(p => Convert.ToSingle(p["FeeAmt"])).Sum();
-                     TotDisc = dtFeeRecpt.AsEnumerable().Where(r => r["Student_Id"].ToString() == row).Select(p => Convert.ToSingle(p["Discount"])).Sum();
-                 }
-                 catch (Exception) { }
+            List<string> DistId = (from r in dtStudents.AsEnumerable() select r["Student_Id"].ToString()).Distinct().ToList();
 
-                 List<string> lstFees = new List<string>();
-                 DataTable dtFees = new DataTable();
-                 try
-                 { 
-                     // CopyToDataTable throws on an empty sequence. A student with no receipts is
-                     // then left with an empty table and no paid fees.
-                     dtFees = dtFeeRecpt.AsEnumerable().Where(r => r["Student_Id"].ToString() == row).CopyToDataTable(); }
-                 catch (Exception) { }
+            int j = 1;
 
-                 for (int i = 0; i < dtFees.Rows.Count; i++)
-                 {
-                     // Receipts for periodic fees are matched by fee name. Other receipts carry
-                     // their month list in FeeDetails.
-                     switch (dtFees.Rows[i]["FeeDetails"].ToString())
-                     {
-                         case "ANNUAL":
-                         case "ONE TIME":
-                         case "HALF YEARLY":
-                         case "TRIANNUAL":
-                         case "QUATERLY":
-                             lstFees.Add(dtFees.Rows[i]["Fee_Name"].ToString());
-                             break;
-                         default:
-                             lstFees.Add(dtFees.Rows[i]["FeeDetails"].ToString());
-                             break;
-                     }
-                 }
+            Array.ForEach(DistId.ToArray(), stuId =>
+            {
+                float Strength = 0, TotFeeReceived = 0, TotDisc = 0;
+                float FeeDue = TotFeeApp;
+                try
+                { Strength = dtOpening.AsEnumerable().Where(r => r["Student_Id"].ToString() == stuId).Select(d => Convert.ToSingle(d["OpenPending"])).First(); }
+                catch (Exception) { }
 
-                 // The count is read again on every pass, so the appended pieces are checked too.
-                 // The pieces hold no comma, so the loop ends. The original comma-joined entry
-                 // stays in the list and matches nothing.
-                 for (int i = 0; i < lstFees.Count; i++)
-                 {
-                     if (lstFees[i].Contains(","))
-                     {
-                         List<string> l = lstFees[i].ToString().Split(',').ToList();
-                         lstFees.AddRange(l);
-                     }
-                 }
-                
-                 string SubjAdd = "";
-                 if (Strength > 0)
-                 {
-                     SubjAdd = SubjAdd + " Opening, ";
-                     FeeDue = FeeDue + Strength;
-                 }
+                try
+                {
+                    TotFeeReceived = dtFeeRecpt.AsEnumerable().Where(r => r["Student_Id"].ToString() == stuId).Select(p => Convert.ToSingle(p["FeeAmt"])).Sum();
+                    TotDisc = dtFeeRecpt.AsEnumerable().Where(r => r["Student_Id"].ToString() == stuId).Select(p => Convert.ToSingle(p["Discount"])).Sum();
+                }
+                catch (Exception) { }
 
-                 try
-                 {
-                     // The names left after removing the paid ones are listed as unpaid. When
-                     // nothing is left, Aggregate throws and the text keeps only the opening part.
-                     List<string> FilTheFee = FeeNamesApply.Except(lstFees).ToList();
-                     SubjAdd = SubjAdd + " " + FilTheFee.Aggregate((x, y) => x + ", " + y) + " ";
-                 }
-                 catch (Exception) { }
+                List<string> lstFees = new List<string>();
+                DataTable dtFees = new DataTable();
+                try
+                { 
+                    // CopyToDataTable throws on an empty sequence. A student with no receipts is
+                    // then left with an empty table and no paid fees.
+                    dtFees = dtFeeRecpt.AsEnumerable().Where(r => r["Student_Id"].ToString() == stuId).CopyToDataTable(); }
+                catch (Exception) { }
+
+                for (int i = 0; i < dtFees.Rows.Count; i++)
+                {
+                    // Receipts for periodic fees are matched by fee name. Other receipts carry
+                    // their month list in FeeDetails.
+                    switch (dtFees.Rows[i]["FeeDetails"].ToString())
+                    {
+                        case "ANNUAL":
+                        case "ONE TIME":
+                        case "HALF YEARLY":
+                        case "TRIANNUAL":
+                        case "QUATERLY":
+                            lstFees.Add(dtFees.Rows[i]["Fee_Name"].ToString());
+                            break;
+                        default:
+                            lstFees.Add(dtFees.Rows[i]["FeeDetails"].ToString());
+                            break;
+                    }
+                }
+
+                // The count is read again on every pass, so the appended pieces are checked too.
+                // The pieces hold no comma, so the loop ends. The original comma-joined entry
+                // stays in the list and matches nothing.
+                for (int i = 0; i < lstFees.Count; i++)
+                {
+                    if (lstFees[i].Contains(","))
+                    {
+                        List<string> l = lstFees[i].Split(',').ToList();
+                        lstFees.AddRange(l);
+                    }
+                }
+
+                string SubjAdd = "";
+                if (Strength > 0)
+                {
+                    SubjAdd = SubjAdd + " Opening, ";
+                    FeeDue = FeeDue + Strength;
+                }
+
+                try
+                {
+                    // The names left after removing the paid ones are listed as unpaid. When
+                    // nothing is left, Aggregate throws and the text keeps only the opening part.
+                    List<string> FilTheFee = FeeNamesApply.Except(lstFees).ToList();
+                    SubjAdd = SubjAdd + " " + FilTheFee.Aggregate((x, y) => x + ", " + y) + " ";
+                }
+                catch (Exception) { }
 
                 // Only students with a positive balance after receipts and discounts are listed.
                 if (FeeDue - (TotFeeReceived + TotDisc) > 0)
@@ -378,10 +378,10 @@ namespace E_MelneLor
 
                     DataRow rw = dt.NewRow();
                     rw["Sr"] = j;
-                    rw["Student_Id"] = row.ToString();
+                    rw["Student_Id"] = stuId;
                     // Field<long> needs Student_Id to come back as a 64-bit integer. The string id
                     // is converted back to match it.
-                    foreach (var r in dtStudents.AsEnumerable().Where(r => r.Field<long>("Student_Id") == Convert.ToInt64(row))
+                    foreach (var r in dtStudents.AsEnumerable().Where(r => r.Field<long>("Student_Id") == Convert.ToInt64(stuId))
                                                       .Select(r => new { Fst_Name = r.Field<string>("First_Name"), Lst_Name = r.Field<string>("Last_Name"), Fat_Name = r.Field<string>("Father_Name"), Fat_Mob = r.Field<string>("Mobile_No") }))
                     {
                         rw["First_Name"] = r.Fst_Name;
@@ -398,7 +398,7 @@ namespace E_MelneLor
                     {
                         // Single throws when the student has no transport row, or more than one.
                         // The row then keeps only the fee balance and fee details.
-                        DataRow drTrans = dtTransDefaulter.AsEnumerable().Where(r => r["Student_Id"].ToString() == row).Single();
+                        DataRow drTrans = dtTransDefaulter.AsEnumerable().Where(r => r["Student_Id"].ToString() == stuId).Single();
                         rw["Balance"] = Convert.ToSingle(rw["Balance"]) + Convert.ToSingle(drTrans["Balance"]);
                         rw["Fee_Details"] = SubjAdd + ", Bus (" + drTrans["Fee_Details"].ToString() + ")"  ;
                     }
@@ -408,8 +408,8 @@ namespace E_MelneLor
                     j++;
                 }
 
-                
-             });
+
+            });
 
             //Students who owe only the transport fee
             List<string> FeeDefIds = (from r in dt.AsEnumerable() select r["Student_Id"].ToString()).Distinct().ToList();
@@ -507,67 +507,67 @@ namespace E_MelneLor
                 " Order by Master_Student.Student_Id ";
             DataTable dtFeeRcpt = Connection_Class.SelectionFunction(SQL);
 
-                       // There is no Distinct here, so a student returned twice by the join is
-                       // processed twice.
-                       List<string> DistId = (from r in dtStu.AsEnumerable() select r["Student_Id"].ToString()).ToList();
+            // There is no Distinct here, so a student returned twice by the join is
+            // processed twice.
+            List<string> DistId = (from r in dtStu.AsEnumerable() select r["Student_Id"].ToString()).ToList();
 
-                       int j = 1;
+            int j = 1;
 
-                       Array.ForEach(DistId.ToArray(), rw =>
-                       {
-                           float FeeForTrans = Convert.ToSingle(dtStu.AsEnumerable().Where(r => r["Student_Id"].ToString() == rw.ToString()).Select(d => Convert.ToSingle(d["Fare"])).First());
-                           // The fare is charged once per session month reached so far. A fare of
-                           // 600 in June gives 1800.
-                           float TotFee = FeeNamesApply.Count * FeeForTrans;
-                           float TotFeeReceived = dtFeeRcpt.AsEnumerable().Where(r => r["Student_Id"].ToString() == rw.ToString()).Select(d => Convert.ToSingle(d["PaidAmt"])).Sum();
+            Array.ForEach(DistId.ToArray(), stuId =>
+            {
+                float FeeForTrans = dtStu.AsEnumerable().Where(r => r["Student_Id"].ToString() == stuId).Select(d => Convert.ToSingle(d["Fare"])).First();
+                // The fare is charged once per session month reached so far. A fare of
+                // 600 in June gives 1800.
+                float TotFee = FeeNamesApply.Count * FeeForTrans;
+                float TotFeeReceived = dtFeeRcpt.AsEnumerable().Where(r => r["Student_Id"].ToString() == stuId).Select(d => Convert.ToSingle(d["PaidAmt"])).Sum();
 
-                           float Clb = TotFee - TotFeeReceived;
+                float Clb = TotFee - TotFeeReceived;
 
-                           if (Clb > 0)
-                           {
-                               List<string> lstFees = dtFeeRcpt.AsEnumerable().Where(r => r["Student_Id"].ToString() == rw.ToString()).Select(p => p["FeeDescription"].ToString()).ToList();
+                if (Clb > 0)
+                {
+                    List<string> lstFees = dtFeeRcpt.AsEnumerable().Where(r => r["Student_Id"].ToString() == stuId).Select(p => p["FeeDescription"].ToString()).ToList();
 
-                               for (int i = 0; i < lstFees.Count; i++)
-                               {
-                                   if (lstFees[i].Contains(","))
-                                   {
-                                       List<string> l = lstFees[i].ToString().Split(',').ToList();
-                                       lstFees.AddRange(l);
-                                   }
-                               }
+                    for (int i = 0; i < lstFees.Count; i++)
+                    {
+                        if (lstFees[i].Contains(","))
+                        {
+                            List<string> l = lstFees[i].Split(',').ToList();
+                            lstFees.AddRange(l);
+                        }
+                    }
 
-                               string SubjAdd = "";
+                    string SubjAdd = "";
 
-                               try
-                               {
-                                   List<string> FilTheFee = FeeNamesApply.Except(lstFees).ToList();
-                                   // When every month is paid, Aggregate throws and the details
-                                   // stay empty.
-                                   SubjAdd = " " + FilTheFee.Aggregate((x, y) => x + ", " + y) + " ";
-                               }
-                               catch (Exception) { }
+                    try
+                    {
+                        List<string> FilTheFee = FeeNamesApply.Except(lstFees).ToList();
+                        // When every month is paid, Aggregate throws and the details
+                        // stay empty.
+                        SubjAdd = " " + FilTheFee.Aggregate((x, y) => x + ", " + y) + " ";
+                    }
+                    catch (Exception) { }
 
-                               DataRow newRow = dtTransDefaulter.NewRow();
-                               newRow["Sr"] = j;
-                               newRow["Student_Id"] = rw.ToString();
-                               foreach (var rt in dtStu.AsEnumerable().Where(r => r.Field<long>("Student_Id") == Convert.ToInt64(rw))
-                                                     .Select(r => new { Fst_Name = r.Field<string>("First_Name"), Lst_Name = r.Field<string>("Last_Name"), 
-                                                                        Fat_Name = r.Field<string>("Father_Name"), Fat_Mob = r.Field<string>("Mobile_No"), Stp = r.Field<string>("StopName") }))
-                               {
-                                   newRow["First_Name"] = rt.Fst_Name;
-                                   newRow["Last_Name"] = rt.Lst_Name;
-                                   newRow["Father_Name"] = rt.Fat_Name;
-                                   newRow["Mobile_No"] = rt.Fat_Mob;
+                    DataRow newRow = dtTransDefaulter.NewRow();
+                    newRow["Sr"] = j;
+                    newRow["Student_Id"] = stuId;
+                    foreach (var rt in dtStu.AsEnumerable().Where(r => r.Field<long>("Student_Id") == Convert.ToInt64(stuId))
+                                          .Select(r => new { Fst_Name = r.Field<string>("First_Name"), Lst_Name = r.Field<string>("Last_Name"), 
+                                                             Fat_Name = r.Field<string>("Father_Name"), Fat_Mob = r.Field<string>("Mobile_No"), Stp = r.Field<string>("StopName") }))
+                    {
+                        newRow["First_Name"] = rt.Fst_Name;
+                        newRow["Last_Name"] = rt.Lst_Name;
+                        newRow["Father_Name"] = rt.Fat_Name;
+                        newRow["Mobile_No"] = rt.Fat_Mob;
 
-                                   newRow["Balance"] = Clb;
-                                   newRow["Stop"] = rt.Stp;
-                               }
-                               newRow["Fee_Details"] = SubjAdd;
+                        newRow["Balance"] = Clb;
+                        newRow["Stop"] = rt.Stp;
+                    }
+                    newRow["Fee_Details"] = SubjAdd;
 
-                               dtTransDefaulter.Rows.Add(newRow);
-                               j++;
-                           }
-                       });
+                    dtTransDefaulter.Rows.Add(newRow);
+                    j++;
+                }
+            });
         }
 
         //The Complete Form Reading
