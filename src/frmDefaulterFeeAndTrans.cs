@@ -134,8 +134,7 @@ namespace E_MelneLor
             dt.Columns.Add("Fee_Details", typeof(string));
 
             float feesOpening = 0, feesQrly = 0, feesHalf = 0, feesAnn = 0, feesTriAnn = 0, feesOT = 0;
-            int cm = DateTime.Now.Month, s1 = 0;
-            string NameZZ = string.Empty;
+            int s1 = 0;
 
             List<string> lstMths = new List<string>(Month_name1);
             List<string> Mths = new List<string>();
@@ -303,10 +302,10 @@ namespace E_MelneLor
 
             Array.ForEach(DistId.ToArray(), stuId =>
             {
-                float Strength = 0, TotFeeReceived = 0, TotDisc = 0;
+                float OpeningDue = 0, TotFeeReceived = 0, TotDisc = 0;
                 float FeeDue = TotFeeApp;
                 try
-                { Strength = dtOpening.AsEnumerable().Where(r => r["Student_Id"].ToString() == stuId).Select(d => Convert.ToSingle(d["OpenPending"])).First(); }
+                { OpeningDue = dtOpening.AsEnumerable().Where(r => r["Student_Id"].ToString() == stuId).Select(d => Convert.ToSingle(d["OpenPending"])).First(); }
                 catch (Exception) { }
 
                 try
@@ -356,11 +355,11 @@ namespace E_MelneLor
                     }
                 }
 
-                string SubjAdd = "";
-                if (Strength > 0)
+                string BalDetails = "";
+                if (OpeningDue > 0)
                 {
-                    SubjAdd = SubjAdd + " Opening, ";
-                    FeeDue = FeeDue + Strength;
+                    BalDetails = BalDetails + " Opening, ";
+                    FeeDue = FeeDue + OpeningDue;
                 }
 
                 try
@@ -368,7 +367,7 @@ namespace E_MelneLor
                     // The names left after removing the paid ones are listed as unpaid. When
                     // nothing is left, Aggregate throws and the text keeps only the opening part.
                     List<string> FilTheFee = FeeNamesApply.Except(lstFees).ToList();
-                    SubjAdd = SubjAdd + " " + FilTheFee.Aggregate((x, y) => x + ", " + y) + " ";
+                    BalDetails = BalDetails + " " + FilTheFee.Aggregate((x, y) => x + ", " + y) + " ";
                 }
                 catch (Exception) { }
 
@@ -392,7 +391,7 @@ namespace E_MelneLor
                         rw["Balance"] = FeeDue - (TotFeeReceived + TotDisc);
                     }
 
-                    rw["Fee_Details"] = SubjAdd;
+                    rw["Fee_Details"] = BalDetails;
 
                     try
                     {
@@ -400,7 +399,7 @@ namespace E_MelneLor
                         // The row then keeps only the fee balance and fee details.
                         DataRow drTrans = dtTransDefaulter.AsEnumerable().Where(r => r["Student_Id"].ToString() == stuId).Single();
                         rw["Balance"] = Convert.ToSingle(rw["Balance"]) + Convert.ToSingle(drTrans["Balance"]);
-                        rw["Fee_Details"] = SubjAdd + ", Bus (" + drTrans["Fee_Details"].ToString() + ")"  ;
+                        rw["Fee_Details"] = BalDetails + ", Bus (" + drTrans["Fee_Details"].ToString() + ")"  ;
                     }
                     catch (Exception) { }
 
@@ -457,8 +456,7 @@ namespace E_MelneLor
 
         private void ProcessDataTrans()
         {
-            int cm = DateTime.Now.Month, s1 = 0;
-            string NameZZ = string.Empty;
+            int s1 = 0;
 
             dtTransDefaulter = new DataTable();
 
@@ -536,14 +534,14 @@ namespace E_MelneLor
                         }
                     }
 
-                    string SubjAdd = "";
+                    string BalDetails = "";
 
                     try
                     {
                         List<string> FilTheFee = FeeNamesApply.Except(lstFees).ToList();
                         // When every month is paid, Aggregate throws and the details
                         // stay empty.
-                        SubjAdd = " " + FilTheFee.Aggregate((x, y) => x + ", " + y) + " ";
+                        BalDetails = " " + FilTheFee.Aggregate((x, y) => x + ", " + y) + " ";
                     }
                     catch (Exception) { }
 
@@ -562,7 +560,7 @@ namespace E_MelneLor
                         newRow["Balance"] = Clb;
                         newRow["Stop"] = rt.Stp;
                     }
-                    newRow["Fee_Details"] = SubjAdd;
+                    newRow["Fee_Details"] = BalDetails;
 
                     dtTransDefaulter.Rows.Add(newRow);
                     j++;
