@@ -13,12 +13,10 @@ namespace E_MelneLor
     //The Class For Prividing Defaulter List Form and Fees Of Particular Student.
     public class frmDefaulterFeeAndTrans : Form
     {
-        long[] studentarr;
         int feeDay = 0;
 
         DataTable dtFeeRecpt;
 
-        DataTable dtdetailsofClass = null;
         DataTable dtTransDefaulter = null;
         DataTable dt = null;
         DataTable dtClass = null;
@@ -26,17 +24,12 @@ namespace E_MelneLor
         DataTable dtDiscApply = null;
 
         frmReportForm rf = new frmReportForm();
-        bool flag = false;
-        long studentId = 0;
-        string swvar = "";
-        string[] Month_name = { "Jan", "Feb", "Mar", "Apr", "May", "Jun", "Jul", "Aug", "Sep", "Oct", "Nov", "Dec" };
         /// <summary>
         /// Month names in session order, April to March, so a month's index is the number of
         /// session months before it.
         /// </summary>
         string[] Month_name1 = { "Apr", "May", "Jun", "Jul", "Aug", "Sep", "Oct", "Nov", "Dec", "Jan", "Feb", "Mar" };
         List<string> mnnames = new List<string>();
-        int mesgsec = 0, maximsec = 0;
         DataTable dtStudents = null;
         DataTable dtFeeApply = null;
         
