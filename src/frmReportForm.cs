@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using CrystalDecisions.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;   // Database, Tables
 using CrystalDecisions.Shared;
-using E_MelneLor;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Data.SqlTypes;
@@ -34,10 +33,10 @@ namespace E_MelneLor
             // uses the per-table logon loop. This lets those reports follow whichever server and
             // database the application is configured for.
             var cninfo = new ConnectionInfo();
-                cninfo.ServerName = Connection_Class.ServerName;
-                cninfo.DatabaseName = Connection_Class.DataBaseName;
-                cninfo.UserID = Connection_Class.DataBaseUser;
-                cninfo.Password = Connection_Class.DataBasePwd;
+            cninfo.ServerName = Connection_Class.ServerName;
+            cninfo.DatabaseName = Connection_Class.DataBaseName;
+            cninfo.UserID = Connection_Class.DataBaseUser;
+            cninfo.Password = Connection_Class.DataBasePwd;
 
             // Connection_Class.reportNAme picks the report, and only these exact case-sensitive
             // strings match, spaces included. Any other value leaves the viewer with no
