@@ -127,20 +127,20 @@ namespace E_MelneLor
             dt.Columns.Add("Fee_Details", typeof(string));
 
             float feesOpening = 0, feesQrly = 0, feesHalf = 0, feesAnn = 0, feesTriAnn = 0, feesOT = 0;
-            int s1 = 0;
+            int monthIndex = 0;
 
             List<string> lstMths = new List<string>(Month_name1);
             List<string> Mths = new List<string>();
 
             List<string> FeeNamesApply = new List<string>();
             
-            string Mh = DateTime.Now.ToString("MMM");
-            // In June s1 is 2, so Mths and FeeNamesApply start as Apr, May, Jun. The name comes
-            // from the current culture's "MMM" text; if that text is not in this list, s1 is -1
-            // and no months are added.
-            s1 = lstMths.IndexOf(Mh);
+            string curMonth = DateTime.Now.ToString("MMM");
+            // In June monthIndex is 2, so Mths and FeeNamesApply start as Apr, May, Jun. The name
+            // comes from the current culture's "MMM" text; if that text is not in this list,
+            // monthIndex is -1 and no months are added.
+            monthIndex = lstMths.IndexOf(curMonth);
 
-            for (int i = 0; i <= s1; i++)
+            for (int i = 0; i <= monthIndex; i++)
             {
                 Mths.Add(lstMths[i]);
                 FeeNamesApply.Add(lstMths[i]);
@@ -277,10 +277,10 @@ namespace E_MelneLor
 
             // A past session is charged all twelve months of the monthly fees.
             if (sessAppl.CompareTo(Connection_Class.Session) != 0)
-                s1 = 11;
+                monthIndex = 11;
             // With a monthly total of 1000 in June this is 1000 * 3 = 3000, plus the periodic
             // fees. The same amount is the base for every student in the section.
-            float TotFeeApp = feesOpening * (s1 + 1) + feesQrly + feesHalf + feesAnn + feesOT + feesTriAnn;
+            float TotFeeApp = feesOpening * (monthIndex + 1) + feesQrly + feesHalf + feesAnn + feesOT + feesTriAnn;
 
             SQL = " Select FeeReciept.TranID, Student_Id, FeePayDate, TotalAmt, PaidAmt, FeePayMode, FeeRecieptDetails.Fee_Id as Fee_Id, FeeDetails, FeeAmt, " +
                 " Discount, Remark, Fee_Name  from FeeReciept " +
@@ -449,7 +449,7 @@ namespace E_MelneLor
 
         private void ProcessDataTrans()
         {
-            int s1 = 0;
+            int monthIndex = 0;
 
             dtTransDefaulter = new DataTable();
 
@@ -468,10 +468,10 @@ namespace E_MelneLor
 
             List<string> FeeNamesApply = new List<string>();
 
-            string Mh = DateTime.Now.ToString("MMM");
-            s1 = lstMths.IndexOf(Mh);
+            string curMonth = DateTime.Now.ToString("MMM");
+            monthIndex = lstMths.IndexOf(curMonth);
 
-            for (int i = 0; i <= s1; i++)
+            for (int i = 0; i <= monthIndex; i++)
             {
                 Mths.Add(lstMths[i]);
                 FeeNamesApply.Add(lstMths[i]);
