@@ -23,7 +23,7 @@ namespace E_MelneLor
             this.dgvdailyattendencestudent = new System.Windows.Forms.DataGridView();
             this.SlNo = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Rollno = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.Name = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.StdName = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Class = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Section = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Date = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -108,7 +108,7 @@ namespace E_MelneLor
             this.dgvdailyattendencestudent.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.SlNo,
             this.Rollno,
-            this.Name,
+            this.StdName,
             this.Class,
             this.Section,
             this.Date,
@@ -145,11 +145,11 @@ namespace E_MelneLor
             this.Rollno.Name = "Rollno";
             this.Rollno.ReadOnly = true;
             // 
-            // Name
+            // StdName
             // 
-            this.Name.HeaderText = "Name";
-            this.Name.Name = "Name";
-            this.Name.ReadOnly = true;
+            this.StdName.HeaderText = "Name";
+            this.StdName.Name = "Name";
+            this.StdName.ReadOnly = true;
             // 
             // Class
             // 
@@ -450,6 +450,5 @@ namespace E_MelneLor
         private System.Windows.Forms.DataGridViewTextBoxColumn Section;
         private System.Windows.Forms.DataGridViewTextBoxColumn Date;
         private System.Windows.Forms.DataGridViewTextBoxColumn Attendence;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Name;
     }
 }
