@@ -9,8 +9,8 @@ namespace E_MelneLor
 {
     public partial class frmattendencestudent : Form
     {
-        public static int i = 0;
-        public static int d = 0;
+        public static int addedPupils = 0;
+        public static int reloadedAbsentees = 0;
         public frmattendencestudent()
         {
             InitializeComponent();
@@ -57,8 +57,6 @@ namespace E_MelneLor
         {
             try
             {
-                // This local i shadows the static counter, so filling combos never changes the
-                // added-pupil count.
                 int i = 0;
                 switch (Parameter)
                 {
@@ -143,14 +141,14 @@ namespace E_MelneLor
 
                     var dts = new DataTable();
                     dts = Selectionfunction(sqlSel, classId, sectionId, dtpattendencedate.Value.ToString("yyyy-MM-dd"), Connection_Class.Session);
-                    // d is set afresh for each section chosen, so only a day reloaded here is
-                    // deleted by Proceed.
-                    d = 0;
+                    // reloadedAbsentees is set afresh for each section chosen, so only a day
+                    // reloaded here is deleted by Proceed.
+                    reloadedAbsentees = 0;
                     if (dts.Rows.Count > 0)
                     {
-                        // Accepting replaces the grid with the saved absentees. d is then left
-                        // non-zero, which tells Proceed to delete the day's rows before
-                        // reinserting.
+                        // Accepting replaces the grid with the saved absentees. reloadedAbsentees
+                        // is then left non-zero, which tells Proceed to delete the day's rows
+                        // before reinserting.
                         DR = MessageBox.Show("Attendence Already feeded for today, Do you want to update....?", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                         if (DR == DialogResult.Yes)
                         {
@@ -177,7 +175,7 @@ namespace E_MelneLor
                                 // picker format. Proceed parses it back as day-month-year.
                                 dgvdailyattendencestudent.Rows[j].Cells[5].Value = Convert.ToDateTime(dts.Rows[j][4]).ToString("dd-MM-yyyy");
                                 dgvdailyattendencestudent.Rows[j].Cells[6].Value = dts.Rows[j][5].ToString();
-                                d++;
+                                reloadedAbsentees++;
                             }
                         }
                     }
@@ -222,7 +220,7 @@ namespace E_MelneLor
                     dgvdailyattendencestudent.Rows[dgvdailyattendencestudent.Rows.Count - 1].Cells[5].Value = dtpattendencedate.Value.Day +
                         "-" + dtpattendencedate.Value.Month + "-" + dtpattendencedate.Value.Year;
                     dgvdailyattendencestudent.Rows[dgvdailyattendencestudent.Rows.Count - 1].Cells[6].Value = "A";
-                    i++;
+                    addedPupils++;
                 }
                 else
                     MessageBox.Show("Attendence already added.", "Stop", MessageBoxButtons.OK, MessageBoxIcon.Stop);
@@ -283,9 +281,9 @@ namespace E_MelneLor
                 lblstudentid.Text = "";
                 lblstudentname.Text = "";
                 dgvdailyattendencestudent.Rows.Clear();
-                // i counts pupils added since the last reset. It is static, so the count is shared
-                // by every open instance of this form.
-                i = 0;
+                // addedPupils counts pupils added since the last reset. It is static, so the
+                // count is shared by every open instance of this form.
+                addedPupils = 0;
             }
             catch (Exception ex)
             {
@@ -299,7 +297,7 @@ namespace E_MelneLor
             {
                 // Without this delete, a reload-and-save would add a second set of rows for the
                 // same class, section, date and session.
-                if (d != 0)
+                if (reloadedAbsentees != 0)
                 {
                     string SP = "Delete from Attendence_Student where Class_Id=? and Section_Id=? and Attendence_Date=? and appSession=?";
                     OleDbCommand cmd1 = new OleDbCommand(SP, Connection_Class.con);
