@@ -27,7 +27,7 @@ namespace E_MelneLor
         private System.Windows.Forms.TextBox txtstrengthofstaff;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label label8;
-        private System.Windows.Forms.ComboBox txtDiscountName;
+        private System.Windows.Forms.ComboBox cmbDiscountName;
         private System.Windows.Forms.TextBox txtFinePerDay;
         private System.Windows.Forms.Label lblFine;
         private System.Windows.Forms.Button btnUpdateFeeDetails;
@@ -98,7 +98,7 @@ namespace E_MelneLor
             this.txtServerName = new System.Windows.Forms.TextBox();
             this.txtFinePerDay = new System.Windows.Forms.TextBox();
             this.lblFine = new System.Windows.Forms.Label();
-            this.txtDiscountName = new System.Windows.Forms.ComboBox();
+            this.cmbDiscountName = new System.Windows.Forms.ComboBox();
             this.label8 = new System.Windows.Forms.Label();
             this.txtaffliatedupto = new System.Windows.Forms.TextBox();
             this.txtclassupto = new System.Windows.Forms.TextBox();
@@ -229,7 +229,7 @@ namespace E_MelneLor
             this.tabGeneralSetting.Controls.Add(this.txtServerName);
             this.tabGeneralSetting.Controls.Add(this.txtFinePerDay);
             this.tabGeneralSetting.Controls.Add(this.lblFine);
-            this.tabGeneralSetting.Controls.Add(this.txtDiscountName);
+            this.tabGeneralSetting.Controls.Add(this.cmbDiscountName);
             this.tabGeneralSetting.Controls.Add(this.label8);
             this.tabGeneralSetting.Controls.Add(this.txtaffliatedupto);
             this.tabGeneralSetting.Controls.Add(this.txtclassupto);
@@ -399,19 +399,19 @@ namespace E_MelneLor
             this.lblFine.TabIndex = 18;
             this.lblFine.Text = "Fine Per Day (Rs.)";
             // 
-            // txtDiscountName
+            // cmbDiscountName
             // 
-            this.txtDiscountName.BackColor = System.Drawing.Color.MistyRose;
-            this.txtDiscountName.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.txtDiscountName.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.txtDiscountName.FormattingEnabled = true;
-            this.txtDiscountName.Items.AddRange(new object[] {
+            this.cmbDiscountName.BackColor = System.Drawing.Color.MistyRose;
+            this.cmbDiscountName.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbDiscountName.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.cmbDiscountName.FormattingEnabled = true;
+            this.cmbDiscountName.Items.AddRange(new object[] {
             "Discount",
             "Scholarship"});
-            this.txtDiscountName.Location = new System.Drawing.Point(124, 181);
-            this.txtDiscountName.Name = "txtDiscountName";
-            this.txtDiscountName.Size = new System.Drawing.Size(181, 21);
-            this.txtDiscountName.TabIndex = 17;
+            this.cmbDiscountName.Location = new System.Drawing.Point(124, 181);
+            this.cmbDiscountName.Name = "cmbDiscountName";
+            this.cmbDiscountName.Size = new System.Drawing.Size(181, 21);
+            this.cmbDiscountName.TabIndex = 17;
             // 
             // label8
             // 

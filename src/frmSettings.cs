@@ -90,7 +90,7 @@ namespace E_MelneLor
                 // column order. Indexes 1, 2 and 7 are not read here.
                 cmbFeeDay.Text = dt.Rows[0][0].ToString();
                 cmbDefFeeMode.SelectedItem = AppSettings.DefaultFeePayType;
-                txtDiscountName.SelectedItem = AppSettings.Discount;
+                cmbDiscountName.SelectedItem = AppSettings.Discount;
                 txtstrengthofstaff.Text = Convert.ToString(dt.Rows[0][3]);
                 txtSuppStaff.Text = Convert.ToString(dt.Rows[0][4]);
                 txtclassupto.Text = Convert.ToString(dt.Rows[0][5]);
@@ -164,7 +164,7 @@ namespace E_MelneLor
                 cmd.Parameters.Add("@StrngthOfSupportingStaff", System.Data.OleDb.OleDbType.Integer).Value = txtSuppStaff.Text;
                 cmd.Parameters.Add("@ClassUpto", System.Data.OleDb.OleDbType.VarChar).Value = txtclassupto.Text;
                 cmd.Parameters.Add("@AffliatedUpto", System.Data.OleDb.OleDbType.VarChar).Value = txtaffliatedupto.Text;
-                cmd.Parameters.Add("@DiscountName", System.Data.OleDb.OleDbType.VarChar).Value = txtDiscountName.Text;
+                cmd.Parameters.Add("@DiscountName", System.Data.OleDb.OleDbType.VarChar).Value = cmbDiscountName.Text;
                 cmd.Parameters.Add("@FinePerDay", System.Data.OleDb.OleDbType.Decimal).Value = txtFinePerDay.Text;
                 cmd.Parameters.Add("@ServerName", System.Data.OleDb.OleDbType.VarChar).Value = txtServerName.Text;
                 cmd.Parameters.Add("@TptFeeCalcFrom", System.Data.OleDb.OleDbType.VarChar).Value = cbTransportFeeCalcFrom.Text;
