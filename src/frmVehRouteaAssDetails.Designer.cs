@@ -329,7 +329,7 @@ namespace E_MelneLor
             this.Name = "frmVehRouteaAssDetails";
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "Route Details";
-            this.Load += new System.EventHandler(this.frmRouteDetails_Load);
+            this.Load += new System.EventHandler(this.frmVehRouteaAssDetails_Load);
             this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmVehRouteaAssDetails_KeyPress);
             this.panel1.ResumeLayout(false);
             this.groupBox1.ResumeLayout(false);

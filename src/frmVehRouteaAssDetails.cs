@@ -356,7 +356,7 @@ namespace E_MelneLor
             InsertionUpdate();
         }
 
-        private void frmRouteDetails_Load(object sender, EventArgs e)
+        private void frmVehRouteaAssDetails_Load(object sender, EventArgs e)
         {
             Top = 4; Left = 15;
             fillComboesDetails();
