@@ -162,17 +162,17 @@ namespace E_MelneLor
             sql = "Select AsmId,VehicleId, RouteCode,ShiftCode from VehRouteAssignMent where AsmID=?";
             DataTable dt = new DataTable();
             dt = SelectionFunction(sql, Connection_Class.id);
-            List<string> list = dt.AsEnumerable().Select(r => (r["RouteCode"]).ToString()).Distinct().ToList();
+            List<string> routeCodes = dt.AsEnumerable().Select(r => (r["RouteCode"]).ToString()).Distinct().ToList();
             Array.ForEach(dt.Rows.Cast<DataRow>().ToArray(), row =>
             {
                 string regNo = dtVehDetails.AsEnumerable().Where(r => (r["VehicleId"]).ToString()
                 == row["VehicleID"].ToString()).Select(vehname => vehname["RegistrationNo"]).First().ToString();
                 string routename = dtRouteDetails.AsEnumerable().Where(r => (r["RouteCode"]).ToString()
-                == row["RouteCode"].ToString()).Select(vehname => vehname["RouteName"]).First().ToString();
-                string shiftcode = dtShiftDetails.AsEnumerable().Where(r => (r["ShiftCode"]).ToString()
-                == row["ShiftCode"].ToString()).Select(vehname => vehname["ShiftName"]).First().ToString();
+                == row["RouteCode"].ToString()).Select(route => route["RouteName"]).First().ToString();
+                string shiftname = dtShiftDetails.AsEnumerable().Where(r => (r["ShiftCode"]).ToString()
+                == row["ShiftCode"].ToString()).Select(shift => shift["ShiftName"]).First().ToString();
                 row.SetField("VehicleId", regNo); row.SetField("RouteCode", routename);
-                row.SetField("ShiftCode", shiftcode);
+                row.SetField("ShiftCode", shiftname);
             });
             // CurrIndex is set by the RowsAdded handler, so after Rows.Add it points at the row
             // just added.
@@ -181,20 +181,20 @@ namespace E_MelneLor
             dgvStopPoints.Rows[CurrIndex].Cells["VEHID"].Value = row["VehicleId"];
             dgvStopPoints.Rows[CurrIndex].Cells["ROUTENO"].Value = row["RouteCode"];
             dgvStopPoints.Rows[CurrIndex].Cells["ShiftName"].Value = row["ShiftCode"]; }
-            List<string> list2 = new List<string>();
+            List<string> stopNames = new List<string>();
             // Stop names of every distinct route in the assignment are concatenated in route
             // order.
-            foreach (string str in list)
+            foreach (string str in routeCodes)
             {
                 sql = "SELECT dbo.VehStopMaster.StopName FROM dbo.VehStopMaster INNER JOIN dbo.VehRouteMaster ON dbo.VehStopMaster.StopID = dbo.VehRouteMaster.StopId where VehRouteMaster.RouteCode=?";
                 DataTable dt2 = new DataTable();
                 dt2 = SelectionFunction(sql, str);
                 foreach (DataRow row in dt2.Rows)
                 {
-                    list2.Add(row["StopName"].ToString());
+                    stopNames.Add(row["StopName"].ToString());
                 }
             }
-            lbStopNames.DataSource = list2;
+            lbStopNames.DataSource = stopNames;
             // Assumes at least one grid row was loaded. With none, Rows[0] throws.
             cmbVehNo.SelectedIndex = cmbVehNo.Items.IndexOf(dgvStopPoints.Rows[0].Cells[1].Value);
         }
@@ -214,11 +214,11 @@ namespace E_MelneLor
                 {
                     OleDbCommand cmnd = null;
                     cmnd = new OleDbCommand("SPVehRouteAssignment", Connection_Class.con);
-                    DataRow R1 = dtVehDetails.AsEnumerable().Single(r => (r["RegistrationNo"]).ToString()
+                    DataRow vehRow = dtVehDetails.AsEnumerable().Single(r => (r["RegistrationNo"]).ToString()
                     == row.Cells[1].Value.ToString());
-                    DataRow R2 = dtRouteDetails.AsEnumerable().Single(r => (r["RouteName"]).ToString()
+                    DataRow routeRow = dtRouteDetails.AsEnumerable().Single(r => (r["RouteName"]).ToString()
                     == row.Cells[3].Value.ToString());
-                    DataRow R3 = dtShiftDetails.AsEnumerable().Single(r => (r["ShiftName"]).ToString()
+                    DataRow shiftRow = dtShiftDetails.AsEnumerable().Single(r => (r["ShiftName"]).ToString()
                     == row.Cells[2].Value.ToString());
                     cmnd.CommandType = CommandType.StoredProcedure;
                     // Save mode asks for a fresh id per row at insert time, not the id shown in
@@ -227,9 +227,9 @@ namespace E_MelneLor
                         cmnd.Parameters.Add("@AsmId", OleDbType.VarChar).Value = genrateAsmID();
                     else
                         cmnd.Parameters.Add("@AsmId", OleDbType.VarChar).Value = row.Cells[0].Value;
-                    cmnd.Parameters.Add("@VehicleId", OleDbType.VarChar).Value = R1["VehicleId"];
-                    cmnd.Parameters.Add("@RouteCode", OleDbType.VarChar).Value = R2["RouteCode"];
-                    cmnd.Parameters.Add("@ShiftCode", OleDbType.VarChar).Value = R3["ShiftCode"];
+                    cmnd.Parameters.Add("@VehicleId", OleDbType.VarChar).Value = vehRow["VehicleId"];
+                    cmnd.Parameters.Add("@RouteCode", OleDbType.VarChar).Value = routeRow["RouteCode"];
+                    cmnd.Parameters.Add("@ShiftCode", OleDbType.VarChar).Value = shiftRow["ShiftCode"];
                     cmnd.ExecuteNonQuery();
                 }
                 if (btnSaveUpdate.Text.CompareTo("&Save") == 0)MessageBox.Show("Route Assigned to vehicle", "Information", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
