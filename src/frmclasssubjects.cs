@@ -252,7 +252,7 @@ namespace E_MelneLor
         {
             try
             {
-                string sat_ = String.Empty, sfl_ = String.Empty;
+                string addedClasses = String.Empty, failedClasses = String.Empty;
                 ValidationFunction();
 
                 DR = MessageBox.Show("Do you really want add these subjects with the class.", "Question", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
@@ -287,8 +287,8 @@ namespace E_MelneLor
                                     // The summary grows once per class name. Later sections of the
                                     // same class are not appended, because Contains matches on the
                                     // class name alone.
-                                    if (!sat_.Contains(ChekedClass))
-                                        sat_ = sat_ + " " + ChekedClass + " " + dtsec_.ItemArray.GetValue(1);
+                                    if (!addedClasses.Contains(ChekedClass))
+                                        addedClasses = addedClasses + " " + ChekedClass + " " + dtsec_.ItemArray.GetValue(1);
 
                                     // The insert is positional, so the six values must follow the
                                     // table's column order: group id, class id, class name,
@@ -301,8 +301,8 @@ namespace E_MelneLor
                                     cmdsub.ExecuteNonQuery();
                                 }
                                 else
-                                    if (!sfl_.Contains(ChekedClass))
-                                        sfl_ = sfl_ + " " + ChekedClass + " " + dtsec_.ItemArray.GetValue(1);
+                                    if (!failedClasses.Contains(ChekedClass))
+                                        failedClasses = failedClasses + " " + ChekedClass + " " + dtsec_.ItemArray.GetValue(1);
 
                             }
                         }
@@ -310,7 +310,7 @@ namespace E_MelneLor
                     }
                     
                     
-                    MessageBox.Show("Successfull Done : " + sat_ + "\n Failure : " + sfl_, "Information",
+                    MessageBox.Show("Successfull Done : " + addedClasses + "\n Failure : " + failedClasses, "Information",
                         MessageBoxButtons.OK, MessageBoxIcon.Information);
                     form_reset();
                     ButtonWasClicked();
