@@ -8,7 +8,7 @@ namespace E_MelneLor
 {
     public partial class frmUserRights : Form
     {
-        bool flag = false;
+        bool deleted = false;
         OleDbTransaction t1;
         public frmUserRights()
         {
@@ -87,8 +87,8 @@ namespace E_MelneLor
             }
         }
         /// <summary>
-        /// Removes all rights rows for the user id typed or picked in the combo box. Sets flag so
-        /// btnDelete_Click can confirm, and the flag is cleared there.
+        /// Removes all rights rows for the user id typed or picked in the combo box. Sets deleted
+        /// so btnDelete_Click can confirm, and deleted is cleared there.
         /// </summary>
         private void Delete()
         {
@@ -98,7 +98,7 @@ namespace E_MelneLor
             cmd.Transaction = t1;
             cmd.Parameters.AddWithValue("@UsrID", cmbUsrId.Text);
             cmd.ExecuteNonQuery();
-            flag = true;
+            deleted = true;
         }
         private void resetform()
         {
@@ -250,8 +250,8 @@ namespace E_MelneLor
                 int i = dgvUrights.Rows.Count;
                 for (int j = 0; j < chklbDepart.Items.Count; j++)
                 {
-                    // This local hides the class field flag. It marks a department already in the
-                    // grid for this user, so it is skipped with a message.
+                    // This marks a department already in the grid for this user, so it is skipped
+                    // with a message.
                     bool flag = false;
                     foreach (DataGridViewRow rows in dgvUrights.Rows)
                     {
@@ -332,12 +332,12 @@ namespace E_MelneLor
         private void btnDelete_Click(object sender, EventArgs e)
         {
             Delete();
-            // The flag is set only when Delete returns without throwing. A database error here is
+            // deleted is set only when Delete returns without throwing. A database error here is
             // not caught.
-            if (flag)
+            if (deleted)
             {
                 MessageBox.Show("User Details deleted successfully");
-                flag = false;
+                deleted = false;
             }
         }
 
