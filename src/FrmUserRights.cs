@@ -9,7 +9,7 @@ namespace E_MelneLor
     public partial class frmUserRights : Form
     {
         bool deleted = false;
-        OleDbTransaction t1;
+        OleDbTransaction tran;
         public frmUserRights()
         {
             InitializeComponent();
@@ -47,7 +47,7 @@ namespace E_MelneLor
         {
             // Update replaces the user's rights: existing rows are deleted first, then every grid
             // row is inserted again, in one transaction, so a failed row leaves the old rights.
-            t1 = Connection_Class.con.BeginTransaction();
+            tran = Connection_Class.con.BeginTransaction();
             try
             {
                 if (btnSaveUpdate.Text.CompareTo("&Update") == 0)
@@ -58,7 +58,7 @@ namespace E_MelneLor
                 {
                     OleDbCommand sqlcmd = new OleDbCommand("SPUserRights", Connection_Class.con);
                     sqlcmd.CommandType = CommandType.StoredProcedure;
-                    sqlcmd.Transaction = t1;
+                    sqlcmd.Transaction = tran;
                     // Grid columns are SrNo, user, department, then Save, Update, Delete and View
                     // in that order. Each cell must hold a bool, or the cast throws and the
                     // transaction is rolled back.
@@ -70,8 +70,8 @@ namespace E_MelneLor
                     sqlcmd.Parameters.Add("@UView", OleDbType.Boolean).Value = (bool)row.Cells[6].Value;
                     sqlcmd.ExecuteNonQuery();
                 }
-                t1.Commit();
-                t1 = null;
+                tran.Commit();
+                tran = null;
                 // Read before resetform, because the button text picks the message.
                 if (btnSaveUpdate.Text.CompareTo("&Save") == 0)
                     MessageBox.Show("User details saved successfully");
@@ -81,8 +81,8 @@ namespace E_MelneLor
             }
             catch (Exception ex)
             {
-                t1?.Rollback();
-                t1 = null;
+                tran?.Rollback();
+                tran = null;
                 MessageBox.Show(ex.Message);
             }
         }
@@ -95,7 +95,7 @@ namespace E_MelneLor
             string sql = "Delete from UserRights where UsrID=?";
             OleDbCommand cmd = new OleDbCommand(sql, Connection_Class.con);
             cmd.CommandType = CommandType.Text;
-            cmd.Transaction = t1;
+            cmd.Transaction = tran;
             cmd.Parameters.AddWithValue("@UsrID", cmbUsrId.Text);
             cmd.ExecuteNonQuery();
             deleted = true;
