@@ -176,9 +176,9 @@ namespace E_MelneLor
                 dt = Connection_Class.SelectionFunction("Select * from UsrSettings");
                 System.Windows.Forms.MessageBox.Show("Settings saved successfully");
             }
-            catch (Exception res)
+            catch (Exception ex)
             {
-                System.Windows.Forms.MessageBox.Show(res.Message);
+                System.Windows.Forms.MessageBox.Show(ex.Message);
 
             }
         }
@@ -713,8 +713,8 @@ namespace E_MelneLor
                     // Only current students missing from the fixed session are added. A lookup or
                     // insert that fails is shown and ends the update.
                     SQL = " Select Student_Id from mSessionWiseStudent Where AppSession='2017-2018' and Student_Id=? ";
-                    bool res = SelectWithParameters(SQL, dtMaster.Rows[i][1].ToString()).Rows.Count > 0;
-                    if (res == false)
+                    bool exists = SelectWithParameters(SQL, dtMaster.Rows[i][1].ToString()).Rows.Count > 0;
+                    if (exists == false)
                     {
                         // This is a positional insert into four columns: session, student, class,
                         // section. The session value is fixed in the text and the other three are
