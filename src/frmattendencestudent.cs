@@ -299,8 +299,8 @@ namespace E_MelneLor
                 // same class, section, date and session.
                 if (reloadedAbsentees != 0)
                 {
-                    string SP = "Delete from Attendence_Student where Class_Id=? and Section_Id=? and Attendence_Date=? and appSession=?";
-                    OleDbCommand cmd1 = new OleDbCommand(SP, Connection_Class.con);
+                    string sqlDelete = "Delete from Attendence_Student where Class_Id=? and Section_Id=? and Attendence_Date=? and appSession=?";
+                    OleDbCommand cmd1 = new OleDbCommand(sqlDelete, Connection_Class.con);
                     cmd1.CommandType = CommandType.Text;
                     cmd1.Parameters.AddWithValue("?", dtClass.Rows[cmbclass.Items.IndexOf(cmbclass.Text) - 1][0]);
                     cmd1.Parameters.AddWithValue("?", dtSec.Rows[cmbsection.Items.IndexOf(cmbsection.Text) - 1][0]);
@@ -340,11 +340,11 @@ namespace E_MelneLor
 
                 // The whole roster for the section is loaded. Listed pupils are removed from it
                 // below, and everyone left is inserted as present.
-                var tt = "Select Student_Id,Student_Number, First_Name,Last_Name,Class_ID,Section_Id from Master_Student where Class_ID=? and Section_Id=?";
+                var sqlRoster = "Select Student_Id,Student_Number, First_Name,Last_Name,Class_ID,Section_Id from Master_Student where Class_ID=? and Section_Id=?";
                 DataTable dt1 = new DataTable();
                 // The class and section chosen supply the roster, as for the delete above, so a
                 // day with no absentee stores everyone present.
-                dt1 = Selectionfunction(tt, dtClass.Rows[cmbclass.Items.IndexOf(cmbclass.Text) - 1][0],
+                dt1 = Selectionfunction(sqlRoster, dtClass.Rows[cmbclass.Items.IndexOf(cmbclass.Text) - 1][0],
                               dtSec.Rows[cmbsection.Items.IndexOf(cmbsection.Text) - 1][0]);
 
                 // The rows are copied to an array first, so the removals from dt1 inside the
