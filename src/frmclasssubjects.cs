@@ -377,13 +377,13 @@ namespace E_MelneLor
                     chklbclass.Enabled = false;
 
                     var rsec_ = (from r in dtSection.AsEnumerable() where r.Field<string>("Section_Id") == dt.Rows[0][1].ToString() select r.Field<string>("Section"));
-                    string Id = null;
+                    string sectionName = null;
 
                     // If several sections share the id, the last match is kept.
                     foreach (var name in rsec_)
-                        Id = name.ToString();
+                        sectionName = name.ToString();
 
-                    chklbsection.Items.Add(Id);
+                    chklbsection.Items.Add(sectionName);
                     chklbsection.SetItemChecked(0, true);
                     chklbsection.Enabled = false;
 
