@@ -80,10 +80,7 @@ namespace E_MelneLor
             dtNames.Columns.Add("BtnDeleteName", typeof(string));
             dtNames.Columns.Add("BtnPrintName", typeof(string));
 
-            // This first row is created but never added. The next line replaces it.
             DataRow dr = dtNames.NewRow();
-
-            dr = dtNames.NewRow();
             // Rows whose save button is "na" are menu headings such as "1." and "2.". They still
             // get a grid row and a stored row. Their form names, such as frmTest, are only
             // placeholders kept in the list.
@@ -650,7 +647,7 @@ namespace E_MelneLor
                 return;
             }
 
-            DialogResult dr = MessageBox.Show("Are you sure to Save Rights ? ", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question); ;
+            DialogResult dr = MessageBox.Show("Are you sure to Save Rights ? ", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (dr == DialogResult.Yes)
             {
                 // The id is found by matching the displayed text against UserName in dtUsers. If
