@@ -55,7 +55,6 @@ namespace E_MelneLor
                 decimal vDIDC = 0;
                 decimal vEF = 0;
                 decimal vTrn = 0;
-                decimal vGTotl = 0;
                 // Each head is summed in its own try. A failing row, such as a null amount or a
                 // bad date, leaves only that head at 0 for the day, and the day total then omits
                 // it. Names must match the stored Fee_Name text exactly. Dates are compared with
